@@ -106,6 +106,8 @@ namespace UnityEngine
         public T GetComponent<T>() => (T)(object)GetComponent(typeof(T));
         public Component GetComponent(Type type) => components.FirstOrDefault(c => type.IsInstanceOfType(c) && !c.destroyed);
 
+        public T[] GetComponents<T>() => components.OfType<T>().ToArray();
+
         public T[] GetComponentsInChildren<T>(bool includeInactive = false)
         {
             var found = new List<T>();

@@ -1,0 +1,74 @@
+// What the game's scene files held beyond what Scenes derives from a field's type: array sizes, the
+// prefabs and their components, objects that start hidden, the scripts' wake order, and (SceneValues.cs)
+// the numbers that only the inspector holds.
+using System;
+using System.Collections.Generic;
+using UnityEngine;
+using UnityEngine.UI;
+
+public static partial class SceneTable
+{
+    public const int DefaultSize = 10;
+
+    public static readonly Dictionary<string, int> Sizes = new Dictionary<string, int>
+    {
+        ["JieMian.jiemianZong"] = 14,
+        ["AllImageSpret.heroPrefabs"] = 39,
+        ["ZhuangBei.zbWeiZhiSprite"] = 6,
+        ["ZhuangBeiXuanZeJieMian.zbCKXingjis"] = 12,
+    };
+
+    // Scripts that live only on prefabs (copied by Instantiate), not as objects of their own in a scene.
+    public static readonly HashSet<Type> PrefabOnly = new HashSet<Type>
+    {
+        typeof(BiaoQian), typeof(BUFF), typeof(HeroShuXing), typeof(ZiDan), typeof(ZiDanXiaoShi), typeof(XiaoTiShi),
+        typeof(HuoBiTiaoChu), typeof(TiShiText), typeof(ZhuangBeiBiaoQian), typeof(CFX_AutoDestructShuriken),
+    };
+
+    public static readonly Dictionary<string, Type[]> Prefabs = new Dictionary<string, Type[]>
+    {
+        ["JieMian.tiaozhanHeroyuzhi"] = new[] { typeof(Button), typeof(BiaoQian) },
+        ["JieMianJueSe.yuzhiGoB"] = new[] { typeof(Button), typeof(BiaoQian) },
+        ["ZhuangBeiXuanZeJieMian.yuzhiti"] = new[] { typeof(Button), typeof(ZhuangBeiBiaoQian) },
+        ["JieMian.huobihuodeDonghuaGOB"] = new[] { typeof(HuoBiTiaoChu) },
+        ["JieMian.tishiTTT"] = new[] { typeof(XiaoTiShi) },
+        ["Tishi.tishiTTT"] = new[] { typeof(XiaoTiShi) },
+        ["JieMian.tishiGob"] = new[] { typeof(TiShiText) },
+        ["GuanQiaXianshi.texiaodian"] = new Type[0],
+        ["JieMianDongHua.jinbiyuzhi"] = new Type[0],
+        ["JieMianDongHua.jingyanYuzhi"] = new Type[0],
+        ["LinghuoDonghua.kongyuzhi"] = new Type[0],
+        ["ZiDan.pugongZidan"] = new[] { typeof(ZiDanXiaoShi) },
+        ["ZiDan.jinengZidan"] = new[] { typeof(ZiDanXiaoShi) },
+        ["ZiDan.baozhaXiaoguo"] = new[] { typeof(CFX_AutoDestructShuriken) },
+        ["ZiDan.deadBaozha"] = new[] { typeof(CFX_AutoDestructShuriken) },
+        ["ShangHaiDongHua.wenziPfb"] = new[] { typeof(Text) },
+    };
+
+    // The hero roster scene (build index 1).
+    public static readonly Type[] RosterScene =
+    {
+        typeof(JieMianJueSe), typeof(Tishi), typeof(AllImageSpret), typeof(TaWei), typeof(ShuXingDuQu),
+        typeof(ZhuangBei), typeof(HeroWenAn), typeof(HeroMiaoshu),
+    };
+
+    // Scripts whose Awake/Start others rely on wake first, in this order; the rest after them.
+    public static readonly Type[] WakeFirst =
+    {
+        typeof(AllImageSpret), typeof(TaWei), typeof(ShuXingDuQu), typeof(HuoDong),
+    };
+
+    // Objects that the scene holds hidden (false) or shown (true) when it loads.
+    public static readonly (string, bool)[] StartActive =
+    {
+    };
+
+    // The hero ids of HeroShuXingChuShi.ChushiHua's table, one prefab each.
+    public static readonly int[] HeroIds =
+    {
+        3010001, 3010002, 3010003, 3010004, 3010005, 3010006,
+        3020001, 3020002, 3020003, 3020004, 3020005, 3020006, 3020007, 3020008, 3020009, 3020010,
+        3030001, 3030002, 3030003, 3030004, 3030005, 3030006, 3030007, 3030008, 3030009, 3030010, 3030011,
+        3040001, 3040002, 3040003, 3040004, 3040005, 3040006, 3040007, 3040008, 3040009, 3040010, 3040011, 3040012,
+    };
+}
