@@ -32,7 +32,11 @@ public static class Program
             if (line == "quit") break;
             Console.WriteLine("> " + line);
             try { Command(line); }
-            catch (Exception e) { Console.WriteLine("error: " + (e.InnerException ?? e).Message); }
+            catch (Exception e)
+            {
+                Console.WriteLine("error: " + (e.InnerException ?? e).Message);
+                Console.Error.WriteLine(e.InnerException ?? e);
+            }
             PrintTexts();
         }
         PlayerPrefs.Save();

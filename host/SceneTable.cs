@@ -8,7 +8,8 @@ using UnityEngine.UI;
 
 public static partial class SceneTable
 {
-    public const int DefaultSize = 10;
+    // Objects and numbers: ten (five slots a side); assets: one for each hero and more.
+    public const int DefaultSize = 10, DefaultAssetSize = 40;
 
     public static readonly Dictionary<string, int> Sizes = new Dictionary<string, int>
     {
@@ -43,6 +44,14 @@ public static partial class SceneTable
         ["ZiDan.baozhaXiaoguo"] = new[] { typeof(CFX_AutoDestructShuriken) },
         ["ZiDan.deadBaozha"] = new[] { typeof(CFX_AutoDestructShuriken) },
         ["ShangHaiDongHua.wenziPfb"] = new[] { typeof(Text) },
+    };
+
+    // Components that an object made for a field carries beside its own (buttons wired from code).
+    public static readonly Dictionary<string, Type[]> With = new Dictionary<string, Type[]>
+    {
+        ["BiaoQian.heroImage"] = new[] { typeof(Button) },
+        ["BiaoQian.yishangzhenGOB"] = new[] { typeof(Button) },
+        ["ZhuangBeiBiaoQian.zbLei"] = new[] { typeof(Button) },
     };
 
     // The hero roster scene (build index 1).

@@ -62,7 +62,8 @@ public static class Scenes
                     var elem = f.FieldType.GetElementType();
                     var old = (Array)f.GetValue(c);
                     if (!typeof(UnityEngine.Object).IsAssignableFrom(elem) && old.Length > 0) continue; // set by the script itself
-                    int n = SceneTable.Sizes.TryGetValue(key, out var size) ? size : old.Length > 0 ? old.Length : SceneTable.DefaultSize;
+                    int n = SceneTable.Sizes.TryGetValue(key, out var size) ? size : old.Length > 0 ? old.Length
+                        : typeof(Component).IsAssignableFrom(elem) || elem == typeof(GameObject) ? SceneTable.DefaultSize : SceneTable.DefaultAssetSize;
                     var arr = Array.CreateInstance(elem, n);
                     for (int i = 0; i < n; i++) arr.SetValue(Make(elem, $"{f.Name}[{i}]", c.gameObject, key), i);
                     f.SetValue(c, arr);
@@ -85,6 +86,7 @@ public static class Scenes
             return asset;
         }
         var go = UiObject(name, owner);
+        foreach (var t in SceneTable.With.TryGetValue(key, out var with) ? with : new Type[0]) go.AddComponent(t);
         if (type == typeof(GameObject)) return go;
         if (type == typeof(Transform) || type == typeof(RectTransform)) return go.transform;
         var comp = go.AddComponent(type);
