@@ -16,7 +16,9 @@ public static partial class SceneTable
         ["JieMian.jiemianZong"] = 14,
         ["AllImageSpret.heroPrefabs"] = 39,
         ["ZhuangBei.zbWeiZhiSprite"] = 6,
+        ["ZhuangBei.zbLeiSprite"] = 6,
         ["ZhuangBeiXuanZeJieMian.zbCKXingjis"] = 12,
+        ["XinshouYindao.zhezhao"] = 26,
     };
 
     // Scripts that live only on prefabs (copied by Instantiate), not as objects of their own in a scene.
@@ -52,6 +54,7 @@ public static partial class SceneTable
         ["BiaoQian.heroImage"] = new[] { typeof(Button) },
         ["BiaoQian.yishangzhenGOB"] = new[] { typeof(Button) },
         ["ZhuangBeiBiaoQian.zbLei"] = new[] { typeof(Button) },
+        ["DanYao.danyaoUIGezi"] = new[] { typeof(Image) },
     };
 
     // The hero roster scene (build index 1).

@@ -882,7 +882,7 @@ public class ShuXingDuQu : MonoBehaviour
             {
                 jingyanzongshu = jingyanzongshu - jingyanshangxian;
                 dengji++;
-                jingyanshangxian = PlayerChushi.playerchushiScirpts.LevelEXP[dengji - 1];
+                jingyanshangxian = PlayerChushi.playerchushiScirpts.LevelEXP[dengji];
             }
 
             PlayerPrefs.SetInt("PlayerLevel", dengji);

@@ -42,14 +42,17 @@ public class TaWei : MonoBehaviour
     #region 阵容设置
     public void TaweiZhenrong1()
     {
+        zhenrongInt = 1;
         TaweiChushi1();
     }
     public void TaweiZhenrong2()
     {
+        zhenrongInt = 2;
         TaweiChushi1();
     }
     public void TaweiZhenrong3()
     {
+        zhenrongInt = 3;
         TaweiChushi1();
     }
     #endregion
@@ -207,57 +210,57 @@ public class TaWei : MonoBehaviour
     public void TaWeiZhenRongBaoCun(int tawei1Hero, int tawei2Hero, int tawei3Hero, int tawei4Hero, int tawei5Hero)//保存阵容内容到本地
     {
 
-        // Lineup 1 stores the five arguments under tawei0Baocun..tawei4Baocun, in argument order.
+        // Lineup 1 stores the five arguments under tawei0..tawei4, in argument order.
         if (zhenrongInt == 1)
         {
             for (int i = 0; i < 5; i++)
             {
                 if (i == 0)
                 {
-                    PlayerPrefs.SetInt("tawei" + i + "Baocun", tawei1Hero);
+                    PlayerPrefs.SetInt("tawei" + i, tawei1Hero);
                 }
                 else if (i == 1)
                 {
-                    PlayerPrefs.SetInt("tawei" + i + "Baocun", tawei2Hero);
+                    PlayerPrefs.SetInt("tawei" + i, tawei2Hero);
                 }
                 else if (i == 2)
                 {
-                    PlayerPrefs.SetInt("tawei" + i + "Baocun", tawei3Hero);
+                    PlayerPrefs.SetInt("tawei" + i, tawei3Hero);
                 }
                 else if (i == 3)
                 {
-                    PlayerPrefs.SetInt("tawei" + i + "Baocun", tawei4Hero);
+                    PlayerPrefs.SetInt("tawei" + i, tawei4Hero);
                 }
                 else if (i == 4)
                 {
-                    PlayerPrefs.SetInt("tawei" + i + "Baocun", tawei5Hero);
+                    PlayerPrefs.SetInt("tawei" + i, tawei5Hero);
                 }
 
             }
         }
         else if (zhenrongInt == 2)
         {
-            for (int i = 10; i < 15; i++)
+            for (int i = 0; i < 5; i++)
             {
                 if (i == 0)
                 {
-                    PlayerPrefs.SetInt("tawei" + i + "Baocun", tawei1Hero);
+                    PlayerPrefs.SetInt("tawei" + (i + 10), tawei1Hero);
                 }
                 else if (i == 1)
                 {
-                    PlayerPrefs.SetInt("tawei" + i + "Baocun", tawei2Hero);
+                    PlayerPrefs.SetInt("tawei" + (i + 10), tawei2Hero);
                 }
                 else if (i == 2)
                 {
-                    PlayerPrefs.SetInt("tawei" + i + "Baocun", tawei3Hero);
+                    PlayerPrefs.SetInt("tawei" + (i + 10), tawei3Hero);
                 }
                 else if (i == 3)
                 {
-                    PlayerPrefs.SetInt("tawei" + i + "Baocun", tawei4Hero);
+                    PlayerPrefs.SetInt("tawei" + (i + 10), tawei4Hero);
                 }
                 else if (i == 4)
                 {
-                    PlayerPrefs.SetInt("tawei" + i + "Baocun", tawei5Hero);
+                    PlayerPrefs.SetInt("tawei" + (i + 10), tawei5Hero);
                 }
 
             }
@@ -265,27 +268,27 @@ public class TaWei : MonoBehaviour
         }
         else if (zhenrongInt == 3)
         {
-            for (int i = 10; i < 15; i++)
+            for (int i = 0; i < 5; i++)
             {
                 if (i == 0)
                 {
-                    PlayerPrefs.SetInt("tawei" + i + "Baocun", tawei1Hero);
+                    PlayerPrefs.SetInt("tawei" + (i + 20), tawei1Hero);
                 }
                 else if (i == 1)
                 {
-                    PlayerPrefs.SetInt("tawei" + i + "Baocun", tawei2Hero);
+                    PlayerPrefs.SetInt("tawei" + (i + 20), tawei2Hero);
                 }
                 else if (i == 2)
                 {
-                    PlayerPrefs.SetInt("tawei" + i + "Baocun", tawei3Hero);
+                    PlayerPrefs.SetInt("tawei" + (i + 20), tawei3Hero);
                 }
                 else if (i == 3)
                 {
-                    PlayerPrefs.SetInt("tawei" + i + "Baocun", tawei4Hero);
+                    PlayerPrefs.SetInt("tawei" + (i + 20), tawei4Hero);
                 }
                 else if (i == 4)
                 {
-                    PlayerPrefs.SetInt("tawei" + i + "Baocun", tawei5Hero);
+                    PlayerPrefs.SetInt("tawei" + (i + 20), tawei5Hero);
                 }
 
             }

@@ -968,11 +968,12 @@ public class ZhuangBeiXuanZeJieMian : MonoBehaviour
         else
         {
             // The owner must be looked up before HeroZBXiexia, which changes who wears the piece.
+            int zbHeroid = ZhuangBei.zhuangbeiScript.ZBHeroIDDuqu(dianjiId);
             ZhuangBei.zhuangbeiScript.HeroZBXiexia(ZhuangBei.zhuangbeiScript.ZBHeroIDDuqu(dianjiId), ZhuangBei.zhuangbeiScript.ZBWeizhiDuqu(dianjiId));
             yuzhiZBs[dianjiId - 1].GetComponent<ZhuangBeiBiaoQian>().yizhuangbeiUI.gameObject.SetActive(false);
             wanjiaZBXiangqingGOB.SetActive(false);
             JieMian.jiemian.TiShiXianShi("卸下成功");
-            ZhuangBei.zhuangbeiScript.HeroZBJinengBaocun(ZhuangBei.zhuangbeiScript.ZBHeroIDDuqu(dianjiId));
+            ZhuangBei.zhuangbeiScript.HeroZBJinengBaocun(zbHeroid);
             HeroJieMianXinxiGengxin();
         }
     }
