@@ -5,7 +5,7 @@
 //                             number picks which of the script's objects, e.g. the third hero button: 2)
 //   wait S                    run S seconds of game time
 //   quit                      (and end of input) end the program
-// After each command it prints every UI Text that appeared or changed, as "object name: text".
+// As game time runs it prints every UI Text that appeared or changed, as "object name: text".
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -46,7 +46,7 @@ public static class Program
     public static void Command(string line)
     {
         var parts = line.Split(' ', 2, StringSplitOptions.RemoveEmptyEntries);
-        if (parts[0] == "wait") { EngineLoop.Run(float.Parse(parts[1], CultureInfo.InvariantCulture)); return; }
+        if (parts[0] == "wait") { EngineLoop.Run(float.Parse(parts[1], CultureInfo.InvariantCulture), PrintTexts); return; }
         Tap(parts[0], parts.Length > 1 ? parts[1] : null);
         EngineLoop.Run(EngineLoop.FrameTime);
     }
@@ -66,7 +66,7 @@ public static class Program
         method.Invoke(target, args);
     }
 
-    static void PrintTexts()
+    public static void PrintTexts()
     {
         foreach (var text in EngineLoop.SceneObjects.SelectMany(o => o.GetComponents<Text>()).ToList())
         {

@@ -19,6 +19,24 @@ public static partial class SceneTable
         ["ZhuangBei.zbLeiSprite"] = 6,
         ["ZhuangBeiXuanZeJieMian.zbCKXingjis"] = 12,
         ["XinshouYindao.zhezhao"] = 26,
+        ["GuanQiaXianshi.guanqia1"] = 20, // stages of chapters 1-7 (their Lengths are the chapter sizes)
+        ["GuanQiaXianshi.guanqia2"] = 30,
+        ["GuanQiaXianshi.guanqia3"] = 40,
+        ["GuanQiaXianshi.guanqia4"] = 40,
+        ["GuanQiaXianshi.guanqia5"] = 40,
+        ["GuanQiaXianshi.guanqia6"] = 40,
+        ["GuanQiaXianshi.guanqia7"] = 40,
+        ["JieMian.guajiajiangliWupinGobs"] = 3, // idle chest gear rows, one per star 1-3
+        ["ShenQi.shenqiGBS"] = 7, // seven artifacts
+        ["ShenQi.longzhuGBS"] = 5, // five orbs per artifact, with their bars and texts
+        ["ShenQi.longzhuImageS"] = 5,
+        ["ShenQi.longzhuTexts"] = 5,
+        ["JieMian.taweiImages"] = 5,
+        ["BUFF.tupianBUFF"] = 6,
+        ["BuffShuju.tupianBUFF"] = 6,
+        // A fighter's buff lists start empty and grow as buffs are added.
+        ["BUFF.buffID"] = 0, ["BUFF.buffChixu"] = 0, ["BUFF.buffCengshu"] = 0, ["BUFF.buffxiaochu"] = 0,
+        ["BUFF.bufftianjiaGobs"] = 0, ["BUFF.buffZhi1"] = 0, ["BUFF.buffZhi2"] = 0,
     };
 
     // Scripts that live only on prefabs (copied by Instantiate), not as objects of their own in a scene.
@@ -48,13 +66,18 @@ public static partial class SceneTable
         ["ShangHaiDongHua.wenziPfb"] = new[] { typeof(Text) },
     };
 
-    // Components that an object made for a field carries beside its own (buttons wired from code).
+    // Components that an object made for a field (or a script's own object) carries beside its own.
     public static readonly Dictionary<string, Type[]> With = new Dictionary<string, Type[]>
     {
         ["BiaoQian.heroImage"] = new[] { typeof(Button) },
-        ["BiaoQian.yishangzhenGOB"] = new[] { typeof(Button) },
+        ["BiaoQian.yishangzhenGOB"] = new[] { typeof(Button), typeof(Image) },
+        ["JieMian.taweiImages"] = new[] { typeof(BiaoQian) },
+        ["JieMian.heroTaweiGob"] = new[] { typeof(BiaoQian) },
+        ["JieMianJueSe.heroPinzhiIMGs"] = new[] { typeof(BiaoQian) },
+        ["YinXiao"] = new[] { typeof(AudioSource) },
         ["ZhuangBeiBiaoQian.zbLei"] = new[] { typeof(Button) },
         ["DanYao.danyaoUIGezi"] = new[] { typeof(Image) },
+        ["ShenQi.longzhuGBS"] = new[] { typeof(Animation) },
     };
 
     // The hero roster scene (build index 1).
@@ -73,6 +96,12 @@ public static partial class SceneTable
     // Objects that the scene holds hidden (false) or shown (true) when it loads.
     public static readonly (string, bool)[] StartActive =
     {
+        ("JieMian.dengjiTishengGOB", false),
+        ("JieMian.tiaozhuanShangdianGOB", false), ("ZhuangBeiXiangQing.taweiZBXiangqing", false),
+        ("JieMianJueSe.zbZong", false), ("JieMianJueSe.ZBXiangqingGOB", false), ("JieMianJueSe.jiNengXiangqingGOB", false),
+        ("JieMianJueSe.shengxingXiangqingGOB", false), ("JieMianJueSe.tishi", false),
+        ("ZhaoMuJieMian.jiangliXianshi", false), ("ZhaoMuJieMian.shilianJiangli", false), ("ZhaoMuJieMian.shilianQueDing", false),
+        ("JieMian.huodongJiemian", false), ("ChengJiuJieMian.xinshouChengjiuGOB", false),
     };
 
     // The hero ids of HeroShuXingChuShi.ChushiHua's table, one prefab each.

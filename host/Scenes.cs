@@ -27,7 +27,11 @@ public static class Scenes
     {
         singletons = new Dictionary<Type, MonoBehaviour>();
         foreach (var t in scripts.OrderBy(t => t.Name))
-            singletons[t] = (MonoBehaviour)UiObject(t.Name, null).AddComponent(t);
+        {
+            var go = UiObject(t.Name, null);
+            singletons[t] = (MonoBehaviour)go.AddComponent(t);
+            foreach (var with in SceneTable.With.TryGetValue(t.Name, out var comps) ? comps : new Type[0]) go.AddComponent(with);
+        }
         foreach (var mb in singletons.Values.ToList()) Fill(mb);
         foreach (var (key, active) in SceneTable.StartActive)
             if (Lookup(key) is GameObject go) go.SetActive(active);
@@ -86,7 +90,8 @@ public static class Scenes
             return asset;
         }
         var go = UiObject(name, owner);
-        foreach (var t in SceneTable.With.TryGetValue(key, out var with) ? with : new Type[0]) go.AddComponent(t);
+        foreach (var t in SceneTable.With.TryGetValue(key, out var with) ? with : new Type[0])
+            if (go.AddComponent(t) is MonoBehaviour extra) Fill(extra);
         if (type == typeof(GameObject)) return go;
         if (type == typeof(Transform) || type == typeof(RectTransform)) return go.transform;
         var comp = go.AddComponent(type);

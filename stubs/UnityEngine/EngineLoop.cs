@@ -79,10 +79,10 @@ namespace UnityEngine
         internal static void RequestScene(AsyncOperation op) { op.startFrame = frame; sceneLoads.Add(op); }
 
         /// <summary>Runs the given seconds of game time in fixed frames (at least one), then saves PlayerPrefs.</summary>
-        public static void Run(float seconds)
+        public static void Run(float seconds, Action afterFrame = null)
         {
             int n = Math.Max(1, (int)Math.Round(seconds / FrameTime));
-            for (int i = 0; i < n && !QuitRequested; i++) Step();
+            for (int i = 0; i < n && !QuitRequested; i++) { Step(); afterFrame?.Invoke(); }
             PlayerPrefs.Save();
         }
 
