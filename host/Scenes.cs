@@ -60,7 +60,7 @@ public static class Scenes
             {
                 if (f.IsStatic || f.IsNotSerialized || !(f.IsPublic || f.IsDefined(typeof(SerializeField)))) continue;
                 string key = t.Name + "." + f.Name;
-                if (SceneTable.Values.TryGetValue(key, out var value)) { f.SetValue(c, value); continue; }
+                if (SceneTable.Values.TryGetValue(key, out var value)) { f.SetValue(c, value is Array a ? a.Clone() : value); continue; }
                 if (f.FieldType.IsArray)
                 {
                     var elem = f.FieldType.GetElementType();
