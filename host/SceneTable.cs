@@ -93,11 +93,17 @@ public static partial class SceneTable
         typeof(AllImageSpret), typeof(TaWei), typeof(ShuXingDuQu), typeof(HuoDong),
     };
 
+    // Scripts whose object is part of a screen: they are enabled and disabled with it.
+    public static readonly (Type, string)[] LivesOn =
+    {
+        (typeof(ShenQi), "JieMian.jiemianZong[3]"),
+    };
+
     // Objects that the scene holds hidden (false) or shown (true) when it loads.
     public static readonly (string, bool)[] StartActive =
     {
         ("JieMian.dengjiTishengGOB", false),
-        ("JieMian.tiaozhuanShangdianGOB", false), ("ZhuangBeiXiangQing.taweiZBXiangqing", false),
+        ("JieMian.tiaozhuanShangdianGOB", false), ("ZhuangBeiXiangQing.taweiZBXiangqing", false), ("JieMian.zbXuanZeJieMian", false),
         ("JieMianJueSe.zbZong", false), ("JieMianJueSe.ZBXiangqingGOB", false), ("JieMianJueSe.jiNengXiangqingGOB", false),
         ("JieMianJueSe.shengxingXiangqingGOB", false), ("JieMianJueSe.tishi", false),
         ("ZhaoMuJieMian.jiangliXianshi", false), ("ZhaoMuJieMian.shilianJiangli", false), ("ZhaoMuJieMian.shilianQueDing", false),

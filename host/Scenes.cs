@@ -33,6 +33,8 @@ public static class Scenes
             foreach (var with in SceneTable.With.TryGetValue(t.Name, out var comps) ? comps : new Type[0]) go.AddComponent(with);
         }
         foreach (var mb in singletons.Values.ToList()) Fill(mb);
+        foreach (var (script, key) in SceneTable.LivesOn)
+            if (singletons.TryGetValue(script, out var mb)) mb.transform.SetParent(((GameObject)Lookup(key)).transform, false);
         foreach (var (key, active) in SceneTable.StartActive)
             if (Lookup(key) is GameObject go) go.SetActive(active);
     }
