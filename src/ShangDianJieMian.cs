@@ -60,26 +60,26 @@ public class ShangDianJieMian : MonoBehaviour
     IEnumerator shijianJianshao()
     {
         yield return new WaitForSeconds(1);
+        miaoJiangdiInt--;
+        if (miaoJiangdiInt < 0)
+        {
+            miaoJiangdiInt = 59;
+            fenJiangdiInt--;
+        }
+        if (fenJiangdiInt < 0)
+        {
+            fenJiangdiInt = 59;
+            shiJiangdiInt--;
+        }
         if (shiJiangdiInt >= 0)
         {
-            miaoJiangdiInt--;
-            if (miaoJiangdiInt < 0)
-            {
-                miaoJiangdiInt = 59;
-                fenJiangdiInt--;
-            }
-            if (fenJiangdiInt < 0)
-            {
-                fenJiangdiInt = 59;
-                shiJiangdiInt--;
-            }
             shuaxinShijianText.text = shiJiangdiInt + ":" + fenJiangdiInt + ":" + miaoJiangdiInt + " 后刷新";
             StartCoroutine(shijianJianshao());
         }
         else
         {
             // Time is up: ShiJian refills the stock, sets the next countdown and calls
-            // ShijianJianshaoxx again.
+            // ShijianJianshaoxx again, which starts the next chain.
             ShiJian.shijian.ShangChengShijianChongxinHuoqu();
         }
     }

@@ -7,7 +7,7 @@ public static class RewardedAdNetwork
 {
     public static void ShowRewardedAd(System.Action<bool> onFinished)
     {
-        System.Console.WriteLine("[ad stand-in] rewarded ad shown, watched to the end");
+        System.Console.Error.WriteLine("[ad stand-in] rewarded ad shown, watched to the end");
         onFinished(true);
     }
 }
