@@ -8,7 +8,7 @@ using UnityEngine.UI;
 
 public static partial class SceneTable
 {
-    // Objects and numbers: ten (five slots a side); assets: one for each hero and more.
+    // Objects and numbers: ten (five slots a side); sprites, materials, sounds: one for each hero and more.
     public const int DefaultSize = 10, DefaultAssetSize = 40;
 
     public static readonly Dictionary<string, int> Sizes = new Dictionary<string, int>
@@ -32,11 +32,10 @@ public static partial class SceneTable
         ["ShenQi.longzhuImageS"] = 5,
         ["ShenQi.longzhuTexts"] = 5,
         ["JieMian.taweiImages"] = 5,
-        ["BUFF.tupianBUFF"] = 6,
+        ["JieMianJueSe.heroPinzhiIMGs"] = 2, // the star-up popup's before and after cards
+        ["BUFF.tupianBUFF"] = 8,
         ["BuffShuju.tupianBUFF"] = 6,
-        // A fighter's buff lists start empty and grow as buffs are added.
-        ["BUFF.buffID"] = 0, ["BUFF.buffChixu"] = 0, ["BUFF.buffCengshu"] = 0, ["BUFF.buffxiaochu"] = 0,
-        ["BUFF.bufftianjiaGobs"] = 0, ["BUFF.buffZhi1"] = 0, ["BUFF.buffZhi2"] = 0,
+        ["BUFF.bufftianjiaGobs"] = 0, // grows with buffID (SceneValues)
     };
 
     // Scripts that live only on prefabs (copied by Instantiate), not as objects of their own in a scene.
@@ -107,7 +106,9 @@ public static partial class SceneTable
         ("JieMianJueSe.zbZong", false), ("JieMianJueSe.ZBXiangqingGOB", false), ("JieMianJueSe.jiNengXiangqingGOB", false),
         ("JieMianJueSe.shengxingXiangqingGOB", false), ("JieMianJueSe.tishi", false),
         ("ZhaoMuJieMian.jiangliXianshi", false), ("ZhaoMuJieMian.shilianJiangli", false), ("ZhaoMuJieMian.shilianQueDing", false),
-        ("JieMian.huodongJiemian", false), ("ChengJiuJieMian.xinshouChengjiuGOB", false),
+        ("JieMian.huodongJiemian", false), ("ChengJiuJieMian.xinshouChengjiuGOB", false), ("JieMian.jiemianZong[3]", false),
+        ("JieMian.tiaozhanShengliShibai[0]", false), ("JieMian.tiaozhanShengliShibai[1]", false), // win / loss panels
+        ("HeroMiaoshu.miaoshuJiemianGOB", false), ("HeroMiaoshu.TiaozhanGob", false),
     };
 
     // The hero ids of HeroShuXingChuShi.ChushiHua's table, one prefab each.

@@ -69,7 +69,7 @@ public static class Scenes
                     var old = (Array)f.GetValue(c);
                     if (!typeof(UnityEngine.Object).IsAssignableFrom(elem) && old.Length > 0) continue; // set by the script itself
                     int n = SceneTable.Sizes.TryGetValue(key, out var size) ? size : old.Length > 0 ? old.Length
-                        : typeof(Component).IsAssignableFrom(elem) || elem == typeof(GameObject) ? SceneTable.DefaultSize : SceneTable.DefaultAssetSize;
+                        : elem == typeof(Sprite) || elem == typeof(Material) || elem == typeof(AudioClip) ? SceneTable.DefaultAssetSize : SceneTable.DefaultSize;
                     var arr = Array.CreateInstance(elem, n);
                     for (int i = 0; i < n; i++) arr.SetValue(Make(elem, $"{f.Name}[{i}]", c.gameObject, key), i);
                     f.SetValue(c, arr);

@@ -768,11 +768,11 @@ public class HuoDong : MonoBehaviour
 			if (miaoxxxxxx <= 0)
 			{
 				fen--;
-				miaoxxxxxx = 60;
-				if (fen <= 0)
+				miaoxxxxxx = 59;
+				if (fen < 0)
 				{
 					shi--;
-					fen = 60;
+					fen = 59;
 					if (shi < 0)
 					{
 						ZhouqiJisuan();

@@ -1308,7 +1308,7 @@ public class JieMian : MonoBehaviour {
         ShuxingTaweiImages[2].sprite = AllImageSpret.allimagesp.taweiXuanZeSpretes[0];
         ShuxingTaweiImages[3].sprite = AllImageSpret.allimagesp.taweiXuanZeSpretes[0];
         ShuxingTaweiImages[4].sprite = AllImageSpret.allimagesp.taweiXuanZeSpretes[0];
-        shuxingTaweiTexts[6].text = "1号位";
+        shuxingTaweiTexts[6].text = "2号位";
         Tawei = 1;
         TaweiJiemianGengxin(Tawei);
         TaweiShuXingGengxin();
@@ -1320,7 +1320,7 @@ public class JieMian : MonoBehaviour {
         ShuxingTaweiImages[2].sprite = AllImageSpret.allimagesp.taweiXuanZeSpretes[1];
         ShuxingTaweiImages[3].sprite = AllImageSpret.allimagesp.taweiXuanZeSpretes[0];
         ShuxingTaweiImages[4].sprite = AllImageSpret.allimagesp.taweiXuanZeSpretes[0];
-        shuxingTaweiTexts[6].text = "1号位";
+        shuxingTaweiTexts[6].text = "3号位";
         Tawei = 2;
         TaweiJiemianGengxin(Tawei);
         TaweiShuXingGengxin();
@@ -1332,7 +1332,7 @@ public class JieMian : MonoBehaviour {
         ShuxingTaweiImages[2].sprite = AllImageSpret.allimagesp.taweiXuanZeSpretes[0];
         ShuxingTaweiImages[3].sprite = AllImageSpret.allimagesp.taweiXuanZeSpretes[1];
         ShuxingTaweiImages[4].sprite = AllImageSpret.allimagesp.taweiXuanZeSpretes[0];
-        shuxingTaweiTexts[6].text = "1号位";
+        shuxingTaweiTexts[6].text = "4号位";
         Tawei = 3;
         TaweiJiemianGengxin(Tawei);
         TaweiShuXingGengxin();
@@ -1344,7 +1344,7 @@ public class JieMian : MonoBehaviour {
         ShuxingTaweiImages[2].sprite = AllImageSpret.allimagesp.taweiXuanZeSpretes[0];
         ShuxingTaweiImages[3].sprite = AllImageSpret.allimagesp.taweiXuanZeSpretes[0];
         ShuxingTaweiImages[4].sprite = AllImageSpret.allimagesp.taweiXuanZeSpretes[1];
-        shuxingTaweiTexts[6].text = "1号位";
+        shuxingTaweiTexts[6].text = "5号位";
         Tawei = 4;
         TaweiJiemianGengxin(Tawei);
         TaweiShuXingGengxin();

@@ -778,7 +778,7 @@ public class JieMianJueSe : MonoBehaviour
             // one. Type 1 uses sprite 0.
             zbxqZhuLeiImage.sprite = ZhuangBei.zhuangbeiScript.zbShuXingsprite[ZhuangBei.zhuangbeiScript.ZBZhuLeiDuqu(ZBid)-1];
             zbxqZhuZhiText.text = "" + ZhuangBei.zhuangbeiScript.ZBChushiShuXingDuqu(ZhuangBei.zhuangbeiScript.ZBZhuLeiDuqu(ZBid), ZhuangBei.zhuangbeiScript.ZBxingjiDuqu(ZBid), ZhuangBei.zhuangbeiScript.ZBWeizhiDuqu(ZBid));
-            ZhuangBei.zhuangbeiScript.ZBLeiZhuanText(zbxqzhuText, ZhuangBei.zhuangbeiScript.ZBLeiDuqu(ZBid));
+            ZhuangBei.zhuangbeiScript.ZBLeiZhuanText(zbxqzhuText, ZhuangBei.zhuangbeiScript.ZBZhuLeiDuqu(ZBid));
             ZhuangBei.zhuangbeiScript.ZBLeiZhuanText(zbxqXiaoLeiTexts[0], ZhuangBei.zhuangbeiScript.ZBXiaoLei1Duqu(ZBid));
             ZhuangBei.zhuangbeiScript.ZBLeiZhuanText(zbxqXiaoLeiTexts[1], ZhuangBei.zhuangbeiScript.ZBXiaoLei2Duqu(ZBid));
             ZhuangBei.zhuangbeiScript.ZBLeiZhuanText(zbxqXiaoLeiTexts[2], ZhuangBei.zhuangbeiScript.ZBXiaoLei3Duqu(ZBid));
