@@ -2,7 +2,8 @@ using System;
 using UnityEngine;
 using Xunit;
 
-// Job 3: the idle chest grows with the time since the last claim; claiming pays exp, gold, shards and gear.
+// Jobs 3 and 4: the idle chest grows with the time since the last claim; claiming pays exp, gold, shards and
+// gear, twice as much after a rewarded ad.
 public class ChestTests : GameTest
 {
     static void AwayFor(TimeSpan away)
@@ -41,5 +42,20 @@ public class ChestTests : GameTest
         Wait(6f);
         Assert.False(JieMian.jiemian.jiangliTanchuang.activeSelf);
         Assert.Equal(0, PlayerPrefs.GetInt("JinBi"));
+    }
+
+    [Fact]
+    public void AWatchedAdDoublesTheChest()
+    {
+        AwayFor(TimeSpan.FromHours(3));
+        Tap("ShiJian.GengXinJiangli");
+        int gold = int.Parse(Text("jiangliShuTexts[1]"));
+        Tap("JieMian.ShuangbeiBaoXiangTishi");
+        Tap("JieMian.QueDingShuangbei");
+        Wait(2f);
+        Assert.Equal(2 * gold, PlayerPrefs.GetInt("JinBi"));
+        Assert.Equal(36, MenuTests.GearCount());
+        Assert.Equal(1, PlayerPrefs.GetInt("GuanggaoGuanKanZong"));
+        Assert.False(JieMian.jiemian.shuangbeiJiangliBool);
     }
 }

@@ -27,7 +27,7 @@ public abstract class GameTest : IDisposable
     protected static void Wait(float seconds) => EngineLoop.Run(seconds);
 
     protected static string Text(string name) =>
-        EngineLoop.SceneObjects.Where(o => o.name == name && o.activeInHierarchy).Select(o => o.GetComponent<Text>()).First(t => t != null).text;
+        EngineLoop.SceneObjects.Where(o => o.name == name && o.activeInHierarchy).Select(o => o.GetComponent<Text>()).Last(t => t != null).text; // the newest, where toasts overlap
 
     public void Dispose()
     {

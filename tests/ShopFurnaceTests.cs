@@ -1,0 +1,45 @@
+using System;
+using UnityEngine;
+using Xunit;
+
+// Jobs 13 and 15: the alchemy furnace (open, hourly income, upgrade through an ad) and the shop's refill countdown.
+public class ShopFurnaceTests : GameTest
+{
+    [Fact]
+    public void FurnaceOpensAtLevelTenPaysWholeHoursAndUpgradesThroughAnAd()
+    {
+        var collected = DateTime.Now.AddHours(-3).AddMinutes(-20);
+        ShuXingDuQu.shuxingduqu.ShiJianLianDanBaoCun(collected.Year, collected.Month, collected.Day, collected.Hour, collected.Minute, collected.Second);
+        Tap("JieMian.Jiemian12");
+        Assert.Equal("10级开放炼丹炉系统", Text("tishi"));
+        Tap("JieMian.GMjingYan");
+        Wait(1f);
+        Tap("JieMian.Jiemian12");
+        Assert.True(JieMian.jiemian.jiemianZong[12].activeSelf);
+
+        Tap("LianDanLu.QueDingShouhuo");
+        Wait(5f);
+        Assert.Equal(3 * ShuXingDuQu.shuxingduqu.LianDanJinbiShouyiDuqu(1), PlayerPrefs.GetInt("JinBi"));
+        Tap("LianDanLu.QueDingShouhuo");
+        Assert.Equal("超过1小时才能领取", Text("tishi"));
+
+        Tap("LianDanLu.TishengXingji");
+        Tap("LianDanLu.QueDingGuanKanGuanggao");
+        Wait(0.5f);
+        Assert.Equal(2, PlayerPrefs.GetInt("LianDanXingji"));
+        Assert.Equal(1, PlayerPrefs.GetInt("GuanggaoGuanKanZong"));
+        Tap("LianDanLu.TishengXingji");
+        Assert.Equal("星级已满", Text("tishi"));
+    }
+
+    [Fact]
+    public void ShopShowsItsStockAndACountdownThatRuns()
+    {
+        Tap("JieMian.Jiemian10");
+        Assert.Equal("0/6", Text("jinbiCishuText"));
+        string before = Text("shuaxinShijianText");
+        Wait(2f);
+        Assert.NotEqual(before, Text("shuaxinShijianText"));
+        Assert.EndsWith("后刷新", Text("shuaxinShijianText"));
+    }
+}
