@@ -175,7 +175,8 @@ public class ZhanDouChuShi1 : MonoBehaviour
         //技能等级与技能数值
         shuxing.pugongLevel = duqu.PugongLevelDuqu(heroid);
         shuxing.beidongLevel = duqu.BeidongLevelDuqu(heroid);
-        shuxing.jinengLevel = duqu.JinengLevelDuqu(heroid);
+        //技能等级随星级（JinengLevelDuqu读的是玩家的星级，未拥有为0，技能数值全为0），敌人用自己的1星
+        shuxing.jinengLevel = tawei < 5 ? duqu.JinengLevelDuqu(heroid) : shuxing.xingji;
         shuxing.pugongxiaoguo = duqu.JinengPuGongZhiZhandouDuqu(heroid, shuxing.pugongLevel);
         shuxing.beidongxiaoguo = duqu.JinengBeidongZhiZhandouDuqu(heroid, shuxing.beidongLevel);
         shuxing.jinengsxiaoguo = duqu.JinengZhisZhandouDuqu(heroid, shuxing.jinengLevel);

@@ -1,0 +1,183 @@
+// Jobs 6, 7 and 8: preparing a stage, the fight and its end, the battle speed; and the floating battle texts.
+using System;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+using Xunit;
+
+public class BattleTests : GameTest
+{
+    static JieMian Jm => JieMian.jiemian;
+    static ZhanDou Zd => ZhanDou.zhandouScrips;
+
+    // A new save's first draw is hero 3010001; its first ten draws bring 3010001, 3010002, 3010004, 3010005, 3010006.
+    internal static void RecruitOne()
+    {
+        Tap("JieMian.Jiemian11");
+        Tap("ZhaoMuJieMian.Zhaomu");
+        Wait(3);
+    }
+
+    internal static void RecruitTen()
+    {
+        Tap("JieMian.Jiemian11");
+        Tap("ZhaoMuJieMian.ShiLianZhaomu");
+        Wait(6);
+        Tap("ZhaoMuJieMian.GuanbiShilianJiangli");
+    }
+
+    // A tap on this hero's card of the stage screen (the host counts the shown BiaoQian objects in scene order).
+    internal static void Pick(int heroid)
+    {
+        var shown = EngineLoop.SceneObjects.SelectMany(o => o.GetComponents<BiaoQian>()).Where(b => b.gameObject.activeInHierarchy).ToList();
+        Tap("BiaoQian.DianJiShangzhen", shown.FindIndex(b => b.biaoqian == heroid && Jm.yuzhiYXTZS.Contains(b.gameObject)).ToString());
+    }
+
+    internal static bool NoFighterLeft() =>
+        Zd.taWeiHeroPfbs.Concat(Zd.direnPfbs).All(f => f == null)
+        && !EngineLoop.SceneObjects.Any(o => o.name.EndsWith("(Clone)") && o.GetComponent<HeroShuXing>() != null);
+
+    static Text[] Floating() =>
+        EngineLoop.SceneObjects.Where(o => o.name == "wenziPfb(Clone)").Select(o => o.GetComponent<Text>()).ToArray();
+
+    static void WaitFor(Func<bool> done, float seconds)
+    {
+        for (float t = 0; t < seconds && !done(); t += 0.1f) Wait(0.1f);
+    }
+
+    [Fact]
+    public void StageScreenFiltersPlacesAndRemovesHeroesShowsTheEnemyAndGoesBack()
+    {
+        RecruitTen();
+        Tap("JieMian.Jiemian8");
+        Assert.Equal("1-1", Text("tiaozhanGuanqiaText"));
+        Assert.Equal(39, Jm.yuzhiYXTZS.Count(c => c.activeSelf));
+        Tap("JieMian.TiaoZhanPinZhiS");
+        Assert.Equal(12, Jm.yuzhiYXTZS.Count(c => c.activeSelf));
+        Tap("JieMian.TiaoZhanPinZhiC");
+        Assert.Equal(6, Jm.yuzhiYXTZS.Count(c => c.activeSelf));
+        Tap("JieMian.TiaoZhanPinZhiAll");
+        Assert.Equal(39, Jm.yuzhiYXTZS.Count(c => c.activeSelf));
+
+        // Stage 1 holds one enemy, shown at double size on the first enemy slot.
+        Assert.Equal(3010003, Jm.direnYuZhiGOBS[0].GetComponent<HeroShuXing>().heroid);
+        Assert.Equal(2f, Jm.direnYuZhiGOBS[0].transform.localScale.x);
+        Assert.All(Jm.direnYuZhiGOBS.Skip(1), g => Assert.True(g == null));
+
+        Tap("JieMian.KaishiZhandou");
+        Assert.Equal("需要上阵最少一个英雄", Text("tishi"));
+        Wait(1);
+        Pick(3010005);
+        Pick(3010001);
+        Assert.Equal(new[] { 3010005, 3010001, 0, 0, 0 }, Jm.taweiImages.Select(i => i.GetComponent<BiaoQian>().biaoqian));
+        Assert.Equal(3010001, Jm.heroYuzhiGOBS[1].GetComponent<HeroShuXing>().heroid);
+        Pick(3010005);
+        Assert.Equal(new[] { 0, 3010001, 0, 0, 0 }, Jm.taweiImages.Select(i => i.GetComponent<BiaoQian>().biaoqian));
+        Assert.True(Jm.heroYuzhiGOBS[0] == null);
+        Pick(3040012);
+        Assert.Equal("未拥有该召唤兽", Text("tishi"));
+
+        Tap("JieMian.FanHuiShiZhengli");
+        Assert.All(Jm.taweiImages, i => Assert.Equal(0, i.GetComponent<BiaoQian>().biaoqian));
+        Assert.All(Jm.heroYuzhiGOBS.Concat(Jm.direnYuZhiGOBS), g => Assert.True(g == null));
+        Assert.All(ZhanDouChuShi1.zhandoushuchuScipts.guaiwuids, id => Assert.Equal(0, id));
+    }
+
+    [Fact]
+    public void AWinPaysTheStageRewardsMovesOnOneStageAndJiemian21LeavesNoFighter()
+    {
+        RecruitTen();
+        Tap("JieMian.Jiemian8");
+        Pick(3010006);
+        Pick(3010005);
+        Pick(3010001);
+        Tap("JieMian.KaishiZhandou");
+        Assert.Equal(3010006, PlayerPrefs.GetInt("tawei0Zhandou"));
+        Wait(40);
+
+        Assert.True(Jm.tiaozhanShengliShibai[0].activeSelf);
+        Assert.False(Jm.tiaozhanShengliShibai[1].activeSelf);
+        Assert.Equal(2, PlayerPrefs.GetInt("PuTongGuanQia"));
+        Assert.Equal(100, PlayerPrefs.GetInt("PlayerExp"));
+        Assert.Equal(2700, PlayerPrefs.GetInt("JinBi"));
+        Assert.Equal(5, PlayerPrefs.GetInt("LingShi"));
+        Assert.Equal(100, PlayerPrefs.GetInt("ZBSuiPian"));
+        Assert.Equal(2, MenuTests.GearCount());
+
+        Tap("JieMian.Jiemian21");
+        Assert.False(Jm.tiaozhanShengliShibai[0].activeSelf);
+        Assert.Equal("1-2", Text("xianshiText"));
+        Assert.Equal("2700", Text("zhujiemianHuoBi[0]"));
+        Assert.True(NoFighterLeft());
+    }
+
+    // Stage 31's enemy (level 36) hits with its skill as well as its normal attack: the lone new hero falls
+    // well inside the ten rounds.
+    [Fact]
+    public void ALossAtAFarStagePaysNothingKeepsTheStageAndJiemian21LeavesNoFighter()
+    {
+        RecruitOne();
+        for (int i = 0; i < 30; i++) Tap("JieMian.GMTongguan");
+        Tap("JieMian.Jiemian8");
+        Pick(3010001);
+        Tap("JieMian.KaishiZhandou");
+        Assert.False(Jm.tiaozhanShengliShibai[0].activeSelf || Jm.tiaozhanShengliShibai[1].activeSelf);
+        Wait(30);
+
+        Assert.True(Jm.tiaozhanShengliShibai[1].activeSelf);
+        Assert.False(Jm.tiaozhanShengliShibai[0].activeSelf);
+        Assert.Equal(31, PlayerPrefs.GetInt("PuTongGuanQia"));
+        Assert.Equal(0, PlayerPrefs.GetInt("JinBi"));
+        Assert.Equal(0, MenuTests.GearCount());
+
+        Tap("JieMian.GuanbiTiaozhan");
+        Assert.False(Jm.tiaozhanShengliShibai[1].activeSelf);
+        Tap("JieMian.Jiemian21");
+        Assert.Equal("2-11", Text("xianshiText"));
+        Assert.True(NoFighterLeft());
+    }
+
+    [Fact]
+    public void TheSpeedToggleIsSavedAndTheNextBattleRunsAtThatSpeed()
+    {
+        Tap("ZhanDou.ZhandouJiaSuJiansu");
+        Assert.Equal(1, PlayerPrefs.GetInt("ZhandouSuduJiax"));
+        Tap("JieMian.ChongXinScren0");
+        Wait(0.5f);
+
+        RecruitOne();
+        Tap("JieMian.Jiemian8");
+        Pick(3010001);
+        Tap("JieMian.KaishiZhandou");
+        Assert.Equal(2, Zd.zhandouSudu);
+        Assert.Equal(Zd.zhandouSudu2Flts, Zd.zhandouSuduFlts);
+        Assert.Equal("zhandoujiasuSprite[1]", Zd.zhandoujiasuImage.sprite.name);
+
+        Tap("ZhanDou.ZhandouJiaSuJiansu");
+        Assert.Equal(0, PlayerPrefs.GetInt("ZhandouSuduJiax"));
+        Assert.Equal(Zd.zhandouSudu1Flts, Zd.zhandouSuduFlts);
+    }
+
+    [Fact]
+    public void FloatingTextsRiseOverTheirSlotAndAreGoneAMomentLater()
+    {
+        RecruitOne();
+        Tap("JieMian.Jiemian8");
+        Pick(3010001);
+        Tap("JieMian.KaishiZhandou");
+        // 3010001's passive, a gain (yellow) over hero slot 0.
+        var gain = Assert.Single(Floating(), t => t.text == "速度+5");
+        Assert.Equal(new Color(1f, 0.85f, 0.2f, 1f), gain.color);
+        float y = gain.transform.position.y;
+        Wait(0.5f);
+        Assert.True(gain.transform.position.y > y);
+        Wait(1f);
+        Assert.Empty(Floating());
+
+        WaitFor(() => Floating().Any(t => t.text.Contains('-')), 15);
+        var hit = Floating().First(t => t.text.Contains('-'));
+        Assert.Matches(@"^(暴击)?-\d+$", hit.text);
+        Wait(1.3f);
+        Assert.True(hit == null);
+    }
+}
