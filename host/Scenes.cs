@@ -36,7 +36,8 @@ public static class Scenes
         foreach (var (script, key) in SceneTable.LivesOn)
             if (singletons.TryGetValue(script, out var mb)) mb.transform.SetParent(((GameObject)Lookup(key)).transform, false);
         foreach (var (key, active) in SceneTable.StartActive)
-            if (Lookup(key) is GameObject go) go.SetActive(active);
+            if (singletons.Keys.Any(t => key.StartsWith(t.Name + ".")))
+                (Lookup(key) as GameObject ?? ((Component)Lookup(key)).gameObject).SetActive(active);
     }
 
     // The object that a field such as "JieMian.jiemianZong[3]" holds once the scene is built.
