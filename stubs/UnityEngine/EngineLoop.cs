@@ -1,6 +1,7 @@
-// EngineLoop is NOT a Unity API: it is this stand-in's player loop, which Unity runs by itself. The host and
-// the tests call it to register and load scenes and to run game time in fixed frames: Start, due Invokes,
-// Update, coroutines, tweens, delayed destroys and scene switches, in that order each frame.
+// Stand-in for the Unity engine's player loop and its small static services (Time, Debug, Application,
+// SceneManagement.SceneManager). EngineLoop itself is NOT a Unity API: it is the loop that Unity runs by
+// itself. The host and the tests call it to register and load scenes and to run game time in fixed frames:
+// Start, due Invokes, Update, coroutines, tweens, delayed destroys and scene switches, in that order each frame.
 using System;
 using System.Collections;
 using System.Collections.Generic;
