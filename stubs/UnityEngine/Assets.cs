@@ -15,14 +15,12 @@ namespace UnityEngine
     public class AudioSource : Behaviour
     {
         public AudioClip clip;
-        public bool isPlaying { get; private set; }
-        public void Play() => isPlaying = clip != null;
+        public void Play() { }
     }
 
     public class Animation : Behaviour
     {
-        public bool isPlaying { get; private set; }
-        public bool Play() => isPlaying = true;
+        public bool Play() => true;
     }
 
     public class Camera : Behaviour

@@ -30,11 +30,10 @@ namespace UnityEngine
         public static void Destroy(Object obj) => Destroy(obj, 0f);
         public static void Destroy(Object obj, float t) { if (obj) EngineLoop.ScheduleDestroy(obj, t); }
 
-        public static T Instantiate<T>(T original) where T : Object => Clone(original, null, null, null);
-        public static T Instantiate<T>(T original, Transform parent) where T : Object => Clone(original, parent, null, null);
-        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object => Clone(original, null, position, rotation);
+        public static T Instantiate<T>(T original) where T : Object => Clone(original, null, null);
+        public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object => Clone(original, position, rotation);
 
-        static T Clone<T>(T original, Transform parent, Vector3? position, Quaternion? rotation) where T : Object
+        static T Clone<T>(T original, Vector3? position, Quaternion? rotation) where T : Object
         {
             if (!original) throw new ArgumentException("The Object you want to instantiate is null.");
             GameObject src = original as GameObject ?? (original as Component)?.gameObject;
@@ -48,7 +47,6 @@ namespace UnityEngine
                 copy.name = src.name + "(Clone)";
                 foreach (var pair in map.ToList())
                     if (pair.Key is Component c) ((Component)pair.Value).CopyFields(c, map);
-                if (parent != null) copy.transform.SetParent(parent, false);
                 if (position.HasValue) { copy.transform.position = position.Value; copy.transform.rotation = rotation.Value; }
             }
             finally { EngineLoop.suspended--; }
@@ -75,7 +73,6 @@ namespace UnityEngine
         [NonSerialized] internal readonly List<Component> components = new List<Component>();
         [NonSerialized] internal bool activeSelfField = true, isPrefab, wasActive;
 
-        public GameObject() : this("New Game Object") { }
         public GameObject(string name) : this(name, true, typeof(Transform)) { }
         public GameObject(string name, params Type[] components) : this(name)
         {
@@ -225,7 +222,7 @@ namespace UnityEngine
         public bool isActiveAndEnabled => enabledField && gameObject.activeInHierarchy;
     }
 
-    public class Transform : Component, IEnumerable
+    public class Transform : Component
     {
         [NonSerialized] internal Transform parentField;
         [NonSerialized] internal readonly List<Transform> children = new List<Transform>();
@@ -235,8 +232,6 @@ namespace UnityEngine
 
         public Transform parent { get => parentField; set => SetParent(value); }
         public int childCount => children.Count;
-        public Transform GetChild(int index) => children[index];
-        public IEnumerator GetEnumerator() => children.ToList().GetEnumerator();
 
         public void SetParent(Transform p) => SetParent(p, true);
         public void SetParent(Transform p, bool worldPositionStays)
