@@ -29,6 +29,7 @@ public class DanYao : MonoBehaviour
         danyaozong = PlayerPrefs.GetInt("danyaoZong");//获取丹药总数
 
         List<int> workList = new List<int>(danyaozong);//创建一个有多少种丹药的列表
+        danyaoIDS = workList.ToArray();//没有丹药时为空列表
 
         // The bound re-reads the same saved count on every pass, so it matches danyaozong unless
         // preferences change during the loop.

@@ -525,11 +525,12 @@ public class LianDanLu : MonoBehaviour
             shouhuoDonghuaGOBS[3].SetActive(false);
 
             DateTime newTimes = DateTime.Now;
-            // Only year, month, day and hour of the collection time are written here.
             PlayerPrefs.SetInt("LianDanNian", newTimes.Year);
             PlayerPrefs.SetInt("LianDanYue", newTimes.Month);
             PlayerPrefs.SetInt("LianDanRi", newTimes.Day);
             PlayerPrefs.SetInt("LianDanShi", newTimes.Hour);
+            PlayerPrefs.SetInt("LianDanFen", newTimes.Minute);
+            PlayerPrefs.SetInt("LianDanMiao", newTimes.Second);
 
             int jinbi = ShuXingDuQu.shuxingduqu.LianDanJinbiShouyiDuqu(PlayerPrefs.GetInt("LianDanXingji")) * shishouhuoLinshi;
             int zuanshi = ShuXingDuQu.shuxingduqu.LianDanZuanshiShouyiDuqu(PlayerPrefs.GetInt("LianDanXingji")) * shishouhuoLinshi;

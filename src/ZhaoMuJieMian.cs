@@ -57,8 +57,8 @@ public class ZhaoMuJieMian : MonoBehaviour
         choujiangText.text = "" + ShuXingDuQu.shuxingduqu.ChouJiangJuanYongYou();
         ChouKaXianshi();
         if (PlayerPrefs.GetInt("ZhaoMuCiShuZong") < 20) {
-            // Shows draws left before the 20th draw. Example: total 5 gives 20 - 5 - 1 = 14.
-            zhaoMuCishuTishiText.text = "再招募" + (20 - PlayerPrefs.GetInt("ZhaoMuCiShuZong") - 1) + "次必定获得S级召唤兽";
+            // Shows draws left up to the guaranteed 20th draw. Example: total 5 gives 20 - 5 = 15.
+            zhaoMuCishuTishiText.text = "再招募" + (20 - PlayerPrefs.GetInt("ZhaoMuCiShuZong")) + "次必定获得S级召唤兽";
             zhaoMuCishuTishiText.gameObject.SetActive(true);
         } else {
             // Uses the pity counter instead. Example: counter 30 gives 70.

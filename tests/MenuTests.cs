@@ -58,6 +58,7 @@ public class MenuTests : GameTest
     [Fact]
     public void PillsFillTheirSlotsFromTheSave()
     {
+        Tap("DanYao.DanYaoBaoCun", "0"); // an empty inventory loads without an error
         PlayerPrefs.SetInt("danyaoZong", 2);
         PlayerPrefs.SetInt("danyao1", 3);
         PlayerPrefs.SetInt("danyaoleixing2", 2);

@@ -13,6 +13,7 @@ public class RecruitTests : GameTest
     {
         Tap("JieMian.Jiemian11");
         Assert.Equal("10", Text("choujiangText"));
+        Assert.Equal("再招募20次必定获得S级召唤兽", Text("zhaoMuCishuTishiText"));
         Tap("ZhaoMuJieMian.Zhaomu");
         Wait(2f);
         Assert.True(ZhaoMuJieMian.zhaomujiemian.jiangliXianshi.activeSelf);
@@ -48,6 +49,7 @@ public class RecruitTests : GameTest
     {
         PlayerPrefs.SetInt("ZhaoMuCiShuZong", 19);
         Tap("JieMian.Jiemian11");
+        Assert.Equal("再招募1次必定获得S级召唤兽", Text("zhaoMuCishuTishiText"));
         Tap("ZhaoMuJieMian.Zhaomu");
         Wait(2f);
         Assert.Equal(1, PlayerPrefs.GetInt("3040005Yongyou"));

@@ -22,6 +22,12 @@ public class ShopFurnaceTests : GameTest
         Assert.Equal(3 * ShuXingDuQu.shuxingduqu.LianDanJinbiShouyiDuqu(1), PlayerPrefs.GetInt("JinBi"));
         Tap("LianDanLu.QueDingShouhuo");
         Assert.Equal("超过1小时才能领取", Text("tishi"));
+        // The collection's whole time is saved: opened again after a reload, the counter starts from it.
+        Tap("JieMian.ChongXinScren0");
+        Wait(0.5f);
+        Tap("JieMian.Jiemian12");
+        Wait(1.5f);
+        Assert.StartsWith("0:0:", Text("lingquTime"));
 
         Tap("LianDanLu.TishengXingji");
         Tap("LianDanLu.QueDingGuanKanGuanggao");
