@@ -61,7 +61,7 @@ public class ShangHaiDongHua : MonoBehaviour
     //回复数字
     public void HuiFuXianshi(int tawei, float amount)
     {
-        PiaoZi(tawei, "+" + (int)amount, Color.green, 1f);
+        PiaoZi(tawei, (amount < 0 ? "" : "+") + (int)amount, Color.green, 1f);
     }
 
     void PiaoZi(int tawei, string str, Color yanse, float daxiao)

@@ -87,13 +87,12 @@ public class ZhanDouChuShi1 : MonoBehaviour
             zhandou.taweiDirenDeadbool[i] = zhandou.direnPfbs[i] == null;
         }
 
-        //被动技能和子弹池
+        //子弹池
         for (int i = 0; i < 10; i++)
         {
             GameObject danwei = i < 5 ? zhandou.taWeiHeroPfbs[i] : zhandou.direnPfbs[i - 5];
             if (danwei != null)
             {
-                HeroBeiDongChuShi.heroBeidongChushiSciptes.BeiDongZhiZuo(danwei, danwei.GetComponent<HeroShuXing>().beidongLevel);
                 danwei.GetComponent<ZiDan>().ChushiZidan();
             }
         }
@@ -109,6 +108,20 @@ public class ZhanDouChuShi1 : MonoBehaviour
         }
 
         zhandou.XXX();
+        //被动在第1回合开始（ZhanDou.Kaishi 1.6秒，能量重置为8）之后、出手排序（3.1秒）之前生效
+        Invoke("BeiDongShengxiao", 1.7f);
+    }
+
+    void BeiDongShengxiao()
+    {
+        for (int i = 0; i < 10; i++)
+        {
+            GameObject danwei = i < 5 ? ZhanDou.zhandouScrips.taWeiHeroPfbs[i] : ZhanDou.zhandouScrips.direnPfbs[i - 5];
+            if (danwei != null)
+            {
+                HeroBeiDongChuShi.heroBeidongChushiSciptes.BeiDongZhiZuo(danwei, danwei.GetComponent<HeroShuXing>().beidongLevel);
+            }
+        }
     }
 
     //在塔位生成一个战斗单位并赋战斗属性，heroid为0或没有预制体时返回null

@@ -165,6 +165,7 @@ public class BattleTests : GameTest
         Tap("JieMian.Jiemian8");
         Pick(3010001);
         Tap("JieMian.KaishiZhandou");
+        Wait(1.7f);
         // 3010001's passive, a gain (yellow) over hero slot 0.
         var gain = Assert.Single(Floating(), t => t.text == "速度+5");
         Assert.Equal(new Color(1f, 0.85f, 0.2f, 1f), gain.color);
@@ -179,5 +180,24 @@ public class BattleTests : GameTest
         Assert.Matches(@"^(暴击)?-\d+$", hit.text);
         Wait(1.3f);
         Assert.True(hit == null);
+
+        // 3040001's skill (buff 2000053) costs a fifth of the hero's own HP: a loss reads as "-", not "+-".
+        var hero = Zd.taWeiHeroPfbs[0];
+        int cost = (int)(hero.GetComponent<HeroShuXing>().hp * 0.2f);
+        hero.GetComponent<BUFF>().BuffShijia(2000053, hero);
+        Assert.Contains(Floating(), t => t.text == "-" + cost && t.color.Equals(Color.green));
+    }
+
+    // 3010005's passive (buff 2000011) adds its energy after round 1 sets both sides to 8, before the first turn.
+    [Fact]
+    public void AnEnergyPassiveCountsForRoundOne()
+    {
+        RecruitTen();
+        Tap("JieMian.Jiemian8");
+        Pick(3010005);
+        Tap("JieMian.KaishiZhandou");
+        Wait(3f);
+        Assert.Equal(1, Zd.huihe);
+        Assert.Equal(10, Zd.linghuo);
     }
 }
