@@ -87,16 +87,6 @@ public class ZhanDouChuShi1 : MonoBehaviour
             zhandou.taweiDirenDeadbool[i] = zhandou.direnPfbs[i] == null;
         }
 
-        //子弹池
-        for (int i = 0; i < 10; i++)
-        {
-            GameObject danwei = i < 5 ? zhandou.taWeiHeroPfbs[i] : zhandou.direnPfbs[i - 5];
-            if (danwei != null)
-            {
-                danwei.GetComponent<ZiDan>().ChushiZidan();
-            }
-        }
-
         //本模式的奖励
         if (moshi == 1)
         {
@@ -112,14 +102,17 @@ public class ZhanDouChuShi1 : MonoBehaviour
         Invoke("BeiDongShengxiao", 1.7f);
     }
 
+    //被动技能和子弹池（子弹在第一次出手3.5秒时才用到）
     void BeiDongShengxiao()
     {
+        ZhanDou zhandou = ZhanDou.zhandouScrips;
         for (int i = 0; i < 10; i++)
         {
-            GameObject danwei = i < 5 ? ZhanDou.zhandouScrips.taWeiHeroPfbs[i] : ZhanDou.zhandouScrips.direnPfbs[i - 5];
+            GameObject danwei = i < 5 ? zhandou.taWeiHeroPfbs[i] : zhandou.direnPfbs[i - 5];
             if (danwei != null)
             {
                 HeroBeiDongChuShi.heroBeidongChushiSciptes.BeiDongZhiZuo(danwei, danwei.GetComponent<HeroShuXing>().beidongLevel);
+                danwei.GetComponent<ZiDan>().ChushiZidan();
             }
         }
     }
