@@ -115,6 +115,15 @@ public class ZhanDouChuShi1 : MonoBehaviour
                 danwei.GetComponent<ZiDan>().ChushiZidan();
             }
         }
+        //第1回合的开始触发（触发时机1）已在Kaishi里过去，回合开始的被动在此补触发一次，不减持续
+        for (int i = 0; i < 10; i++)
+        {
+            GameObject danwei = i < 5 ? zhandou.taWeiHeroPfbs[i] : zhandou.direnPfbs[i - 5];
+            if (danwei != null)
+            {
+                danwei.GetComponent<BUFF>().Buffchufa(1);
+            }
+        }
     }
 
     //在塔位生成一个战斗单位并赋战斗属性，heroid为0或没有预制体时返回null

@@ -200,4 +200,18 @@ public class BattleTests : GameTest
         Assert.Equal(1, Zd.huihe);
         Assert.Equal(10, Zd.linghuo);
     }
+
+    // 3030010's passive (buff 2000049, trigger 1: round start) raises its attack in round 1, before the first turn.
+    [Fact]
+    public void ARoundStartPassiveActsInRoundOne()
+    {
+        ZhaoMu.zhaomu.ZhaoMuChengGong(3030010);
+        Tap("JieMian.Jiemian8");
+        Pick(3030010);
+        Tap("JieMian.KaishiZhandou");
+        Wait(3f);
+        var hero = Zd.taWeiHeroPfbs[0].GetComponent<HeroShuXing>();
+        Assert.Equal(1, Zd.huihe);
+        Assert.Equal(hero.attackMax * (1 + hero.beidongxiaoguo), hero.attak, 2);
+    }
 }
