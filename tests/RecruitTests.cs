@@ -28,8 +28,9 @@ public class RecruitTests : GameTest
         Assert.Equal("99400", Text("zhujiemianHuoBi[1]"));
         Assert.Equal("9", Text("choujiangText"));
         Assert.Equal(11, PlayerPrefs.GetInt("ZhaoMuCiShuZong"));
-        // The first ten draws are five fixed heroes twice: the second time each comes as a shard.
-        Assert.Equal(1, PlayerPrefs.GetInt("3010001SuiPian"));
+        // The first ten draws are five fixed heroes twice: the second time each comes as a shard
+        // (the eleventh draw is rolled and may bring one more).
+        Assert.InRange(PlayerPrefs.GetInt("3010001SuiPian"), 1, 2);
     }
 
     [Fact]
