@@ -201,6 +201,8 @@ public class ChengJiuJieMian : MonoBehaviour
                 chengjiuMiaoshuTexts[0].text = "到达关卡29-1";
                 break;
             case 29:
+            default:
+                // Past the last tier (once it is claimed) each goal keeps showing its last tier.
                 chengjiuMiaoshuTexts[0].text = "到达关卡30-1";
                 break;
 
@@ -294,6 +296,7 @@ public class ChengJiuJieMian : MonoBehaviour
                     chengjiuMiaoshuTexts[1].text = "队伍升级(" + ShuXingDuQu.shuxingduqu.TaweiLevelChengjiuDuqu() + "/500)";
                     break;
                 case 21:
+                default:
                     // The last tier, 21, shows a target of 5000, the same as the value
                     // Chengjiurenwu2Yaoqiu returns for it.
                     chengjiuMiaoshuTexts[1].text = "队伍升级(" + ShuXingDuQu.shuxingduqu.TaweiLevelChengjiuDuqu() + "/5000)";
@@ -385,8 +388,7 @@ public class ChengJiuJieMian : MonoBehaviour
                     chengjiuMiaoshuTexts[2].text = "获得金币(" + IntZhuanK(ShuXingDuQu.shuxingduqu.JinbiHuodeChengjiuDuqu()) + "/10000K)";
                     break;
                 case 24:
-                    // The text for tier 24 shows 1000000K, but Chengjiurenwu3Yaoqiu returns
-                    // 10,000,000 for tier 24, which is 10000K.
+                default:
                     chengjiuMiaoshuTexts[2].text = "获得金币(" + IntZhuanK(ShuXingDuQu.shuxingduqu.JinbiHuodeChengjiuDuqu()) + "/1000000K)";
                     break;
 
@@ -474,6 +476,7 @@ public class ChengJiuJieMian : MonoBehaviour
                     chengjiuMiaoshuTexts[3].text = "招募次数(" + ShuXingDuQu.shuxingduqu.ZhaomuChengjiuDuqu() + "/1000)";
                     break;
                 case 24:
+                default:
                     chengjiuMiaoshuTexts[3].text = "招募次数(" + ShuXingDuQu.shuxingduqu.ZhaomuChengjiuDuqu() + "/10000)";
                     break;
 
@@ -560,6 +563,7 @@ public class ChengJiuJieMian : MonoBehaviour
                     chengjiuMiaoshuTexts[4].text = "消耗装备碎片(" + IntZhuanK(ShuXingDuQu.shuxingduqu.ZBSuiPianChengjiuDuqu()) + "/1500K)";
                     break;
                 case 24:
+                default:
                     // The last tier's text shows 99999K, which is what IntZhuanK gives for the
                     // 99,999,999 returned by Chengjiurenwu5Yaoqiu.
                     chengjiuMiaoshuTexts[4].text = "消耗装备碎片(" + IntZhuanK(ShuXingDuQu.shuxingduqu.ZBSuiPianChengjiuDuqu()) + "/99999K)";
@@ -627,12 +631,12 @@ public class ChengJiuJieMian : MonoBehaviour
         }
     }
     /// <summary>
-    /// Requirement for the current stage tier. Tiers 0 to 29 map to a threshold. Any other saved
-    /// tier leaves shu at 0, and the &gt; check then passes for any positive stage value.
+    /// Requirement for the current stage tier. Tiers 0 to 29 map to a threshold. A tier past the
+    /// list, reached by claiming the last one, keeps int.MaxValue, so it can never be claimed again.
     /// </summary>
     public int Chengjiurenwu1Yaoqiu()
     {
-        int shu = 0;
+        int shu = int.MaxValue;
         switch (PlayerPrefs.GetInt("chengjiuRenwu1"))
         {
             case 0:
@@ -731,12 +735,12 @@ public class ChengJiuJieMian : MonoBehaviour
     }
     /// <summary>
     /// Requirement for the team-level tier. Tiers 0 to 20 rise in steps of 25 after the first value
-    /// of 5, and tier 21 is 5000. Any other tier returns 0, and a &gt;= check always passes for a
-    /// value of 0 or more.
+    /// of 5, and tier 21 is 5000. A tier past the list returns int.MaxValue, so it can never be
+    /// claimed.
     /// </summary>
     public int Chengjiurenwu2Yaoqiu()
     {
-        int shu = 0;
+        int shu = int.MaxValue;
         switch (PlayerPrefs.GetInt("chengjiuRenwu2"))
         {
             case 0:
@@ -809,12 +813,12 @@ public class ChengJiuJieMian : MonoBehaviour
         return shu;
     }
     /// <summary>
-    /// Requirement for the gold-earned tier. Tiers 23 and 24 both return 10,000,000. Any tier
-    /// outside 0 to 24 returns 0.
+    /// Requirement for the gold-earned tier. Tier 23 is 10,000,000 and the last tier, 24, is
+    /// 1,000,000,000 (the 1000000K its text shows). A tier past 24 returns int.MaxValue.
     /// </summary>
     public int Chengjiurenwu3Yaoqiu()
     {
-        int shu = 0;
+        int shu = int.MaxValue;
         switch (PlayerPrefs.GetInt("chengjiuRenwu3"))
         {
             case 0:
@@ -890,18 +894,18 @@ public class ChengJiuJieMian : MonoBehaviour
                 shu = 10000000;
                 break;
             case 24:
-                shu = 10000000;
+                shu = 1000000000;
                 break;
         }
         return shu;
     }
     /// <summary>
     /// Requirement for the recruit-count tier. It rises by 50 per tier from tier 13 (500) to tier
-    /// 23 (1000), and tier 24 is 10000. Any tier outside 0 to 24 returns 0.
+    /// 23 (1000), and tier 24 is 10000. A tier past 24 returns int.MaxValue.
     /// </summary>
     public int Chengjiurenwu4Yaoqiu()
     {
-        int shu = 0;
+        int shu = int.MaxValue;
         switch (PlayerPrefs.GetInt("chengjiuRenwu4"))
         {
             case 0:
@@ -984,11 +988,11 @@ public class ChengJiuJieMian : MonoBehaviour
     }
     /// <summary>
     /// Requirement for the equipment-shard tier. Tier 24 returns 99,999,999, which still fits in an
-    /// int. Any tier outside 0 to 24 returns 0.
+    /// int. A tier past 24 returns int.MaxValue.
     /// </summary>
     public int Chengjiurenwu5Yaoqiu()
     {
-        int shu = 0;
+        int shu = int.MaxValue;
         switch (PlayerPrefs.GetInt("chengjiuRenwu5"))
         {
             case 0:

@@ -346,6 +346,7 @@ public class JieMian : MonoBehaviour {
         if (Application.internetReachability == NetworkReachability.NotReachable)
         {
             TiShiXianShi("请检查网络连接");
+            return;
         }
         // The claim time is saved before the payout is granted. shijianNYRSFM holds six time
         // fields that are filled elsewhere.

@@ -47,8 +47,9 @@ public class JieMianDongHua : MonoBehaviour
     }
     public IEnumerator LingquJiangli()
     {
-        xxxs = new GameObject[10];
-        mubiaodian = new int[10];
+        // Local arrays: a claim made while an earlier one still flies destroys only its own items.
+        GameObject[] xxxs = new GameObject[10];
+        int[] mubiaodian = new int[10];
         // Both coordinates of each spawn are drawn from the x range between dian[0] and dian[1].
         float beixuanL1 = dian[0].GetComponent<RectTransform>().localPosition.x;
         float beixuanL2 = dian[1].GetComponent<RectTransform>().localPosition.x;
@@ -56,7 +57,7 @@ public class JieMianDongHua : MonoBehaviour
         {
           float beixuanz=UnityEngine.Random.Range(beixuanL1, beixuanL2);
           float beixuany = UnityEngine.Random.Range(beixuanL1, beixuanL2);
-            if (i < 10)
+            if (i < 5)
             {
                 xxxs[i] = Instantiate(jinbiyuzhi, new Vector2(beixuanz, beixuany), Quaternion.identity);
                 mubiaodian[i] = 0;

@@ -83,4 +83,26 @@ public class ActivityTests : GameTest
         Assert.False(chengjiu.xinshouChengjiuGOB.activeSelf);
         Assert.False(chengjiu.hongdianImage.gameObject.activeSelf);
     }
+
+    [Fact]
+    public void AchievementsStopAfterTheirLastTier()
+    {
+        PlayerPrefs.SetInt("HuodeJinbiChengjiu", 10000000);
+        PlayerPrefs.SetInt("chengjiuRenwu3", 23);
+        PlayerPrefs.SetInt("ZhaoMuChengjiu", 10000);
+        PlayerPrefs.SetInt("chengjiuRenwu4", 24);
+        Tap("JieMian.XinshouChengjiuJiemianKaiqi");
+        Tap("ChengJiuJieMian.Lingqu3");
+        Assert.Equal("领取成功", Tip());
+        Tap("ChengJiuJieMian.Lingqu3");
+        Assert.Equal("未达到要求", Tip());
+        Assert.Equal("获得金币(10000K/1000000K)", Text("chengjiuMiaoshuTexts[2]"));
+
+        Tap("ChengJiuJieMian.Lingqu4");
+        Assert.Equal("领取成功", Tip());
+        Tap("ChengJiuJieMian.Lingqu4");
+        Assert.Equal("未达到要求", Tip());
+        Assert.Equal(25, PlayerPrefs.GetInt("chengjiuRenwu4"));
+        Assert.Equal("20", Text("zhujiemianHuoBi[2]"));
+    }
 }
