@@ -105,19 +105,19 @@ public class DanYao : MonoBehaviour
         // Only pattern types 1 to 3 are handled.
         if (PlayerPrefs.GetInt("danyaoleixing" + (i + 1)) == 1)
         {
-            danyaoUILeixing = null;
+            danyaoUIGezi[i].GetComponent<Image>().sprite = danyaoUILeixing[0];
             print("已经换成了第一种类型的结界卡");
 
         }
         else if (PlayerPrefs.GetInt("danyaoleixing" + (i + 1)) == 2)
         {
-            danyaoUILeixing = null;
+            danyaoUIGezi[i].GetComponent<Image>().sprite = danyaoUILeixing[1];
             print("已经换成了第2种类型的结界卡");
 
         }
         else if (PlayerPrefs.GetInt("danyaoleixing" + (i + 1)) == 3)
         {
-            danyaoUILeixing = null;
+            danyaoUIGezi[i].GetComponent<Image>().sprite = danyaoUILeixing[2];
             print("已经换成了第3种类型的结界卡");
 
         }

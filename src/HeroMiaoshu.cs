@@ -887,7 +887,7 @@ public class HeroMiaoshu : MonoBehaviour
             {
                 aLLMiaoshuTexts[0].text="A品质的普攻";
                 aLLMiaoshuTexts[1].text="对<color=green>单个</color>目标造成<color=red>176%</color>的伤害";
-                aLLMiaoshuTexts[2].text="对<color=green>普攻</color>";
+                aLLMiaoshuTexts[2].text="<color=green>普攻</color>";
                 aLLMiaoshuTexts[3].text="lv.2   造成<color=red>210%</color>的伤害";
                 aLLMiaoshuTexts[4].text="lv.3   造成<color=red>257%</color>的伤害";
                 aLLMiaoshuTexts[5].text="lv.4   造成<color=red>334%</color>的伤害";
@@ -973,7 +973,7 @@ public class HeroMiaoshu : MonoBehaviour
             {
                 aLLMiaoshuTexts[0].text="A品质的普攻";
                 aLLMiaoshuTexts[1].text="对<color=green>单个</color>目标造成<color=red>176%</color>的伤害";
-                aLLMiaoshuTexts[2].text="对<color=green>普攻</color>";
+                aLLMiaoshuTexts[2].text="<color=green>普攻</color>";
                 aLLMiaoshuTexts[3].text="lv.2   造成<color=red>210%</color>的伤害";
                 aLLMiaoshuTexts[4].text="lv.3   造成<color=red>257%</color>的伤害";
                 aLLMiaoshuTexts[5].text="lv.4   造成<color=red>334%</color>的伤害";

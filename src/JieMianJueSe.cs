@@ -119,7 +119,7 @@ public class JieMianJueSe : MonoBehaviour
     {
         jiemianjuese = this;
         // Starts loading scene 0 in the background but holds it at the activation step, so leaving
-        // this screen later needs no fresh load. Scens0 and Fanhui release the hold.
+        // this screen later needs no fresh load. Scens0, Fanhui and fanhuiScens0 release the hold.
         async = SceneManager.LoadSceneAsync(0);
         async.allowSceneActivation = false;
 
@@ -271,7 +271,8 @@ public class JieMianJueSe : MonoBehaviour
     public void fanhuiScens0()
     {
         print(123);
-        SceneManager.LoadScene(0);
+        // Releases the load held since Awake; a new load would queue behind it and never switch.
+        async.allowSceneActivation = true;
     }
     /// <summary>
     /// Builds one list slot per hero prefab. Owned heroes come first and unowned ones after, each
@@ -947,7 +948,7 @@ public class JieMianJueSe : MonoBehaviour
         // It grows to full size over 2 seconds. Meanwhile it turns -1440 degrees, which is four
         // full turns, over 3 seconds.
         shengxingGGGOB.transform.DOScale(new Vector3(1, 1, 1), 2);
-        shengxingGGGOB.transform.DORotate(new Vector3(0, 0, -1440), 3, RotateMode.Fast);
+        shengxingGGGOB.transform.DORotate(new Vector3(0, 0, -1440), 3, RotateMode.FastBeyond360);
     }
     public void GuanbiShengxingXiangqing()
     {

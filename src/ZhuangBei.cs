@@ -71,8 +71,7 @@ public class ZhuangBei : MonoBehaviour
         }
     }
     /// <summary>
-    /// Looks up the set type from the item id. Set type 3 shows a crit-rate line here, while
-    /// ZBTaoZhuangText2 shows a crit-value line for the same type.
+    /// Looks up the set type from the item id. ZBTaoZhuangText2 shows the same lines by set type.
     /// </summary>
     public void ZBTaoZhuangText(Text text,int zbid)
     {
@@ -105,7 +104,7 @@ public class ZhuangBei : MonoBehaviour
                 text.text = "套装效果:减伤率+30%";
                 break;
             case 3:
-                text.text = "套装效果:暴击值+2000";
+                text.text = "套装效果:暴击率+20%";
                 break;
             case 4:
                 text.text = "套装效果:攻击+30%";
@@ -588,9 +587,9 @@ public class ZhuangBei : MonoBehaviour
     //升级装备
     public void ShengjiZhuangBei(int tawei,int zhuangbeiN,int tishengLevel)
     {
-        // The loops only let zhuangbeiN from 1 to 4 through. For any other value nothing is
+        // The loops only let zhuangbeiN from 1 to 5 through. For any other value nothing is
         // written.
-        for (int i = 0; i < 4; i++)
+        for (int i = 0; i < 5; i++)
         { 
             if (zhuangbeiN == i + 1)
             {
@@ -604,7 +603,7 @@ public class ZhuangBei : MonoBehaviour
     }
   public void ShengJieZhuangbei(int tawei,int zhuangbeiN,int tishengLevel)
     {
-        for (int i = 0; i < 4; i++)
+        for (int i = 0; i < 5; i++)
         {
             if (zhuangbeiN == i + 1)
             {
@@ -691,34 +690,35 @@ public class ZhuangBei : MonoBehaviour
     {
         int zong = ShuXingDuQu.shuxingduqu.ZBIDAllDuqu();
         zong = zong + 1;
-        // This path writes "<id>ZB..." keys, which is a different key scheme from the "ZB<id>..."
-        // keys that the read methods use.
+        // The first id whose set type is 0 is free, as in ZBBaoCun; past the bag size nothing is made.
+        while (ZBLeiDuqu(zong) != 0) { zong++; }
+        if (zong > 500) { return; }
+        // The same "ZB<id>..." keys that the read methods use.
         int zb1Lei = Random.Range(1, ZBLeiXingHuiZong()+1);
-        PlayerPrefs.SetInt(zong + "ZBLei",zb1Lei);
-        PlayerPrefs.SetInt(zong + "ZBXing", xingji);
-        PlayerPrefs.SetInt(zong + "ZBWeizhi", weizhi);
-        // The slot stored above is the value before this reroll, so 0 stays saved while the main
-        // stat is chosen for a random slot.
+        ZBLeiBaoCun(zong, zb1Lei);
+        ZBxingjiBaoCun(zong, xingji);
+        // Slot 0 means a random slot 1 to 5; the slot is stored after that choice.
         if (weizhi == 0)
         {
             weizhi = Random.Range(1, 6);
         }
+        ZBWeizhiBaocun(zong, weizhi);
         if (weizhi == 1)
         {
-            PlayerPrefs.SetInt(zong + "ZBZhu", 2);//攻击
+            ZBZhuLeiBaoCun(zong, 2);//攻击
         } else if (weizhi == 2) {
-            PlayerPrefs.SetInt(zong + "ZBZhu", 3);//防御
+            ZBZhuLeiBaoCun(zong, 3);//防御
         } else if (weizhi == 3)
         {
-            PlayerPrefs.SetInt(zong + "ZBZhu", 1);//生命
+            ZBZhuLeiBaoCun(zong, 1);//生命
         }else if (weizhi == 4)
         {
             int baoji = Random.Range(1, 5);
-            PlayerPrefs.SetInt(zong + "ZBZhu", baoji);
+            ZBZhuLeiBaoCun(zong, baoji);
         } else if (weizhi == 5)
         {
             int baoshang = Random.Range(1, 6);
-            PlayerPrefs.SetInt(zong + "ZBZhu", baoshang);
+            ZBZhuLeiBaoCun(zong, baoshang);
         }
         for (int i = 1; i < 4; i++)
         {
@@ -737,8 +737,8 @@ public class ZhuangBei : MonoBehaviour
             {
                 xiaoShuxingPinzhi = 4;
             }
-            PlayerPrefs.SetInt(zong + "ZBXiao" +i+ "Shu", xiaoLei1);
-            PlayerPrefs.SetInt(zong + "ZBXiao" +i+ "PinZhi",
+            PlayerPrefs.SetInt("ZB" + zong + "Xiao" +i+ "Lei", xiaoLei1);
+            PlayerPrefs.SetInt("ZB" + zong + "Xiao" +i+ "Pin",
             xiaoShuxingPinzhi);
         }
     }
@@ -757,8 +757,7 @@ public class ZhuangBei : MonoBehaviour
             {
                 id = i;
                 // The cursor moves to the id being filled. Ids below it are not scanned again
-                // until the cursor is lowered, so slots freed by ShanchuZB below the cursor stay
-                // unused.
+                // until the cursor is lowered, as QueRenFenjie does after ShanchuZB frees ids.
                 PlayerPrefs.SetInt("BaocunZBJilu", i);
                 break;
             } else if (i == 500)
@@ -969,15 +968,15 @@ public class ZhuangBei : MonoBehaviour
         return suipian;
     }
 
-    public int  ZBZhuShuxingDuqu(int tawei,int heroid,int ZBweizhi)
+    public float ZBZhuShuxingDuqu(int tawei,int heroid,int ZBweizhi)
     {
         int zbdengji = ShuXingDuQu.shuxingduqu.TaweiZBLevelDuqu(tawei, ZBweizhi);
         int zbid = HeroZBIDDuqu(heroid, ZBweizhi);
         int zbZhulei = ZBZhuLeiDuqu(zbid);
         float zhi = 0;
         // Type 6 adds the level bonus, scaled by the star multiplier, onto the base value. All
-        // other types multiply the base value by the level bonus. The result is cut to an int, so
-        // small fractional values such as crit rates can come out as 0.
+        // other types multiply the base value by the level bonus. The fraction is kept; the
+        // totals are cut to an int only after summing.
         if (zbZhulei == 6)
         {
             zhi = ZBChushiShuXingDuqu(zbZhulei, ZBxingjiDuqu(zbid),ZBweizhi) + ZBDENGJIJiaChengDuqu(zbZhulei, zbdengji) * ZBXingjiJiaChengDuqu(zbZhulei, ZBxingjiDuqu(zbid));
@@ -989,7 +988,7 @@ public class ZhuangBei : MonoBehaviour
 
         }
         print ("主属性的值为"+zhi);
-     return (int)zhi;
+     return zhi;
     }
 
     /// <summary>

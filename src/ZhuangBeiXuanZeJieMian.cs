@@ -1089,7 +1089,7 @@ public class ZhuangBeiXuanZeJieMian : MonoBehaviour
             zhuangTaiBool = false;
             fenjieidInts = new int[0];
             Gengxin();
-            // Marks that equipment data changed.
+            // Lowers the id cursor to 1, so ZBBaoCun hands out the freed ids again.
             PlayerPrefs.SetInt("BaocunZBJilu", 1);
         }
         else

@@ -67,6 +67,8 @@ public class MenuTests : GameTest
         Assert.Equal(new[] { 0, 3, 0 }, DanYao.danyaoScirep.danyaoGezi.Take(3));
         Assert.Equal(2, DanYao.danyaoScirep.danyaoLeixing[2]);
         Assert.Equal(5, DanYao.danyaoScirep.danyaoGeziShuxing[2]);
+        // The second slot shows the second pattern picture.
+        Assert.Same(DanYao.danyaoScirep.danyaoUILeixing[1], DanYao.danyaoScirep.danyaoUIGezi[1].GetComponent<UnityEngine.UI.Image>().sprite);
     }
 
     [Fact]

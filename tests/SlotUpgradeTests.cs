@@ -102,4 +102,19 @@ public class SlotUpgradeTests : GameTest
         Tap("JieMian.TaweiZBXQGuanbi");
         Assert.False(JieMian.jiemian.zhuangbeiXiangiqngSpirte.taweiZBXiangqing.activeSelf);
     }
+
+    // Each crit-damage piece adds 52.44 x 2 at star 1 and gear level 1; five of them add 524, not 5 x 104.
+    [Fact]
+    public void CritDamageGearKeepsItsFractionInTheSlotTotal()
+    {
+        PlayerPrefs.SetInt("tawei0Zhandou", 3010001);
+        for (int w = 1; w <= 5; w++)
+        {
+            PlayerPrefs.SetInt("3010001ZBID" + w, w);
+            PlayerPrefs.SetInt("ZB" + w + "ZhuLei", 5);
+            PlayerPrefs.SetInt("ZB" + w + "Xingji", 1);
+        }
+        Tap("JieMian.Jiemian9");
+        Assert.Equal((PlayerPrefs.GetInt("3010001BaoJiShanghai") + 524).ToString(), Text("shuxingTaweiXiaTexts[4]"));
+    }
 }
