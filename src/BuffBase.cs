@@ -107,7 +107,7 @@ public class BuffBase : MonoBehaviour
                         {
                             ZhanDou.zhandouScrips.linghuoDiRen = 10;
                         }
-                        ZhanDou.zhandouScrips.LinghuoGengxin(shijiafang.GetComponent<HeroShuXing>().tawei, ZhanDou.zhandouScrips.linghuo - (int)shijiafang.GetComponent<HeroShuXing>().beidongxiaoguo, ZhanDou.zhandouScrips.linghuo, true,1);
+                        ZhanDou.zhandouScrips.LinghuoGengxin(shijiafang.GetComponent<HeroShuXing>().tawei, ZhanDou.zhandouScrips.linghuoDiRen - (int)shijiafang.GetComponent<HeroShuXing>().beidongxiaoguo, ZhanDou.zhandouScrips.linghuoDiRen, true,1);
                     }
                     ShangHaiDongHua.shanghaidonghua.ZhuangtaiXianshi(Gobj.GetComponent<HeroShuXing>().tawei,2, "能量+" + (int)shijiafang.GetComponent<HeroShuXing>().beidongxiaoguo);
                     break;
@@ -161,7 +161,12 @@ public class BuffBase : MonoBehaviour
                     {
                         ZhanDou.zhandouScrips.linghuoDiRen += (int)shijiafang.GetComponent<HeroShuXing>().jinengssxiaoguo + randomscope;
 
-                        ZhanDou.zhandouScrips.LinghuoGengxin(shijiafang.GetComponent<HeroShuXing>().tawei, ZhanDou.zhandouScrips.linghuo - (int)shijiafang.GetComponent<HeroShuXing>().jinengssxiaoguo, ZhanDou.zhandouScrips.linghuo, true,1);
+                        //最大上限是10
+                        if (ZhanDou.zhandouScrips.linghuoDiRen > 10)
+                        {
+                            ZhanDou.zhandouScrips.linghuoDiRen = 10;
+                        }
+                        ZhanDou.zhandouScrips.LinghuoGengxin(shijiafang.GetComponent<HeroShuXing>().tawei, ZhanDou.zhandouScrips.linghuoDiRen - (int)shijiafang.GetComponent<HeroShuXing>().jinengssxiaoguo, ZhanDou.zhandouScrips.linghuoDiRen, true,1);
 
                     }
                     print("固定灵火为" + (int)shijiafang.GetComponent<HeroShuXing>().jinengssxiaoguo + "额外灵火为" + randomscope);
@@ -471,7 +476,7 @@ public class BuffBase : MonoBehaviour
                             case 2:
                                 if (roll < 20)
                                 {
-                                    ZhanDou.zhandouScrips.linghuo += 1;
+                                    ZhanDou.zhandouScrips.linghuoDiRen += 1;
                                     enengShu ++;
                                 }
 
@@ -479,7 +484,7 @@ public class BuffBase : MonoBehaviour
                             case 3:
                                 if (roll < 40)
                                 {
-                                    ZhanDou.zhandouScrips.linghuo += 1;
+                                    ZhanDou.zhandouScrips.linghuoDiRen += 1;
                                     enengShu++;
                                 }
 
@@ -487,7 +492,7 @@ public class BuffBase : MonoBehaviour
                             case 4:
                                 if (roll < 60)
                                 {
-                                    ZhanDou.zhandouScrips.linghuo += 1;
+                                    ZhanDou.zhandouScrips.linghuoDiRen += 1;
                                     enengShu++;
                                 }
 
@@ -495,7 +500,7 @@ public class BuffBase : MonoBehaviour
                             case 5:
                                 if (roll < 80)
                                 {
-                                    ZhanDou.zhandouScrips.linghuo += 1;
+                                    ZhanDou.zhandouScrips.linghuoDiRen += 1;
                                     enengShu++;
                                 }
 
@@ -503,7 +508,7 @@ public class BuffBase : MonoBehaviour
                             case 6:
                                 if (roll < 100)
                                 {
-                                    ZhanDou.zhandouScrips.linghuo += 1;
+                                    ZhanDou.zhandouScrips.linghuoDiRen += 1;
                                     enengShu++;
                                 }
                                 break;
@@ -513,7 +518,7 @@ public class BuffBase : MonoBehaviour
                         {
                             ZhanDou.zhandouScrips.linghuoDiRen = 10;
                         }
-                        ZhanDou.zhandouScrips.LinghuoGengxin(shijiafang.GetComponent<HeroShuXing>().tawei, ZhanDou.zhandouScrips.linghuo - (int)shijiafang.GetComponent<HeroShuXing>().beidongxiaoguo, ZhanDou.zhandouScrips.linghuo, true, 1);
+                        ZhanDou.zhandouScrips.LinghuoGengxin(shijiafang.GetComponent<HeroShuXing>().tawei, ZhanDou.zhandouScrips.linghuoDiRen - (int)shijiafang.GetComponent<HeroShuXing>().beidongxiaoguo, ZhanDou.zhandouScrips.linghuoDiRen, true, 1);
                     }
                     ShangHaiDongHua.shanghaidonghua.ZhuangtaiXianshi(Gobj.GetComponent<HeroShuXing>().tawei, 2, "能量+" +enengShu);
                     break;
@@ -679,7 +684,7 @@ public class BuffBase : MonoBehaviour
                     }
                     break;
                 case 2000037:
-                    int mingzhonglv01 = (int)Gobj.GetComponent<HeroShuXing>().beidongxiaoguo * 100;//命中率
+                    int mingzhonglv01 = (int)(Gobj.GetComponent<HeroShuXing>().beidongxiaoguo * 100);//命中率
                     int xuanzhe01 = Random.Range(1, 100);
                     if (mingzhonglv01 > xuanzhe01)
                     {
@@ -697,21 +702,21 @@ public class BuffBase : MonoBehaviour
                         }
                         else
                         {
-                            ZhanDou.zhandouScrips.linghuo += 1;
+                            ZhanDou.zhandouScrips.linghuoDiRen += 1;
 
                             //最大上限是10
-                            if (ZhanDou.zhandouScrips.linghuo > 10)
+                            if (ZhanDou.zhandouScrips.linghuoDiRen > 10)
                             {
-                                ZhanDou.zhandouScrips.linghuo = 10;
+                                ZhanDou.zhandouScrips.linghuoDiRen = 10;
                             }
-                            ZhanDou.zhandouScrips.LinghuoGengxin(shijiafang.GetComponent<HeroShuXing>().tawei, ZhanDou.zhandouScrips.linghuo - 1, ZhanDou.zhandouScrips.linghuo, true, 0);
+                            ZhanDou.zhandouScrips.LinghuoGengxin(shijiafang.GetComponent<HeroShuXing>().tawei, ZhanDou.zhandouScrips.linghuoDiRen - 1, ZhanDou.zhandouScrips.linghuoDiRen, true, 1);
                             ShangHaiDongHua.shanghaidonghua.ZhuangtaiXianshi(Gobj.GetComponent<HeroShuXing>().tawei, 2, "能量增加");
                         }
                     }
 
                     break;
                 case 2000038:
-                    int mingzhonglv = (int)Gobj.GetComponent<HeroShuXing>().beidongxiaoguo * 100;//命中率
+                    int mingzhonglv = (int)(Gobj.GetComponent<HeroShuXing>().beidongxiaoguo * 100);//命中率
                     int xuanzhe = Random.Range(1, 100);
                     if (mingzhonglv > xuanzhe)
                     {
@@ -729,14 +734,14 @@ public class BuffBase : MonoBehaviour
                             }
                             else
                             {
-                                ZhanDou.zhandouScrips.linghuo += 1;
+                                ZhanDou.zhandouScrips.linghuoDiRen += 1;
 
                                 //最大上限是10
-                                if (ZhanDou.zhandouScrips.linghuo > 10)
+                                if (ZhanDou.zhandouScrips.linghuoDiRen > 10)
                                 {
-                                    ZhanDou.zhandouScrips.linghuo = 10;
+                                    ZhanDou.zhandouScrips.linghuoDiRen = 10;
                                 }
-                                ZhanDou.zhandouScrips.LinghuoGengxin(shijiafang.GetComponent<HeroShuXing>().tawei,ZhanDou.zhandouScrips.linghuo -1, ZhanDou.zhandouScrips.linghuo, true,0);
+                                ZhanDou.zhandouScrips.LinghuoGengxin(shijiafang.GetComponent<HeroShuXing>().tawei,ZhanDou.zhandouScrips.linghuoDiRen -1, ZhanDou.zhandouScrips.linghuoDiRen, true,1);
                                 ShangHaiDongHua.shanghaidonghua.ZhuangtaiXianshi(Gobj.GetComponent<HeroShuXing>().tawei,2, "能量增加");
                             }
                     }
@@ -902,12 +907,10 @@ public class BuffBase : MonoBehaviour
                     Gobj.GetComponent<BUFF>().BuffShijia(2000056, shijiafang);
                     break;
                 case 2000056:
-                    // The stored slot is zeroed, so removing this buff writes 0 back into
-                    // shanghaijiaCheng.
-                    Gobj.GetComponent<BUFF>().buffZhi1[h] = 0;
-                    // This is a plain assignment, not an addition, so any damage bonus built up
-                    // before is replaced by minus beidongxiaoguo while this buff lasts.
-                    Gobj.GetComponent<HeroShuXing>().shanghaijiaCheng =-Gobj.GetComponent<HeroShuXing>().beidongxiaoguo;
+                    // The stored slot adds up what this entry took off, so removal gives exactly
+                    // that back and keeps any other damage bonus.
+                    Gobj.GetComponent<BUFF>().buffZhi1[h] += Gobj.GetComponent<HeroShuXing>().beidongxiaoguo;
+                    Gobj.GetComponent<HeroShuXing>().shanghaijiaCheng -= Gobj.GetComponent<HeroShuXing>().beidongxiaoguo;
 
                     if (Gobj.GetComponent<HeroShuXing>().tawei < 5 && ZhanDou.zhandouScrips.taweiHeroDeadbool[Gobj.GetComponent<HeroShuXing>().tawei] == false)
                     {
@@ -926,7 +929,7 @@ public class BuffBase : MonoBehaviour
                         }
                         ZhanDou.zhandouScrips.LinghuoGengxin(Gobj.GetComponent<HeroShuXing>().tawei,ZhanDou.zhandouScrips.linghuo -3, ZhanDou.zhandouScrips.linghuo, true,0);
                     }
-                    else if (Gobj.GetComponent<HeroShuXing>().tawei > 5 && ZhanDou.zhandouScrips.taweiDirenDeadbool[Gobj.GetComponent<HeroShuXing>().tawei - 5] == false)
+                    else if (Gobj.GetComponent<HeroShuXing>().tawei >= 5 && ZhanDou.zhandouScrips.taweiDirenDeadbool[Gobj.GetComponent<HeroShuXing>().tawei - 5] == false)
                     {
                         ZhanDou.zhandouScrips.taweiDirenChushouBool[Gobj.GetComponent<HeroShuXing>().tawei-5] = false;
                         ZhanDou.zhandouScrips.ChongzhiChushou();
@@ -1090,9 +1093,13 @@ public class BuffBase : MonoBehaviour
                     }
                     else
                     {
-                        ZhanDou.zhandouScrips.linghuo += 1;
-
-                        ZhanDou.zhandouScrips.LinghuoGengxin(Gobj.GetComponent<HeroShuXing>().tawei, ZhanDou.zhandouScrips.linghuo - 1, ZhanDou.zhandouScrips.linghuo, true,0);
+                        ZhanDou.zhandouScrips.linghuoDiRen += 1;
+                        //最大上限是10
+                        if (ZhanDou.zhandouScrips.linghuoDiRen > 10)
+                        {
+                            ZhanDou.zhandouScrips.linghuoDiRen = 10;
+                        }
+                        ZhanDou.zhandouScrips.LinghuoGengxin(Gobj.GetComponent<HeroShuXing>().tawei, ZhanDou.zhandouScrips.linghuoDiRen - 1, ZhanDou.zhandouScrips.linghuoDiRen, true,1);
                        
                     }
                     ShangHaiDongHua.shanghaidonghua.ZhuangtaiXianshi(Gobj.GetComponent<HeroShuXing>().tawei,2, "能量+1");
@@ -1219,9 +1226,8 @@ public class BuffBase : MonoBehaviour
 
                 break;
             case 2000056:
-                // Restores the value that 2000056 stored when applied. Because that stored value
-                // is 0, the damage bonus ends at 0 rather than at what it was before.
-                Gobj.GetComponent<HeroShuXing>().shanghaijiaCheng = Gobj.GetComponent<BUFF>().buffZhi1[xx];
+                // Gives back the damage bonus that 2000056 stored when applied.
+                Gobj.GetComponent<HeroShuXing>().shanghaijiaCheng += Gobj.GetComponent<BUFF>().buffZhi1[xx];
 
                 break;
             case 2000060:

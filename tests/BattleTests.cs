@@ -214,4 +214,61 @@ public class BattleTests : GameTest
         Assert.Equal(1, Zd.huihe);
         Assert.Equal(hero.attackMax * (1 + hero.beidongxiaoguo), hero.attak, 2);
     }
+
+    // Stage 4's enemy slot 3 holds 3010005 (passive ratio 2, skill 2000012: +2 energy). 3030004's passives
+    // 2000037 and 2000038 hit with its ratio 0.2 as a chance of 20%.
+    [Fact]
+    public void EnemyEnergyBuffsFillTheEnemyPoolUpToTenAndAFractionalChanceHits()
+    {
+        ZhaoMu.zhaomu.ZhaoMuChengGong(3030004);
+        for (int i = 0; i < 3; i++) Tap("JieMian.GMTongguan");
+        Tap("JieMian.Jiemian8");
+        Pick(3030004);
+        Tap("JieMian.KaishiZhandou");
+        Wait(3f);
+        var hero = Zd.taWeiHeroPfbs[0];
+        var diren = Zd.direnPfbs[3];
+        Assert.Equal(3010005, diren.GetComponent<HeroShuXing>().heroid);
+        foreach (int chufa in new[] { 14, 15 })
+        {
+            Zd.linghuo = 0;
+            for (int i = 0; i < 60; i++) hero.GetComponent<BUFF>().Buffchufa(chufa);
+            Assert.True(Zd.linghuo > 0);
+        }
+
+        foreach (int id in new[] { 2000037, 2000038, 2000064 })
+        {
+            Zd.linghuo = 5;
+            Zd.linghuoDiRen = 5;
+            BuffBase.buffbaseScirpts.BUFFZhixing(id, diren, diren, 0);
+            Assert.Equal((5, 6), (Zd.linghuo, Zd.linghuoDiRen));
+        }
+        Zd.linghuoDiRen = 9;
+        BuffBase.buffbaseScirpts.BUFFZhixing(2000012, diren, diren, 0);
+        Assert.Equal("10", Zd.direnLinghuoText.text);
+        BuffBase.buffbaseScirpts.BUFFZhixing(2000064, diren, diren, 0);
+        Assert.Equal(10, Zd.linghuoDiRen);
+    }
+
+    // 2000056 (3040005's frenzy) on the fighter of enemy slot 0 (tawei 5): it gets three energy, and its damage
+    // bonus drops by its ratio only while the buff lasts (it ends at the round's end, state 2).
+    [Fact]
+    public void FrenzyOnTheFirstEnemySlotGivesEnergyAndKeepsTheEarlierDamageBonus()
+    {
+        RecruitOne();
+        Tap("JieMian.Jiemian8");
+        Pick(3010001);
+        Tap("JieMian.KaishiZhandou");
+        Wait(3.2f);
+        var diren = Zd.direnPfbs[0];
+        var shuxing = diren.GetComponent<HeroShuXing>();
+        BuffBase.buffbaseScirpts.BUFFZhixing(2000014, diren, diren, 0);
+        float jiacheng = shuxing.shanghaijiaCheng;
+        Zd.linghuoDiRen = 5;
+        diren.GetComponent<BUFF>().BuffShijia(2000056, diren);
+        Assert.Equal(8, Zd.linghuoDiRen);
+        Assert.Equal(jiacheng - shuxing.beidongxiaoguo, shuxing.shanghaijiaCheng, 4);
+        Zd.ZhuangtaiXiugai(5, 2);
+        Assert.Equal(jiacheng, shuxing.shanghaijiaCheng, 4);
+    }
 }
