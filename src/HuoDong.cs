@@ -21,6 +21,11 @@ public class HuoDong : MonoBehaviour
 	/// </summary>
 	private bool shijianjisuanBool;
 
+	/// <summary>
+	/// Counts the countdown chains started; only the newest one keeps ticking.
+	/// </summary>
+	private int jisuanLianInt;
+
 	public Sprite[] anniuSprites;
 
 	public Sprite[] anniuxuanxiangSprites;
@@ -568,13 +573,15 @@ public class HuoDong : MonoBehaviour
 
 	/// <summary>
 	/// Opening the panel rechecks the week first, so a reset that came due while the panel was
-	/// closed takes effect before drawing. Each call starts one more coroutine chain.
+	/// closed takes effect before drawing. Each call starts a new coroutine chain, which stops the
+	/// one running before.
 	/// </summary>
 	public void HuodongJiemianKiaiq()
 	{
 		ZhouqiJisuan();
 		shijianjisuanBool = true;
-		StartCoroutine(shijianJisuan());
+		jisuanLianInt++;
+		StartCoroutine(shijianJisuan(jisuanLianInt));
 	}
 
 	/// <summary>
@@ -607,9 +614,9 @@ public class HuoDong : MonoBehaviour
 			PlayerPrefs.SetInt("ChushiHuodong", 1);
 		}
 		print("现在现在现在现在现在现在现在的剩余秒数为" + num);
-		// One pass per whole week elapsed. Each pass writes the same values, and the start time is
-		// stamped with the same "now", so the passes differ only in how much they take off num.
-		// For example, num = 1300000 gives two passes and leaves 90400.
+		// One pass per whole week elapsed. Each pass writes the same values, except that the start
+		// stamp moves on by a week, and takes a week off num. For example, num = 1300000 gives two
+		// passes and leaves 90400.
 		while (num >= 604800)
 		{
 			// HuodongZhouqi must be 0 for any Lingqu method to pay out and for the levels tab to
@@ -727,10 +734,10 @@ public class HuoDong : MonoBehaviour
 			PlayerPrefs.SetInt("Huodong3Yaoqiu3", 15);
 			PlayerPrefs.SetInt("Huodong3Yaoqiu4", 22);
 			PlayerPrefs.SetInt("Huodong3Yaoqiu5", 30);
-			// The new week starts at the moment of this check, not at the end of the old week. The
-			// countdown below is still taken from the leftover num, so the timer shown and the
-			// next stored start can differ by up to the leftover.
-			ShuXingDuQu.shuxingduqu.ShijianHuodongBaocun(now.Year, now.Month, now.Day, now.Hour, now.Minute, now.Second);
+			// The new week starts where the old week ended, the leftover before now, so the next
+			// check and the countdown below both measure from the same start.
+			DateTime kaishi = now.AddSeconds(604800 - num);
+			ShuXingDuQu.shuxingduqu.ShijianHuodongBaocun(kaishi.Year, kaishi.Month, kaishi.Day, kaishi.Hour, kaishi.Minute, kaishi.Second);
 			num -= 604800;
 		}
 		// Seconds left in the current week. For example, leftover 90400 gives 514400, which is 142
@@ -756,11 +763,11 @@ public class HuoDong : MonoBehaviour
 
 	/// <summary>
 	/// Runs once a second by waiting, then starting a fresh copy of itself. The chain ends at the
-	/// first tick after shijianjisuanBool becomes false.
+	/// first tick after shijianjisuanBool becomes false or a newer chain starts.
 	/// </summary>
-	private IEnumerator shijianJisuan()
+	private IEnumerator shijianJisuan(int lian)
 	{
-		if (shijianjisuanBool)
+		if (shijianjisuanBool && lian == jisuanLianInt)
 		{
 			// When the seconds run out, a minute is borrowed, and when the minutes run out, an
 			// hour is borrowed. Once hours go below zero the week is rechecked, and ZhouqiJisuan
@@ -786,7 +793,7 @@ public class HuoDong : MonoBehaviour
 			// Numbers are shown without zero padding, for example 5:7:3.
 			daojishiText.text = string.Concat(shi, ":", fen, ":", miaoxxxxxx).ToString();
 			yield return new WaitForSeconds(1f);
-			StartCoroutine(shijianJisuan());
+			StartCoroutine(shijianJisuan(lian));
 		}
 	}
 

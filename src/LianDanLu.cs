@@ -192,8 +192,8 @@ public class LianDanLu : MonoBehaviour
 
             //--------------计算领取时间已经过了多久
             lingquTime.text = timelingqu.Hours + ":" + timelingqu.Minutes + ":" + timelingqu.Seconds;
-            // Only the Hours component is used, so whole days are not added to the collect hours.
-            shiShouhuoInt = int.Parse(timelingqu.Hours.ToString());
+            // Whole days count as 24 hours each, and the collect hours are capped at 12.
+            shiShouhuoInt = Math.Min(12, int.Parse(timelingqu.Days.ToString()) * 24 + int.Parse(timelingqu.Hours.ToString()));
             fenShouhuoInt = int.Parse(timelingqu.Minutes.ToString());
             miaoShouhuoInt = int.Parse(timelingqu.Seconds.ToString());
             //--------------计算领取时间已经过了多久
@@ -434,6 +434,7 @@ public class LianDanLu : MonoBehaviour
             if (PlayerPrefs.GetInt("LianDanXingji") > 1)
             {
                 PlayerPrefs.SetInt("LianDanXingji", PlayerPrefs.GetInt("LianDanXingji") - 1);
+                ShouYiXiugai();
                 XingjiZhengli(PlayerPrefs.GetInt("LianDanXingji"));
             }
 
@@ -501,9 +502,9 @@ public class LianDanLu : MonoBehaviour
             // Timeline: yield icons spin and shrink for 1 second, reward panels pop to 1.3 in 0.3
             // seconds, settle to 1 in 0.2 seconds, hold 2 seconds, then the icons return.
             shouhuoDonghuaGOBS[0].transform.DOScale(new Vector3(0, 0, 0), 1);
-            shouhuoDonghuaGOBS[0].transform.DORotate(new Vector3(0, 0, -360), 1);
+            shouhuoDonghuaGOBS[0].transform.DORotate(new Vector3(0, 0, -360), 1, RotateMode.FastBeyond360);
             shouhuoDonghuaGOBS[1].transform.DOScale(new Vector3(0, 0, 0), 1);
-            shouhuoDonghuaGOBS[1].transform.DORotate(new Vector3(0, 0, -360), 1);
+            shouhuoDonghuaGOBS[1].transform.DORotate(new Vector3(0, 0, -360), 1, RotateMode.FastBeyond360);
             yield return new WaitForSeconds(1);
             shouhuoDonghuaGOBS[2].SetActive(true);
             shouhuoDonghuaGOBS[3].SetActive(true);
@@ -517,8 +518,8 @@ public class LianDanLu : MonoBehaviour
             yield return new WaitForSeconds(2);
             shouhuoDonghuaGOBS[0].SetActive(true);
             shouhuoDonghuaGOBS[1].SetActive(true);
-            shouhuoDonghuaGOBS[0].transform.DORotate(new Vector3(0, 0, 360), 1);
-            shouhuoDonghuaGOBS[1].transform.DORotate(new Vector3(0, 0, 360), 1);
+            shouhuoDonghuaGOBS[0].transform.DORotate(new Vector3(0, 0, 360), 1, RotateMode.FastBeyond360);
+            shouhuoDonghuaGOBS[1].transform.DORotate(new Vector3(0, 0, 360), 1, RotateMode.FastBeyond360);
             shouhuoDonghuaGOBS[0].transform.DOScale(new Vector3(1, 1, 1), 0.5f);
             shouhuoDonghuaGOBS[1].transform.DOScale(new Vector3(1, 1, 1), 0.5f);
             shouhuoDonghuaGOBS[2].SetActive(false);
@@ -565,8 +566,8 @@ public class LianDanLu : MonoBehaviour
     {
         if (xuanzhuanBool)
         {
-            liandanluImages[0].transform.DORotate(new Vector3(0, 0, -720), 5);
-            liandanluImages[1].transform.DORotate(new Vector3(0, 0, 540), 5);
+            liandanluImages[0].transform.DORotate(new Vector3(0, 0, -720), 5, RotateMode.FastBeyond360);
+            liandanluImages[1].transform.DORotate(new Vector3(0, 0, 540), 5, RotateMode.FastBeyond360);
         }
 
         yield return new WaitForSeconds(5f);

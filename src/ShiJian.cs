@@ -50,7 +50,7 @@ public class ShiJian : MonoBehaviour
 
             System.DateTime data2 = System.DateTime.Now;//获取现在时间
             System.TimeSpan ts = data2.Subtract(day);//用相隔时间减现在时间
-            ShuXingDuQu.shuxingduqu.ShiJianLianDanShengBaoCun(data2.Year, data2.Month, data2.Day, data2.Hour, data2.Minute, data2.Second);
+            ShuXingDuQu.shuxingduqu.ShiJianLianDanBaoCun(data2.Year, data2.Month, data2.Day, data2.Hour, data2.Minute, data2.Second);
         }
 
         if (ShuXingDuQu.shuxingduqu.NianLianDanShengShiJianDuqu() == 0)
@@ -269,9 +269,10 @@ public class ShiJian : MonoBehaviour
         print(statistics_sec_time);
 
         // Shop refill rule. More than one whole day sets both counts straight to 6. Exactly one
-        // day adds 4 to each, and the loop then goes on with the leftover hours. With no whole
-        // days, each full 5 hours adds 1. Counts are capped at 6 after every step. For example, 1
-        // day 7 h gives +4, then +1 for one 5-hour block, and leaves 2 h.
+        // day adds 4 to each and 4 h to the hour remainder, since 24 = 4×5 + 4, and the loop then
+        // goes on with those hours. With no whole days, each full 5 hours adds 1. Counts are
+        // capped at 6 after every step. For example, 1 day 7 h gives +4, then +2 for two 5-hour
+        // blocks, and leaves 1 h.
         while (statistics_hour_time >= 5 || statistics_min_time > 0)
         {
             if (statistics_min_time > 1)
@@ -284,6 +285,7 @@ public class ShiJian : MonoBehaviour
             else if (statistics_min_time == 1)
             {
                 statistics_min_time = 0;
+                statistics_hour_time += 4;
                 PlayerPrefs.SetInt("ShangchengjinbiCishu", PlayerPrefs.GetInt("ShangchengjinbiCishu") + 4);
                 PlayerPrefs.SetInt("ShangchengzuanshiCishu", PlayerPrefs.GetInt("ShangchengzuanshiCishu") + 4);
                 if (PlayerPrefs.GetInt("ShangchengjinbiCishu") > 6)
@@ -309,9 +311,11 @@ public class ShiJian : MonoBehaviour
                     PlayerPrefs.SetInt("ShangchengzuanshiCishu", 6);
                 }
             }
-            // The shop stamp is rewritten to the passed-in time on every pass that grants refills.
-            // The next check then measures from this moment.
-            ShuXingDuQu.shuxingduqu.ShijianShangChengJinbiBaocun(time.Year, time.Month, time.Day, time.Hour, time.Minute, time.Second);
+            // The shop stamp is rewritten on every pass that grants refills, to the passed-in time
+            // less the time not yet used, so the next check measures from the same point as the
+            // countdown below.
+            System.DateTime kaishi = time - new System.TimeSpan(statistics_hour_time, statistics_min_time2, statistics_sec_time);
+            ShuXingDuQu.shuxingduqu.ShijianShangChengJinbiBaocun(kaishi.Year, kaishi.Month, kaishi.Day, kaishi.Hour, kaishi.Minute, kaishi.Second);
         }
 
         // The countdown to the next refill is 4 h 59 m 60 s minus the remainder. For example, 2 h
@@ -373,9 +377,10 @@ public class ShiJian : MonoBehaviour
                     PlayerPrefs.SetInt("YunzhongjieTiaozhanCishu", 3);
                 }
             }
-            // The challenge stamp moves to now on each granting pass, so the following call
-            // measures from here.
-            ShuXingDuQu.shuxingduqu.ShijianYunzhongjieBaocun(day.Year, day.Month, day.Day, day.Hour, day.Minute, day.Second);
+            // The challenge stamp moves to now less the time not yet used on each granting pass, so
+            // the following call measures from the same point as the countdown below.
+            System.DateTime kaishi = day - new System.TimeSpan(statistics_hour_time2, statistics_min_time2, statistics_sec_time);
+            ShuXingDuQu.shuxingduqu.ShijianYunzhongjieBaocun(kaishi.Year, kaishi.Month, kaishi.Day, kaishi.Hour, kaishi.Minute, kaishi.Second);
         }
 
         // The challenge countdown is 9:59:59 minus the remainder. For example, 7 h 20 m 5 s

@@ -25,6 +25,8 @@ public class YunZhongJie : MonoBehaviour
     public Text shijianText;
     public Text cishuText;
     public bool shijiandaoshuBool;
+    // Counts the countdown chains started; only the newest one keeps ticking.
+    private int daojishiLianInt;
 
     public int shijiangdiInt;
     public int fenjiangdiInt;
@@ -70,7 +72,7 @@ public class YunZhongJie : MonoBehaviour
         }
         else if (ShuXingDuQu.shuxingduqu.YunZhongJieGuanqiaDuqu() == 299)//倒数第二关
         {
-            guanqiaDiGobs[3].SetActive(false);
+            guanqiaDiGobs[4].SetActive(false);
         }
         else if (ShuXingDuQu.shuxingduqu.YunZhongJieGuanqiaDuqu() == 300)//最后一关
         {
@@ -144,16 +146,18 @@ public class YunZhongJie : MonoBehaviour
         cishuText.text = ShuXingDuQu.shuxingduqu.YunZhongjieTiaozhanCishuDuqu()+"/3";//挑战次数显示
         shijiandaoshuBool = true;
 
-        StartCoroutine(kaishidaojishi());
+        daojishiLianInt++;
+        StartCoroutine(kaishidaojishi(daojishiLianInt));
     }
 
 
-    private IEnumerator kaishidaojishi()
+    private IEnumerator kaishidaojishi(int lian)
     {
-        // The countdown only keeps running while this flag is true; clearing it (as Tishi does
-        // before battle) lets the current tick finish and then stops the chain, since each tick
-        // schedules the next only from inside this check.
-        if (shijiandaoshuBool == true)
+        // The countdown only keeps running while this flag is true and this chain is the newest;
+        // clearing the flag (as Tishi does before battle) or starting a new chain in Jinru lets
+        // the current tick finish and then stops the chain, since each tick schedules the next
+        // only from inside this check.
+        if (shijiandaoshuBool == true && lian == daojishiLianInt)
         {
             if (shijiangdiInt >= 0)
             {
@@ -191,9 +195,8 @@ public class YunZhongJie : MonoBehaviour
             shijianText.text = shijiangdiInt + ":" + fenjiangdiInt + ":" + miaojiangdiInt + " 后增加次数";
 
             yield return new WaitForSeconds(1);
-            // Each tick starts a fresh coroutine instead of looping, so calling Jinru again while
-            // one is running starts a second chain that also counts down.
-            StartCoroutine(kaishidaojishi());
+            // Each tick starts a fresh coroutine of the same chain instead of looping.
+            StartCoroutine(kaishidaojishi(lian));
         }
     }
 

@@ -39,6 +39,20 @@ public class ShopFurnaceTests : GameTest
     }
 
     [Fact]
+    public void FurnaceCollectsTwelveHoursAfterADayAway()
+    {
+        var collected = DateTime.Now.AddDays(-1).AddHours(-3);
+        ShuXingDuQu.shuxingduqu.ShiJianLianDanBaoCun(collected.Year, collected.Month, collected.Day, collected.Hour, collected.Minute, collected.Second);
+        Tap("JieMian.GMjingYan");
+        Wait(2.5f);
+        Tap("JieMian.Jiemian12");
+        Assert.Equal("12:0:0", Text("lingquTime"));
+        Tap("LianDanLu.QueDingShouhuo");
+        Wait(5f);
+        Assert.Equal(12 * ShuXingDuQu.shuxingduqu.LianDanJinbiShouyiDuqu(1), PlayerPrefs.GetInt("JinBi"));
+    }
+
+    [Fact]
     public void ShopShowsItsStockAndACountdownThatRuns()
     {
         Tap("JieMian.Jiemian10");
@@ -47,5 +61,28 @@ public class ShopFurnaceTests : GameTest
         Wait(2f);
         Assert.NotEqual(before, Text("shuaxinShijianText"));
         Assert.EndsWith("后刷新", Text("shuaxinShijianText"));
+    }
+
+    [Fact]
+    public void ShopRefillKeepsTheHoursLeftOverAcrossStarts()
+    {
+        var stamped = DateTime.Now.AddHours(-7);
+        ShuXingDuQu.shuxingduqu.ShijianShangChengJinbiBaocun(stamped.Year, stamped.Month, stamped.Day, stamped.Hour, stamped.Minute, stamped.Second);
+        for (int i = 0; i < 2; i++)
+        {
+            Tap("JieMian.ChongXinScren0");
+            Wait(1.5f);
+            Tap("JieMian.Jiemian10");
+            Assert.Equal("1/6", Text("jinbiCishuText"));
+            Assert.StartsWith("2:59:", Text("shuaxinShijianText"));
+        }
+        // A day holds four refills and 4 h more: with 7 h it makes two more blocks and leaves 1 h.
+        stamped = DateTime.Now.AddDays(-1).AddHours(-7);
+        ShuXingDuQu.shuxingduqu.ShijianShangChengJinbiBaocun(stamped.Year, stamped.Month, stamped.Day, stamped.Hour, stamped.Minute, stamped.Second);
+        Tap("JieMian.ChongXinScren0");
+        Wait(1.5f);
+        Tap("JieMian.Jiemian10");
+        Assert.Equal("6/6", Text("jinbiCishuText"));
+        Assert.StartsWith("3:59:", Text("shuaxinShijianText"));
     }
 }

@@ -108,4 +108,21 @@ public class TowerTests : GameTest
         Assert.Equal(3, PlayerPrefs.GetInt("YunzhongjieTiaozhanCishu"));
         Assert.StartsWith("9:59:", Text("shijianText"));
     }
+
+    [Fact]
+    public void OpeningTheTowerAgainKeepsOneCountdownAndTheHoursLeftOver()
+    {
+        LevelTwenty();
+        PlayerPrefs.SetInt("YunzhongjieTiaozhanCishu", 1);
+        StampedAgo(new TimeSpan(19, 59, 50));
+        Tap("JieMian.Jiemian13");
+        Assert.Equal("2/3", Text("cishuText"));
+        Tap("JieMian.Jiemian11");
+        Tap("JieMian.Jiemian13");
+        Assert.StartsWith("0:0:", Text("shijianText"));
+        Wait(6);
+        Assert.Equal("2/3", Text("cishuText"));
+        Wait(5);
+        Assert.Equal("3/3", Text("cishuText"));
+    }
 }
