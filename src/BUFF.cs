@@ -95,7 +95,9 @@ public class BUFF : MonoBehaviour
                     else if (ShuXingDuQu.shuxingduqu.BUFFDiejiaDuqu(buffid) == 2)
                     {
                         buffChixu[i] = ShuXingDuQu.shuxingduqu.BUFFChixuDuqu(buffid);//持续时间恢复
+                        buffBool = true;
                         TuPianBUFF();
+                        break;
                     }
 
 
@@ -198,7 +200,20 @@ public class BUFF : MonoBehaviour
         // Runs the effect for index h, then ticks with phase 99, which matches only erase rule 2,
         // so those durations drop by one per forced trigger.
         BuffBase.buffbaseScirpts.BUFFZhixing(buffid, gameObject, shijiafang, h);
+        // That tick rebuilds the shared working lists; a tick that reached here from its own walk
+        // (trigger code 10) gets its lists back, with the removals it has already queued.
+        List<int> waiList = shanchuList, waiChixuList = shanchuChixuList;
+        List<int> waiCengshuList = shanchuCengshuList, waiXiaochuList = shanchuXiaochuList;
+        List<GameObject> waiGOBList = shanchuGOBList;
+        List<float> waiZhi1 = shanchuZhi1, waizhi2 = shanchuzhi2;
         BuffChixuJianshao(99);
+        shanchuList = waiList;
+        shanchuChixuList = waiChixuList;
+        shanchuCengshuList = waiCengshuList;
+        shanchuXiaochuList = waiXiaochuList;
+        shanchuGOBList = waiGOBList;
+        shanchuZhi1 = waiZhi1;
+        shanchuzhi2 = waizhi2;
     }
 
 
@@ -255,6 +270,7 @@ public class BUFF : MonoBehaviour
                 if (buffxiaochu[i] == 0 && zhuangtaiInt == 1)
                 {
                     buffChixu[i] = buffChixu[i] - 1;
+                    shanchuChixuList[i] = buffChixu[i];
                     print(buffChixu[i] + "持续时间剩余");
                     // Only exactly zero removes; trigger code 10 fires once just before removal.
                     if (buffChixu[i] == 0)
@@ -278,6 +294,7 @@ public class BUFF : MonoBehaviour
                 else if (buffxiaochu[i] == 1 && zhuangtaiInt == 2)
                 {
                     buffChixu[i] = buffChixu[i] - 1;
+                    shanchuChixuList[i] = buffChixu[i];
                     print(buffChixu[i] + "持续时间剩余");
                     if (buffChixu[i] == 0)
                     {
@@ -299,6 +316,7 @@ public class BUFF : MonoBehaviour
                 else if (buffxiaochu[i] == 2)
                 {
                     buffChixu[i] = buffChixu[i] - 1;
+                    shanchuChixuList[i] = buffChixu[i];
                     print(buffChixu[i] + "持续时间剩余");
                     if (buffChixu[i] == 0)
                     {
@@ -364,16 +382,18 @@ public class BUFF : MonoBehaviour
                 print("执行2");
                 print(i);
           
-                // Removes when the erase rule equals the current phase and the duration is zero or
-                // less; unlike the tick, nothing is decremented.
-                if (zhuangtaiInt == buffxiaochu[i])
+                // Removes when the erase rule matches the current phase as in the tick (rule 0 in
+                // phase 1, rule 1 in phase 2, rule 2 always) and the duration is zero or less;
+                // unlike the tick, nothing is decremented.
+                if ((buffxiaochu[i] == 0 && zhuangtaiInt == 1) || (buffxiaochu[i] == 1 && zhuangtaiInt == 2)
+                    || buffxiaochu[i] == 2)
                 {
               
                     print(buffChixu[i] + "持续时间剩余");
                     if (buffChixu[i] <= 0)
                     {
                         shanchuBoll = true;
-                        BuffShanchu(i, shifangfang);
+                        BuffShanchu(i, bufftianjiaGobs[i]);
                         print("已经删除");
                     }
                     else

@@ -626,7 +626,7 @@ public class DiRen : MonoBehaviour
 
                 case 111:
 
-                Diaoyong2(3030009,0,0,0,0, 69);
+                Diaoyong2(3030009,0,0,0,0, 65);
 
                 break;
                 case 112:

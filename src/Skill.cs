@@ -102,7 +102,7 @@ public class Skill : MonoBehaviour
         float Zhongdps = Dps;
         Zhongdps *= (1 + hero[0].GetComponent<HeroShuXing>().shanghaijiaCheng);
         Zhongdps -= fangyu;
-        Zhongdps /= (1 + hero[0].GetComponent<HeroShuXing>().jianshangjiacheng);
+        Zhongdps /= (1 + hero[1].GetComponent<HeroShuXing>().jianshangjiacheng);
         Zhongdps *= shanghaiBilv;
         // The hit reaction plays now, but the HP change happens only after zhandouSuduFlts[1]
         // seconds in the coroutine below.
@@ -229,7 +229,7 @@ public class Skill : MonoBehaviour
         float Zhongdps = Dps;
         Zhongdps *= (1 + hero[0].GetComponent<HeroShuXing>().shanghaijiaCheng);
         Zhongdps -= fangyu;
-        Zhongdps /= (1 + hero[0].GetComponent<HeroShuXing>().jianshangjiacheng);
+        Zhongdps /= (1 + hero[1].GetComponent<HeroShuXing>().jianshangjiacheng);
         // This path has no shanghaiBilv factor. Damage passes through the same bonus, defence and
         // reduction steps as EwaiPugong at full strength.
         hero[1].GetComponent<HeroShuXing>().Shouji();
@@ -432,8 +432,6 @@ public class Skill : MonoBehaviour
         {
             for (int j = 0; j < 5; j++)
             {
-                // On this side the null check covers both arrays for slot j. If an enemy slot is
-                // null, the left-side hero in that same slot also skips its state 16.
                 if (ZhanDou.zhandouScrips.direnPfbs[j] != null)
                 {
                     if (ZhanDou.zhandouScrips.taweiDirenDeadbool[j] == false)
@@ -447,10 +445,10 @@ public class Skill : MonoBehaviour
                             ZhanDou.zhandouScrips.ZhuangtaiXiugai(j + 5, 15);
                         }
                     }
-                    if (ZhanDou.zhandouScrips.taweiHeroDeadbool[j] == false)
-                    {
-                        ZhanDou.zhandouScrips.ZhuangtaiXiugai(j, 16);
-                    }
+                }
+                if (ZhanDou.zhandouScrips.taweiHeroDeadbool[j] == false)
+                {
+                    ZhanDou.zhandouScrips.ZhuangtaiXiugai(j, 16);
                 }
             }
         }
@@ -571,15 +569,14 @@ public class Skill : MonoBehaviour
                 case 3040012:
                     if (lei == 1)
                     {
-                        // The extra damage is 5% of the attacker's missing HP. With hpmax 1000 and
-                        // hp 400, that is 30. The number shown on screen uses 0.3 instead, which
-                        // would be 180, so the displayed value and the applied value differ.
+                        // The extra damage is 5% of the attacker's missing HP, as the skill text says,
+                        // and the number shown is the same. With hpmax 1000 and hp 400, that is 30.
                         if (gobj.GetComponent<HeroShuXing>().hp > 0)
                         {
                             gobj.GetComponent<HeroShuXing>().hp -= (gongjifang.GetComponent<HeroShuXing>().hpmax
                                 - gongjifang.GetComponent<HeroShuXing>().hp) * 0.05f;
                             ShangHaiDongHua.shanghaidonghua.ShanghaiXianshi(gobj.GetComponent<HeroShuXing>().tawei, ((gongjifang.GetComponent<HeroShuXing>().hpmax
-                                - gongjifang.GetComponent<HeroShuXing>().hp) * 0.3f), false);
+                                - gongjifang.GetComponent<HeroShuXing>().hp) * 0.05f), false);
                         }
                     }
                     break;
@@ -706,12 +703,12 @@ public class Skill : MonoBehaviour
                     {
                         if (gobj.GetComponent<HeroShuXing>().hp > 0)
                         {
-                            // On this path the skill effect takes 30% of the attacker's missing
+                            // On this path too the skill effect takes 5% of the attacker's missing
                             // HP, the same as the number it displays.
                             gobj.GetComponent<HeroShuXing>().hp -= (gongjifang.GetComponent<HeroShuXing>().hpmax
-                                - gongjifang.GetComponent<HeroShuXing>().hp) * 0.3f;
+                                - gongjifang.GetComponent<HeroShuXing>().hp) * 0.05f;
                             ShangHaiDongHua.shanghaidonghua.ShanghaiXianshi(gobj.GetComponent<HeroShuXing>().tawei, ((gongjifang.GetComponent<HeroShuXing>().hpmax
-                                - gongjifang.GetComponent<HeroShuXing>().hp) * 0.3f), false);
+                                - gongjifang.GetComponent<HeroShuXing>().hp) * 0.05f), false);
                         }
                     }
                     break;
@@ -798,7 +795,7 @@ public class Skill : MonoBehaviour
                 print("原来的伤害为" + jisuanGongjiLi);
                 jisuanGongjiLi *= (1 + hero[0].GetComponent<HeroShuXing>().shanghaijiaCheng);
                 jisuanGongjiLi -= defense;
-                jisuanGongjiLi /= (1 + hero[0].GetComponent<HeroShuXing>().jianshangjiacheng);
+                jisuanGongjiLi /= (1 + hero[1].GetComponent<HeroShuXing>().jianshangjiacheng);
                 print("减少防御后的伤害为" + jisuanGongjiLi);
                 StartCoroutine(YanChiShanghai(ZhanDou.zhandouScrips.zhandouSuduFlts[6], hero[1], jisuanGongjiLi, diwo, 1, cishu1, hero[0]));
                 // hp is read before the delayed damage is applied, so this only catches targets
@@ -869,10 +866,10 @@ public class Skill : MonoBehaviour
                             ZhanDou.zhandouScrips.ZhuangtaiXiugai(j + 5, 15);
                         }
                     }
-                    if (ZhanDou.zhandouScrips.taweiHeroDeadbool[j] == false)
-                    {
-                        ZhanDou.zhandouScrips.ZhuangtaiXiugai(j, 16);
-                    }
+                }
+                if (ZhanDou.zhandouScrips.taweiHeroDeadbool[j] == false)
+                {
+                    ZhanDou.zhandouScrips.ZhuangtaiXiugai(j, 16);
                 }
             }
         }

@@ -342,7 +342,7 @@ public class ZhanDou : MonoBehaviour
     {
         for (int i = 0; i < taWeiHeroPfbs.Length; i++)
         {
-            if (taweiHeroDeadbool[i])
+            if (!taweiHeroDeadbool[i])
             {
                 ShuXingDuQu.shuxingduqu.BeidongDuqu(taWeiHeroPfbs[i].GetComponent<HeroShuXing>().heroid);
             }
@@ -445,6 +445,7 @@ public class ZhanDou : MonoBehaviour
                 if (huihe < 10)
                 {
                     huihe += 1;
+                    int yuanlinghuo = linghuo;
 //                灵魂增加哦
                     if (huihe == 2)
                     {
@@ -454,10 +455,7 @@ public class ZhanDou : MonoBehaviour
                         {
                             linghuo = 10;
                         }
-                        // In round 2 this passes linghuo-4 even though the gain was 5, so the
-                        // animation's starting value differs from the one used in the other
-                        // rounds.
-                        LinghuoDonghua.linghuodonghuaScript.LinghuoDonghuaxx(0, linghuo-4, linghuo, true);
+                        LinghuoDonghua.linghuodonghuaScript.LinghuoDonghuaxx(0, yuanlinghuo, linghuo, true);
                     }
                     else if (huihe == 3)
                     {
@@ -467,7 +465,7 @@ public class ZhanDou : MonoBehaviour
                         {
                             linghuo = 10;
                         }
-                        LinghuoDonghua.linghuodonghuaScript.LinghuoDonghuaxx(0, linghuo-5, linghuo, true);
+                        LinghuoDonghua.linghuodonghuaScript.LinghuoDonghuaxx(0, yuanlinghuo, linghuo, true);
                     }
                     else
                     {
@@ -477,7 +475,11 @@ public class ZhanDou : MonoBehaviour
                         {
                             linghuo = 10;
                         }
-                        LinghuoDonghua.linghuodonghuaScript.LinghuoDonghuaxx(0, linghuo-6, linghuo, true);
+                        LinghuoDonghua.linghuodonghuaScript.LinghuoDonghuaxx(0, yuanlinghuo, linghuo, true);
+                    }
+                    if (linghuoDiRen >= 10)
+                    {
+                        linghuoDiRen = 10;
                     }
                   
                     direnLinghuoText.text = "" + linghuoDiRen;

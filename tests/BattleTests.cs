@@ -271,4 +271,90 @@ public class BattleTests : GameTest
         Zd.ZhuangtaiXiugai(5, 2);
         Assert.Equal(jiacheng, shuxing.shanghaijiaCheng, 4);
     }
+
+    // Buff 2000002 (refresh rule) applied twice keeps one entry. 2000002, 2000003 (trigger 10) and 2000004 all last
+    // two round ends and go together at the second; the trigger-10 one's forced trigger loses no other removal, and
+    // 2000016, applied a round later, keeps that round's countdown.
+    [Fact]
+    public void ARefreshedBuffKeepsOneEntryAndBuffsEndingTogetherAllGo()
+    {
+        RecruitOne();
+        Tap("JieMian.Jiemian8");
+        Pick(3010001);
+        Tap("JieMian.KaishiZhandou");
+        Wait(3f);
+        var hero = Zd.taWeiHeroPfbs[0];
+        var buff = hero.GetComponent<BUFF>();
+        buff.BuffShijia(2000002, Zd.direnPfbs[0]);
+        buff.BuffShijia(2000002, Zd.direnPfbs[0]);
+        Assert.Single(buff.buffID, id => id == 2000002);
+        buff.BuffShijia(2000003, hero);
+        buff.BuffShijia(2000004, hero);
+        buff.ZhuangtaiQiehuan(2);
+        buff.BuffShijia(2000016, hero);
+        buff.ZhuangtaiQiehuan(2);
+        Assert.Empty(buff.buffID.Intersect(new[] { 2000002, 2000003, 2000004 }));
+        Assert.Equal(1, buff.buffChixu[Array.IndexOf(buff.buffID, 2000016)]);
+    }
+
+    // The target's damage reduction divides a hit; the attacker's own does not.
+    [Fact]
+    public void AnAttackersDamageReductionDoesNotLowerItsHit()
+    {
+        RecruitOne();
+        Tap("JieMian.Jiemian8");
+        Pick(3010001);
+        Tap("JieMian.KaishiZhandou");
+        Wait(3f);
+        var hero = Zd.taWeiHeroPfbs[0].GetComponent<HeroShuXing>();
+        var enemy = Zd.direnPfbs[0].GetComponent<HeroShuXing>();
+        hero.baoji = 0;
+        hero.jianshangjiacheng = 0.2f; // as a five-piece class-2 gear set gives
+        float hp = enemy.hp;
+        Skill.skillScipts.EwaiPugong(0, 0, 0, 1f);
+        Wait(0.65f);
+        Assert.Equal((hero.attak * hero.pugongxiaoguo * (1 + hero.shanghaijiaCheng) - enemy.fangyu) / (1 + enemy.jianshangjiacheng), hp - enemy.hp, 1);
+    }
+
+    // 3040012's skill adds 5% of its own missing HP (its skill text) and shows that amount. Hurt to half, it acts
+    // first in stage 1 and casts before it is hit.
+    [Fact]
+    public void TheMissingHpShareOf3040012sSkillIsShownAsDealt()
+    {
+        ZhaoMu.zhaomu.ZhaoMuChengGong(3040012);
+        Tap("JieMian.Jiemian8");
+        Pick(3040012);
+        Tap("JieMian.KaishiZhandou");
+        Wait(3f);
+        var hero = Zd.taWeiHeroPfbs[0].GetComponent<HeroShuXing>();
+        hero.hp = hero.hpmax / 2;
+        string share = "-" + (int)(hero.hpmax / 2 * 0.05f);
+        WaitFor(() => Floating().Any(t => t.text == share), 2);
+        Assert.Contains(Floating(), t => t.text == share);
+    }
+
+    // 3040009's passive (buff 2000062, trigger 16) shields it each time the other side has acted. In slot 1 it faces
+    // an empty enemy slot: stage 1's enemy casts its skill in round 1 and attacks normally in round 2. Its energy,
+    // 8 - 2 + 5, is capped at 10 like the heroes'.
+    [Fact]
+    public void AHeroFacingAnEmptyEnemySlotGetsTheStateAfterEachEnemyTurn()
+    {
+        ZhaoMu.zhaomu.ZhaoMuChengGong(3040009);
+        ZhaoMu.zhaomu.ZhaoMuChengGong(3040012);
+        Tap("JieMian.Jiemian8");
+        Pick(3040012);
+        Pick(3040009);
+        Pick(3040012);
+        Tap("JieMian.KaishiZhandou");
+        Wait(3f);
+        Zd.bianli(1); // reads the living heroes' passives; slot 0 is empty
+        var hero = Zd.taWeiHeroPfbs[1].GetComponent<HeroShuXing>();
+        string passive = "护盾+" + (int)(hero.hpmax * hero.beidongxiaoguo);
+        var seen = new System.Collections.Generic.HashSet<Text>();
+        WaitFor(() => { seen.UnionWith(Floating().Where(t => t.text == passive)); return Zd.huihe == 2; }, 10);
+        Assert.Single(seen);
+        Assert.Equal(10, Zd.linghuoDiRen);
+        WaitFor(() => { seen.UnionWith(Floating().Where(t => t.text == passive)); return Zd.huihe == 3; }, 10);
+        Assert.Equal(2, seen.Count);
+    }
 }
