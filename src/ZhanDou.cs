@@ -804,7 +804,11 @@ public    void ThisDead(GameObject tawei, int diwo, int taweiInt, GameObject jis
     }
     private void AllDead(int diwo)
     {
-        StartCoroutine(yanchipanduanOver(diwo));
+        // Only the death that empties a side starts the check, so a side wiped at once ends the fight once.
+        if ((diwo == 0 ? cunhuoDirenShu : cunhuoHeroShu) == 0)
+        {
+            StartCoroutine(yanchipanduanOver(diwo));
+        }
     }
 
 //    判断死亡

@@ -200,7 +200,7 @@ public class ZhaoMuJieMian : MonoBehaviour
             tupianDonghuaS[i].gameObject.SetActive(true);
             tupianDonghuaS[i].GetComponent<RectTransform>().transform.localScale = new Vector3(1, 1, 1);
             tupianDonghuaS[i].GetComponent<RectTransform>().anchoredPosition = new Vector2(suijix, suijiy);
-            tupianDonghuaS[i].transform.DORotate(new Vector3(0, 0, -720), 1.5f);
+            tupianDonghuaS[i].transform.DORotate(new Vector3(0, 0, -720), 1.5f, RotateMode.FastBeyond360);
             tupianDonghuaS[i].transform.DOScale(new Vector2(0, 0), 1f);
             tupianDonghuaS[i].transform.DOLocalMove(new Vector2(0, 0), suijiSudu);
         }
@@ -231,7 +231,7 @@ public class ZhaoMuJieMian : MonoBehaviour
             tupianDonghuaS[i].gameObject.SetActive(true);
             tupianDonghuaS[i].GetComponent<RectTransform>().transform.localScale = new Vector3(1, 1, 1);
             tupianDonghuaS[i].GetComponent<RectTransform>().anchoredPosition = new Vector2(suijix, suijiy);
-            tupianDonghuaS[i].transform.DORotate(new Vector3(0, 0, -720), 1.5f);
+            tupianDonghuaS[i].transform.DORotate(new Vector3(0, 0, -720), 1.5f, RotateMode.FastBeyond360);
             tupianDonghuaS[i].transform.DOScale(new Vector2(0, 0), 1f);
             tupianDonghuaS[i].transform.DOLocalMove(new Vector2(0, 0), suijiSudu);
         }

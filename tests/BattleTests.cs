@@ -357,4 +357,23 @@ public class BattleTests : GameTest
         WaitFor(() => { seen.UnionWith(Floating().Where(t => t.text == passive)); return Zd.huihe == 3; }, 10);
         Assert.Equal(2, seen.Count);
     }
+
+    // An area hit that fells every enemy at once ends the fight once: the stage moves on by one.
+    [Fact]
+    public void EnemiesFallingTogetherWinTheStageOnce()
+    {
+        RecruitOne();
+        for (int i = 0; i < 3; i++) Tap("JieMian.GMTongguan");
+        Tap("JieMian.Jiemian8");
+        Pick(3010001);
+        Tap("JieMian.KaishiZhandou");
+        Wait(3f);
+        var hero = Zd.taWeiHeroPfbs[0];
+        var direns = Enumerable.Range(0, 5).Where(i => Zd.direnPfbs[i] != null).ToList();
+        Assert.True(direns.Count > 1);
+        foreach (int i in direns) Zd.ThisDead(Zd.direnPfbs[i], 0, i, hero);
+        Wait(1f);
+        Assert.True(Jm.tiaozhanShengliShibai[0].activeSelf);
+        Assert.Equal(5, PlayerPrefs.GetInt("PuTongGuanQia"));
+    }
 }
