@@ -102,7 +102,7 @@ public class ZhanDou : MonoBehaviour
     /// also schedules the speed-offset sort at 3.1s, so the order is ready before the first turn at
     /// 3.5s.
     /// </summary>
-    public void XXX()
+    public void ZhandouKaishi()
     {
         if (PlayerPrefs.GetInt("ZhandouSuduJiax") == 0)
         {
@@ -321,13 +321,13 @@ public class ZhanDou : MonoBehaviour
                 {
                     if (chushousudu[j] >= chushousudu[j - 1])
                     {
-                        float _temp = chushousudu[j - 1];
+                        float sudu = chushousudu[j - 1];
                         chushousudu[j - 1] = chushousudu[j];
-                        chushousudu[j] = _temp;
+                        chushousudu[j] = sudu;
 
-                        int __temp = chushoupaixu[j - 1];
+                        int tawei = chushoupaixu[j - 1];
                         chushoupaixu[j - 1] = chushoupaixu[j];
-                        chushoupaixu[j] = __temp;
+                        chushoupaixu[j] = tawei;
                         print(chushoupaixu[j] + "的出手速度为" + chushousudu[j]);
                     }
                 }
@@ -520,7 +520,7 @@ public class ZhanDou : MonoBehaviour
     /// <summary>
     /// Counts the living units on each side and marks empty slots as dead. This lets empty slots be
     /// skipped during turns and never be chosen as targets. It must run before Kaishi and the first
-    /// Chushou; XXX schedules it at 1.1s, before those at 1.6s and 3.5s.
+    /// Chushou; ZhandouKaishi schedules it at 1.1s, before those at 1.6s and 3.5s.
     /// </summary>
     public void TaweiHuoqu()
     {
@@ -610,7 +610,6 @@ public class ZhanDou : MonoBehaviour
 //        传目标为敌方最前排第一个人
         if (diwo == 0)
         {
-            int id = taWeiHeroPfbs[tawei].GetComponent<HeroShuXing>().heroid;
             for (int i = 0; i < 5; i++)
             {
                 if (!taweiDirenDeadbool[i])
@@ -622,7 +621,6 @@ public class ZhanDou : MonoBehaviour
         }
         else
         {
-            int id = direnPfbs[tawei].GetComponent<HeroShuXing>().heroid;
             for (int i = 0; i < 5; i++)
             {
                 if (!taweiHeroDeadbool[i])
@@ -668,20 +666,20 @@ public class ZhanDou : MonoBehaviour
             }
             else
             {
-                GameObject taweiNumGameObject = null;
+                GameObject pugongMubiao = null;
                 for (int i = 0; i < taweiDirenDeadbool.Length; i++)
                 {
                     if (!taweiDirenDeadbool[i])
                     {
-                        taweiNumGameObject = direnPfbs[i];
+                        pugongMubiao = direnPfbs[i];
                         break;
                     }
                 }
                 // If no enemy is alive, the unit does nothing and is not marked as having acted.
-                if (taweiNumGameObject != null)
+                if (pugongMubiao != null)
                 {
                     ZhuangtaiXiugai(tawei, 3);//正在出手状态
-                    taWeiHeroPfbs[tawei].GetComponent<HeroShuXing>().PuGongDongHua(taweiNumGameObject,taWeiHeroPfbs[tawei].GetComponent<HeroShuXing>().zhiye);
+                    taWeiHeroPfbs[tawei].GetComponent<HeroShuXing>().PuGongDongHua(pugongMubiao,taWeiHeroPfbs[tawei].GetComponent<HeroShuXing>().zhiye);
                     Pugong(tawei, diwo);
                     taweiHeroChushouBool[tawei] = true;
                 }
@@ -715,19 +713,19 @@ public class ZhanDou : MonoBehaviour
             }
             else
             {
-                GameObject taweiNumGameObject = null;
+                GameObject pugongMubiao = null;
                 for (int i = 0; i < taweiHeroDeadbool.Length; i++)
                 {
                     if (!taweiHeroDeadbool[i])
                     {
-                        taweiNumGameObject = taWeiHeroPfbs[i];
+                        pugongMubiao = taWeiHeroPfbs[i];
                         break;
                     }
                 }
-                if (taweiNumGameObject != null)
+                if (pugongMubiao != null)
                 {
                     ZhuangtaiXiugai(tawei + 5, 3);
-                    direnPfbs[tawei].GetComponent<HeroShuXing>().PuGongDongHua(taweiNumGameObject,direnPfbs[tawei].GetComponent<HeroShuXing>().zhiye);
+                    direnPfbs[tawei].GetComponent<HeroShuXing>().PuGongDongHua(pugongMubiao,direnPfbs[tawei].GetComponent<HeroShuXing>().zhiye);
                     Pugong(tawei, diwo);
                     taweiDirenChushouBool[tawei] = true;
                 }
@@ -772,10 +770,10 @@ public class ZhanDou : MonoBehaviour
 /// taweiInt is the unit's 0 to 4 index on its own side. The living count goes down once per call,
 /// so calling it twice for the same death would count that death twice.
 /// </summary>
-public    void ThisDead(GameObject tawei, int diwo, int taweiInt, GameObject jishatawei)
+public    void ThisDead(GameObject danwei, int diwo, int taweiInt, GameObject jishafang)
     {
-        tawei.SetActive(false);
-        tawei.GetComponent<ZiDan>().DeadTexiao();
+        danwei.SetActive(false);
+        danwei.GetComponent<ZiDan>().DeadTexiao();
         print("剩余存活敌人数为" + cunhuoDirenShu);
         print("剩余存活英雄数为" + cunhuoHeroShu);
         print(taweiInt);
@@ -799,7 +797,7 @@ public    void ThisDead(GameObject tawei, int diwo, int taweiInt, GameObject jis
         }
         // The killer's own tawei field is passed on to ZhuangtaiXiugai, so that field has to be in
         // the combined 0 to 9 numbering.
-        ZhuangtaiXiugai(jishatawei.GetComponent<HeroShuXing>().tawei, 19);
+        ZhuangtaiXiugai(jishafang.GetComponent<HeroShuXing>().tawei, 19);
         AllDead(diwo);
     }
     private void AllDead(int diwo)
@@ -852,18 +850,18 @@ public    void ThisDead(GameObject tawei, int diwo, int taweiInt, GameObject jis
         if (diwo == 1)
         {
 //            方1塔位数组
-            int[] _tawei = new int[taweiDirenDeadbool.Length];
+            int[] taweiHp = new int[taweiDirenDeadbool.Length];
             for (int i = 0; i < taweiDirenDeadbool.Length; i++)
             {
                 if (!taweiDirenDeadbool[i])
                 {
-                    _tawei[i] = (int) direnPfbs[i].GetComponent<HeroShuXing>().hp;
+                    taweiHp[i] = (int) direnPfbs[i].GetComponent<HeroShuXing>().hp;
                 }
                 else
                 {
                     // Dead slots are stored as -1, so the check for > 0 skips them. Living units
                     // with HP that rounds down to 0 are skipped as well.
-                    _tawei[i] = -1;
+                    taweiHp[i] = -1;
                 }
             }
 
@@ -875,15 +873,15 @@ public    void ThisDead(GameObject tawei, int diwo, int taweiInt, GameObject jis
                 // If no candidate passes the checks, index 0 is returned, even if that slot is
                 // dead or empty.
                 int _minhpint = 0;
-                for (int i = 0; i < _tawei.Length; i++)
+                for (int i = 0; i < taweiHp.Length; i++)
                 {
                     // The comparison is strict, so on equal HP the lower slot index wins.
-                    if (_minhp > _tawei[i])
+                    if (_minhp > taweiHp[i])
                     {
-                        if (_tawei[i] > 0)
+                        if (taweiHp[i] > 0)
                         {
                             _minhpint = i;
-                            _minhp = _tawei[i];
+                            _minhp = taweiHp[i];
                         }
                     }
                 }
@@ -895,14 +893,14 @@ public    void ThisDead(GameObject tawei, int diwo, int taweiInt, GameObject jis
                 //high
                 int _maxhp = 0;
                 int _maxhpint = 0;
-                for (int i = 0; i < _tawei.Length; i++)
+                for (int i = 0; i < taweiHp.Length; i++)
                 {
-                    if (_maxhp < _tawei[i])
+                    if (_maxhp < taweiHp[i])
                     {
-                        if (_tawei[i] > 0)
+                        if (taweiHp[i] > 0)
                         {
                             _maxhpint = i;
-                            _maxhp = _tawei[i];
+                            _maxhp = taweiHp[i];
                         }
                     }
                 }
@@ -913,16 +911,16 @@ public    void ThisDead(GameObject tawei, int diwo, int taweiInt, GameObject jis
         else
         {
 //方2塔位数组
-            int[] _tawei = new int[taweiHeroDeadbool.Length];
+            int[] taweiHp = new int[taweiHeroDeadbool.Length];
             for (int i = 0; i < taweiHeroDeadbool.Length; i++)
             {
                 if (!taweiHeroDeadbool[i])
                 {
-                    _tawei[i] = (int) taWeiHeroPfbs[i].GetComponent<HeroShuXing>().hp;;
+                    taweiHp[i] = (int) taWeiHeroPfbs[i].GetComponent<HeroShuXing>().hp;
                 }
                 else
                 {
-                    _tawei[i] = -1;
+                    taweiHp[i] = -1;
                 }
             }
 
@@ -932,14 +930,14 @@ public    void ThisDead(GameObject tawei, int diwo, int taweiInt, GameObject jis
                 //low
                 int _minhp = 10000000;
                 int _minhpint = 0;
-                for (int i = 0; i < _tawei.Length; i++)
+                for (int i = 0; i < taweiHp.Length; i++)
                 {
-                    if (_minhp > _tawei[i])
+                    if (_minhp > taweiHp[i])
                     {
-                        if (_tawei[i] > 0)
+                        if (taweiHp[i] > 0)
                         {
                             _minhpint = i;
-                            _minhp = _tawei[i];
+                            _minhp = taweiHp[i];
                         }
                     }
                 }
@@ -951,14 +949,14 @@ public    void ThisDead(GameObject tawei, int diwo, int taweiInt, GameObject jis
                 //high
                 int _maxhp = 0;
                 int _maxhpint = 0;
-                for (int i = 0; i < _tawei.Length; i++)
+                for (int i = 0; i < taweiHp.Length; i++)
                 {
-                    if (_maxhp < _tawei[i])
+                    if (_maxhp < taweiHp[i])
                     {
-                        if (_tawei[i] > 0)
+                        if (taweiHp[i] > 0)
                         {
                             _maxhpint = i;
-                            _maxhp = _tawei[i];
+                            _maxhp = taweiHp[i];
                         }
                     }
                 }

@@ -97,7 +97,7 @@ public class ZhanDouChuShi1 : MonoBehaviour
             ShuXingDuQu.shuxingduqu.YunZhongJieGuanQiaJiangliDuqu();
         }
 
-        zhandou.XXX();
+        zhandou.ZhandouKaishi();
         //被动在第1回合开始（ZhanDou.Kaishi 1.6秒，能量重置为8）之后、出手排序（3.1秒）之前生效
         Invoke("BeiDongShengxiao", 1.7f);
     }
