@@ -193,13 +193,13 @@ public class BUFF : MonoBehaviour
     /// </summary>
     /// <param name="buffid">BuffID</param>
     /// <param name="shijiafang">施加目标</param>
-    /// <param name="h">buff在数组中所在的位置</param>
-    public void BuffQiangzhiChufa(int buffid, GameObject shijiafang,int h)
+    /// <param name="weizhi">buff在数组中所在的位置</param>
+    public void BuffQiangzhiChufa(int buffid, GameObject shijiafang,int weizhi)
     {
         print("强制触发" + buffid);
-        // Runs the effect for index h, then ticks with phase 99, which matches only erase rule 2,
+        // Runs the effect for index weizhi, then ticks with phase 99, which matches only erase rule 2,
         // so those durations drop by one per forced trigger.
-        BuffBase.buffbaseScirpts.BUFFZhixing(buffid, gameObject, shijiafang, h);
+        BuffBase.buffbaseScirpts.BUFFZhixing(buffid, gameObject, shijiafang, weizhi);
         // That tick rebuilds the shared working lists; a tick that reached here from its own walk
         // (trigger code 10) gets its lists back, with the removals it has already queued.
         List<int> waiList = shanchuList, waiChixuList = shanchuChixuList;

@@ -19,7 +19,7 @@ public class BuffBase : MonoBehaviour
     /// <summary>
     /// 添加buff增减
     /// </summary>
-    public void BUFFZhixing(int buffID, GameObject Gobj ,GameObject shijiafang,int h)
+    public void BUFFZhixing(int buffID, GameObject Gobj ,GameObject shijiafang,int weizhi)
     {
         // A target with hp at or below 0 receives nothing. Removal has no such check, so an effect
         // applied while the target was alive is still reverted after it dies.
@@ -258,7 +258,7 @@ public class BuffBase : MonoBehaviour
                     if (shijiafang.GetComponent<HeroShuXing>().tawei < 5)
                     {
                         //一定会解除这么多数量
-                        float yixia2011 = shijiafang.GetComponent<HeroShuXing>().beidongxiaoguo;
+                        float shuliang = shijiafang.GetComponent<HeroShuXing>().beidongxiaoguo;
                         for (int j = 0; j < 5; j++)
                         {
                             if (ZhanDou.zhandouScrips.taweiDirenDeadbool[j] == false)
@@ -267,14 +267,14 @@ public class BuffBase : MonoBehaviour
                                 {
                                     // A buff is removable only when BuffSkillZengjianYiDuqu
                                     // returns 0 and BUFFXiaochuDuqu does not return −1.
-                                    if (yixia2011 > 0 && ShuXingDuQu.shuxingduqu.BuffSkillZengjianYiDuqu(Gobj.GetComponent<BUFF>().buffID[i]) == 0 && ShuXingDuQu.shuxingduqu.BUFFXiaochuDuqu(Gobj.GetComponent<BUFF>().buffID[i])!=-1)
+                                    if (shuliang > 0 && ShuXingDuQu.shuxingduqu.BuffSkillZengjianYiDuqu(Gobj.GetComponent<BUFF>().buffID[i]) == 0 && ShuXingDuQu.shuxingduqu.BUFFXiaochuDuqu(Gobj.GetComponent<BUFF>().buffID[i])!=-1)
                                     {
                                         // Removal happens in the middle of the index loop. The
                                         // bound is read again on every iteration, so the loop
                                         // follows the length of the current buffID array.
                                         Gobj.GetComponent<BUFF>().BuffShanchu(i,Gobj);
-                                        yixia2011--;
-                                        if (yixia2011 <= 0)
+                                        shuliang--;
+                                        if (shuliang <= 0)
                                         {
                                             break;
                                         }
@@ -286,18 +286,18 @@ public class BuffBase : MonoBehaviour
                     else
                     {
                         //一定会解除这么多数量
-                        float yixia2011 = shijiafang.GetComponent<HeroShuXing>().beidongxiaoguo;
+                        float shuliang = shijiafang.GetComponent<HeroShuXing>().beidongxiaoguo;
                         for (int j = 0; j < 5; j++)
                         {
                             if (ZhanDou.zhandouScrips.taweiHeroDeadbool[j] == false)
                             {
                                 for (int i = 0; i < Gobj.GetComponent<BUFF>().buffID.Length; i++)
                                 {
-                                    if (yixia2011 > 0 && ShuXingDuQu.shuxingduqu.BuffSkillZengjianYiDuqu(Gobj.GetComponent<BUFF>().buffID[i]) == 0 && ShuXingDuQu.shuxingduqu.BUFFXiaochuDuqu(Gobj.GetComponent<BUFF>().buffID[i]) != -1)
+                                    if (shuliang > 0 && ShuXingDuQu.shuxingduqu.BuffSkillZengjianYiDuqu(Gobj.GetComponent<BUFF>().buffID[i]) == 0 && ShuXingDuQu.shuxingduqu.BUFFXiaochuDuqu(Gobj.GetComponent<BUFF>().buffID[i]) != -1)
                                     {
                                         Gobj.GetComponent<BUFF>().BuffShanchu(i, Gobj);
-                                        yixia2011--;
-                                        if (yixia2011 <= 0)
+                                        shuliang--;
+                                        if (shuliang <= 0)
                                         {
                                             break;
                                         }
@@ -559,7 +559,7 @@ public class BuffBase : MonoBehaviour
                 case 2000028:
                     // The truncation applies to hpmax before the multiply. The same amount is used
                     // for every living ally on the applier's side.
-                    float jilv1 = (int)shijiafang.GetComponent<HeroShuXing>().hpmax * shijiafang.GetComponent<HeroShuXing>().jinengssxiaoguo;
+                    float huifuLiang = (int)shijiafang.GetComponent<HeroShuXing>().hpmax * shijiafang.GetComponent<HeroShuXing>().jinengssxiaoguo;
                       
                     if (shijiafang.GetComponent<HeroShuXing>().tawei < 5)
                     {
@@ -567,7 +567,7 @@ public class BuffBase : MonoBehaviour
                         {
                             if (ZhanDou.zhandouScrips.taweiHeroDeadbool[j] == false)
                             {
-                                ZhanDou.zhandouScrips.taWeiHeroPfbs[j].GetComponent<HeroShuXing>().HuiFuHp( jilv1);
+                                ZhanDou.zhandouScrips.taWeiHeroPfbs[j].GetComponent<HeroShuXing>().HuiFuHp( huifuLiang);
                                
 
                             }
@@ -579,7 +579,7 @@ public class BuffBase : MonoBehaviour
                         {
                             if (ZhanDou.zhandouScrips.taweiDirenDeadbool[j]== false)
                             {
-                                ZhanDou.zhandouScrips.direnPfbs[j].GetComponent<HeroShuXing>().HuiFuHp( jilv1);
+                                ZhanDou.zhandouScrips.direnPfbs[j].GetComponent<HeroShuXing>().HuiFuHp( huifuLiang);
                                
                             }
                         }
@@ -588,9 +588,9 @@ public class BuffBase : MonoBehaviour
                 case 2000029:
                     // Applies one stack of 2000030 per chushoujuti plus one. For example,
                     // chushoujuti 2 applies three stacks.
-                    int ckscs = ZhanDou.zhandouScrips.chushoujuti + 1;
-                    print("次数为" + ckscs + "wwwwwwwwwwwwwwwwwwww");
-                    for (int j = 0; j < ckscs; j++)
+                    int cishu = ZhanDou.zhandouScrips.chushoujuti + 1;
+                    print("次数为" + cishu + "wwwwwwwwwwwwwwwwwwww");
+                    for (int j = 0; j < cishu; j++)
                     {
                         Gobj.GetComponent<BUFF>().BuffShijia(2000030,shijiafang);
                     }
@@ -654,7 +654,7 @@ public class BuffBase : MonoBehaviour
                     ShangHaiDongHua.shanghaidonghua.ZhuangtaiXianshi(Gobj.GetComponent<HeroShuXing>().tawei,1, "减伤增加");
                     break;
                 case 2000036:
-                    int dq06 = 0;
+                    int diejiaWeizhi = 0;
                     for (int t = 0; t < Gobj.GetComponent<BUFF>().buffID.Length; t++)
                     {
                         if (Gobj.GetComponent<BUFF>().buffID[t]==2000036)
@@ -662,16 +662,16 @@ public class BuffBase : MonoBehaviour
                             // Stacked effect: each trigger uses up one layer of the first 2000036
                             // entry found on the target.
                             Gobj.GetComponent<BUFF>().buffCengshu[t]--;
-                            dq06 = t;
+                            diejiaWeizhi = t;
                             break;
                         }
                     }
                     // Once the layers run out, the entry's duration is forced to 0 and the entry
                     // is deleted.
-                    if (Gobj.GetComponent<BUFF>().buffCengshu[dq06]<=0)
+                    if (Gobj.GetComponent<BUFF>().buffCengshu[diejiaWeizhi]<=0)
                     {
-                        Gobj.GetComponent<BUFF>().buffChixu[dq06] = 0;
-                        Gobj.GetComponent<BUFF>().BuffShanchu(dq06, shijiafang);
+                        Gobj.GetComponent<BUFF>().buffChixu[diejiaWeizhi] = 0;
+                        Gobj.GetComponent<BUFF>().BuffShanchu(diejiaWeizhi, shijiafang);
                         // BuffShanchu fills the shanchu lists with the remaining entries. All five
                         // parallel arrays are rebuilt from those lists together so that every
                         // index still refers to the same buff, and then the icons are redrawn.
@@ -753,16 +753,16 @@ public class BuffBase : MonoBehaviour
                     ShangHaiDongHua.shanghaidonghua.ZhuangtaiXianshi(Gobj.GetComponent<HeroShuXing>().tawei,0, "攻击+" + (int)(shijiafang.GetComponent<HeroShuXing>().attackMax * shijiafang.GetComponent<HeroShuXing>().jinengssxiaoguo));
                     break;
                 case 2000040:
-                    GameObject xiuqioguanxi;
+                    GameObject huifuMubiao;
                     // The recipient is picked by JiNengjiance on the target's side, not the
                     // applier's.
                     if (Gobj.GetComponent<HeroShuXing>().tawei < 5)
                     {
-                        xiuqioguanxi = ZhanDou.zhandouScrips.JiNengjiance(0, 0);
+                        huifuMubiao = ZhanDou.zhandouScrips.JiNengjiance(0, 0);
                     }
                     else
                     {
-                        xiuqioguanxi = ZhanDou.zhandouScrips.JiNengjiance(0, 1);
+                        huifuMubiao = ZhanDou.zhandouScrips.JiNengjiance(0, 1);
                     }
 
 
@@ -771,8 +771,8 @@ public class BuffBase : MonoBehaviour
                     // target's tawei.
                     if (shijiafang.GetComponent<HeroShuXing>().hpmax - shijiafang.GetComponent<HeroShuXing>().hp > 100)
                     {
-                        xiuqioguanxi.GetComponent<HeroShuXing>().hp = xiuqioguanxi.GetComponent<HeroShuXing>().hp + (shijiafang.GetComponent<HeroShuXing>().hpmax - shijiafang.GetComponent<HeroShuXing>().hp) * shijiafang.GetComponent<HeroShuXing>().beidongxiaoguo;
-                        ShangHaiDongHua.shanghaidonghua.ZhuangtaiXianshi(xiuqioguanxi.GetComponent<HeroShuXing>().tawei,3, "生命+" + ((int)(shijiafang.GetComponent<HeroShuXing>().hpmax - shijiafang.GetComponent<HeroShuXing>().hp) * shijiafang.GetComponent<HeroShuXing>().beidongxiaoguo));
+                        huifuMubiao.GetComponent<HeroShuXing>().hp = huifuMubiao.GetComponent<HeroShuXing>().hp + (shijiafang.GetComponent<HeroShuXing>().hpmax - shijiafang.GetComponent<HeroShuXing>().hp) * shijiafang.GetComponent<HeroShuXing>().beidongxiaoguo;
+                        ShangHaiDongHua.shanghaidonghua.ZhuangtaiXianshi(huifuMubiao.GetComponent<HeroShuXing>().tawei,3, "生命+" + ((int)(shijiafang.GetComponent<HeroShuXing>().hpmax - shijiafang.GetComponent<HeroShuXing>().hp) * shijiafang.GetComponent<HeroShuXing>().beidongxiaoguo));
                     }
 
                     break;
@@ -843,7 +843,7 @@ public class BuffBase : MonoBehaviour
 
                     break;
                 case 2000046:
-                    int jstd06 = 0;
+                    int cunhuoDirenShu = 0;
                     // Only own-side appliers gain stacks: one 2000047 stack per living enemy, so a
                     // full enemy line of 5 gives five stacks.
                     if (shijiafang.GetComponent<HeroShuXing>().tawei < 5)
@@ -852,10 +852,10 @@ public class BuffBase : MonoBehaviour
                         {
                             if (ZhanDou.zhandouScrips.taweiDirenDeadbool[j] == false)
                             {
-                                jstd06 ++;
+                                cunhuoDirenShu ++;
                             }
                         }
-                        for (int j = 0; j < jstd06; j++)
+                        for (int j = 0; j < cunhuoDirenShu; j++)
                         {
                             Gobj.GetComponent<BUFF>().BuffShijia(2000047,shijiafang);
                         }
@@ -893,9 +893,9 @@ public class BuffBase : MonoBehaviour
                 case 2000053:
                     //攻击增加，存储值，减生命值
                     Gobj.GetComponent<HeroShuXing>().GongjiZengjia(Gobj.GetComponent<HeroShuXing>().hp * 0.2f * Gobj.GetComponent<HeroShuXing>().jinengssxiaoguo);
-                    // Index h selects this buff's slot in the BUFF arrays, and removal reads the
+                    // Index weizhi selects this buff's slot in the BUFF arrays, and removal reads the
                     // same slot back to take off exactly this much attack.
-                    Gobj.GetComponent<BUFF>().buffZhi1[h] = Gobj.GetComponent<HeroShuXing>().hp * 0.2f * Gobj.GetComponent<HeroShuXing>().jinengssxiaoguo;
+                    Gobj.GetComponent<BUFF>().buffZhi1[weizhi] = Gobj.GetComponent<HeroShuXing>().hp * 0.2f * Gobj.GetComponent<HeroShuXing>().jinengssxiaoguo;
                     Gobj.GetComponent<HeroShuXing>().HuiFuHp(-Gobj.GetComponent<HeroShuXing>().hp * 0.2f);
 
                     break;
@@ -909,7 +909,7 @@ public class BuffBase : MonoBehaviour
                 case 2000056:
                     // The stored slot adds up what this entry took off, so removal gives exactly
                     // that back and keeps any other damage bonus.
-                    Gobj.GetComponent<BUFF>().buffZhi1[h] += Gobj.GetComponent<HeroShuXing>().beidongxiaoguo;
+                    Gobj.GetComponent<BUFF>().buffZhi1[weizhi] += Gobj.GetComponent<HeroShuXing>().beidongxiaoguo;
                     Gobj.GetComponent<HeroShuXing>().shanghaijiaCheng -= Gobj.GetComponent<HeroShuXing>().beidongxiaoguo;
 
                     if (Gobj.GetComponent<HeroShuXing>().tawei < 5 && ZhanDou.zhandouScrips.taweiHeroDeadbool[Gobj.GetComponent<HeroShuXing>().tawei] == false)
@@ -1035,7 +1035,7 @@ public class BuffBase : MonoBehaviour
                     print("xxxxxxxxxxxxxxxxxxx"+shuzhi);
                     // Stores the exact amount granted, so removal subtracts this figure rather
                     // than recomputing it in a later round with a different huihe.
-                    Gobj.GetComponent<BUFF>().buffZhi1[h] = shuzhi;
+                    Gobj.GetComponent<BUFF>().buffZhi1[weizhi] = shuzhi;
                     break;
                 case 2000061:
 
@@ -1069,13 +1069,13 @@ public class BuffBase : MonoBehaviour
                     if (Gobj.GetComponent<HeroShuXing>().tawei < 5)
                     {
                         // The shield goes to the fighter JiNengjiance picks on the target's side.
-                        GameObject xiaxiang=ZhanDou.zhandouScrips.JiNengjiance(0, 0);
-                        xiaxiang.GetComponent<HeroShuXing>().ZengJiaHunDun(shijiafang.GetComponent<HeroShuXing>().hpmax * shijiafang.GetComponent<HeroShuXing>().beidongxiaoguo);
+                        GameObject hudunMubiao=ZhanDou.zhandouScrips.JiNengjiance(0, 0);
+                        hudunMubiao.GetComponent<HeroShuXing>().ZengJiaHunDun(shijiafang.GetComponent<HeroShuXing>().hpmax * shijiafang.GetComponent<HeroShuXing>().beidongxiaoguo);
                     }
                     else
                     {
-                        GameObject xiaxiang = ZhanDou.zhandouScrips.JiNengjiance(0, 1);
-                        xiaxiang.GetComponent<HeroShuXing>().ZengJiaHunDun(shijiafang.GetComponent<HeroShuXing>().hpmax * shijiafang.GetComponent<HeroShuXing>().beidongxiaoguo);
+                        GameObject hudunMubiao = ZhanDou.zhandouScrips.JiNengjiance(0, 1);
+                        hudunMubiao.GetComponent<HeroShuXing>().ZengJiaHunDun(shijiafang.GetComponent<HeroShuXing>().hpmax * shijiafang.GetComponent<HeroShuXing>().beidongxiaoguo);
                     }
                     break;
                 case 2000063:
@@ -1169,7 +1169,7 @@ public class BuffBase : MonoBehaviour
     /// <summary>
     /// 删除buff增减
     /// </summary>
-    public void BuffShanchuXiaoguo(int buffID, GameObject Gobj, GameObject shijiafang,int buffcengshu,int xx)
+    public void BuffShanchuXiaoguo(int buffID, GameObject Gobj, GameObject shijiafang,int buffcengshu,int weizhi)
     {
         print("buffid" + buffID);
         switch (buffID)
@@ -1221,19 +1221,19 @@ public class BuffBase : MonoBehaviour
                 Gobj.GetComponent<HeroShuXing>().attak -= shijiafang.GetComponent<HeroShuXing>().attackMax * shijiafang.GetComponent<HeroShuXing>().beidongxiaoguo * buffcengshu;
                 break;
             case 2000053:
-                // Subtracts the attack amount stored by 2000053 in slot xx.
-                Gobj.GetComponent<HeroShuXing>().attak -= shijiafang.GetComponent<BUFF>().buffZhi1[xx];
+                // Subtracts the attack amount stored by 2000053 in slot weizhi.
+                Gobj.GetComponent<HeroShuXing>().attak -= shijiafang.GetComponent<BUFF>().buffZhi1[weizhi];
 
                 break;
             case 2000056:
                 // Gives back the damage bonus that 2000056 stored when applied.
-                Gobj.GetComponent<HeroShuXing>().shanghaijiaCheng += Gobj.GetComponent<BUFF>().buffZhi1[xx];
+                Gobj.GetComponent<HeroShuXing>().shanghaijiaCheng += Gobj.GetComponent<BUFF>().buffZhi1[weizhi];
 
                 break;
             case 2000060:
                 // Subtracts the amount stored at application, so the round-based decay does not
                 // affect the undo.
-                Gobj.GetComponent<HeroShuXing>().attak -= Gobj.GetComponent<BUFF>().buffZhi1[xx];
+                Gobj.GetComponent<HeroShuXing>().attak -= Gobj.GetComponent<BUFF>().buffZhi1[weizhi];
 
                 break;
             case 2000061:
