@@ -153,28 +153,28 @@ public class HeroShuXing : MonoBehaviour
         fangyu += fangyux;
     }
 
-    public void PuGongDongHua(GameObject hero1,int zhiye) {
-        StartCoroutine(pugongdonghuaYanchi(hero1, zhiye));
+    public void PuGongDongHua(GameObject mubiao,int zhiye) {
+        StartCoroutine(pugongdonghuaYanchi(mubiao, zhiye));
     }
 
-    IEnumerator pugongdonghuaYanchi(GameObject hero1, int zhiye) {
+    IEnumerator pugongdonghuaYanchi(GameObject mubiao, int zhiye) {
         yield return new WaitForSeconds(0);
-        if (hero1.activeInHierarchy)
+        if (mubiao.activeInHierarchy)
         {
             // All three branches do the same thing: the hero moves onto the target, then returns.
             if (zhiye == 0)
             {
-                this.gameObject.transform.DOMove(hero1.gameObject.transform.position, ZhanDou.zhandouScrips.zhandouSuduFlts[7]);
+                this.gameObject.transform.DOMove(mubiao.gameObject.transform.position, ZhanDou.zhandouScrips.zhandouSuduFlts[7]);
                 StartCoroutine(HuanYuanPugong());
             }
             else if (zhiye == 1)
             {
-                this.gameObject.transform.DOMove(hero1.gameObject.transform.position, ZhanDou.zhandouScrips.zhandouSuduFlts[7]);
+                this.gameObject.transform.DOMove(mubiao.gameObject.transform.position, ZhanDou.zhandouScrips.zhandouSuduFlts[7]);
                 StartCoroutine(HuanYuanPugong());
             }
             else
             {
-                this.gameObject.transform.DOMove(hero1.gameObject.transform.position, ZhanDou.zhandouScrips.zhandouSuduFlts[7]);
+                this.gameObject.transform.DOMove(mubiao.gameObject.transform.position, ZhanDou.zhandouScrips.zhandouSuduFlts[7]);
                 StartCoroutine(HuanYuanPugong());
             }
         }
@@ -203,10 +203,10 @@ public class HeroShuXing : MonoBehaviour
     }
 
     public void JiNengDonghua() {
-        StartCoroutine(jinengdonghuaXX());
+        StartCoroutine(jinengdonghuaYanchi());
     }
 
-    IEnumerator jinengdonghuaXX()
+    IEnumerator jinengdonghuaYanchi()
     {
         yield return new WaitForSeconds(0);
         this.gameObject.transform.DOScale(new Vector3(xScaleYuan + 0.3f, yScaleYuan + 0.3f, zScaleYuan + 0.3f), ZhanDou.zhandouScrips.zhandouSuduFlts[7]);

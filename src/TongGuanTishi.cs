@@ -24,7 +24,7 @@ public class TongGuanTishi : MonoBehaviour
 
     public void Donghua()
     {
-        StartCoroutine(donghuaxx());
+        StartCoroutine(donghuaYanchi());
     }
 
 
@@ -33,7 +33,7 @@ public class TongGuanTishi : MonoBehaviour
     /// settles to 1 in 0.2 s. The next entry starts as the previous one settles. After that, all
     /// three shrink away in the same order, 0.3 s apart, for about 1.8 s in total.
     /// </summary>
-    IEnumerator donghuaxx()
+    IEnumerator donghuaYanchi()
     {
         tishis[0].transform.localScale = new Vector3(0, 0, 0);
         tishis[0].transform.DOScale(new Vector3(1.2f, 1.2f, 1.2f), 0.3f);

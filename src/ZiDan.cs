@@ -23,14 +23,14 @@ public class ZiDan : MonoBehaviour
     }
 
     public void ChushiZidan() {
-        StartCoroutine(chushizidanXX());
+        StartCoroutine(chushizidanYanchi());
     }
 
     /// <summary>
     /// WaitForSeconds(0) still yields, so the pools exist only from a later frame. A firing call
     /// before that would index null arrays.
     /// </summary>
-    IEnumerator chushizidanXX() {
+    IEnumerator chushizidanYanchi() {
         yield return new WaitForSeconds(0f);
         pugongZiDans = new GameObject[15];
         jiNengZiDans = new GameObject[15];
@@ -58,10 +58,10 @@ public class ZiDan : MonoBehaviour
 
     //释放方为发射攻击的一方，接收方为接受攻击的一方
     public void PuGongZidan(GameObject fashefang, GameObject jieshoufang, int cishu) {
-        StartCoroutine(pugongzidanX(fashefang, jieshoufang, cishu));
+        StartCoroutine(pugongzidanYanchi(fashefang, jieshoufang, cishu));
     }
 
-    IEnumerator pugongzidanX(GameObject fashefang, GameObject jieshoufang, int cishu) {
+    IEnumerator pugongzidanYanchi(GameObject fashefang, GameObject jieshoufang, int cishu) {
         yield return new WaitForSeconds(0f);
         // Each shot takes the first inactive projectile. If all 15 are in flight, that shot is
         // silently dropped.
@@ -109,12 +109,12 @@ public class ZiDan : MonoBehaviour
         print(jieshoufang);
         // Both sides must be active; otherwise no coroutine starts, and nothing plays or fires.
         if (fashefang.gameObject.activeInHierarchy && jieshoufang.gameObject.activeInHierarchy) {
-            StartCoroutine(WeaponsCooldown(0.2f, cishu, fashefang, jieshoufang));
+            StartCoroutine(jinengzidanYanchi(0.2f, cishu, fashefang, jieshoufang));
         }
     }
 
 
-    IEnumerator WeaponsCooldown(float time, int cishu, GameObject fashefang, GameObject jieshoufang)
+    IEnumerator jinengzidanYanchi(float time, int cishu, GameObject fashefang, GameObject jieshoufang)
     {
         audiosouPugong.clip = audioClips[1];
         audiosouPugong.Play();
