@@ -1919,10 +1919,10 @@ public class DiRen : MonoBehaviour
 
         // This single reference supplies both the mode checked below and the arrays written at the
         // end.
-        ZhanDouChuShi1 bere_Moshi = ZhanDouChuShi1.zhandoushuchuScipts;
+        ZhanDouChuShi1 zhandouChushi = ZhanDouChuShi1.zhandoushuchuScipts;
 
         //判断是不是在云中界
-        if (bere_Moshi.moshi == 1)
+        if (zhandouChushi.moshi == 1)
         {
 
             // In mode 1 the level goes up with main stage progress. Progress up to 100 adds
@@ -1986,44 +1986,44 @@ public class DiRen : MonoBehaviour
                 case 0:
 
                     // Slot order follows the parameter order, so id0 is always slot 0.
-                    bere_Moshi.guaiwuids[i] = id0;
+                    zhandouChushi.guaiwuids[i] = id0;
 
                     // The level already includes the mode adjustment above, so every slot gets the
                     // adjusted value.
-                    bere_Moshi.taweidengjis[i] = level;
+                    zhandouChushi.taweidengjis[i] = level;
 
                     break;
 
                 case 1:
 
-                    bere_Moshi.guaiwuids[i] = id1;
+                    zhandouChushi.guaiwuids[i] = id1;
 
-                    bere_Moshi.taweidengjis[i] = level;
+                    zhandouChushi.taweidengjis[i] = level;
 
                     break;
 
 
                 case 2:
 
-                    bere_Moshi.guaiwuids[i] = id2;
+                    zhandouChushi.guaiwuids[i] = id2;
 
-                    bere_Moshi.taweidengjis[i] = level;
+                    zhandouChushi.taweidengjis[i] = level;
 
                     break;
 
                 case 3:
 
-                    bere_Moshi.guaiwuids[i] = id3;
+                    zhandouChushi.guaiwuids[i] = id3;
 
-                    bere_Moshi.taweidengjis[i] = level;
+                    zhandouChushi.taweidengjis[i] = level;
 
                     break;
 
                 case 4:
 
-                    bere_Moshi.guaiwuids[i] = id4;
+                    zhandouChushi.guaiwuids[i] = id4;
 
-                    bere_Moshi.taweidengjis[i] = level;
+                    zhandouChushi.taweidengjis[i] = level;
 
                     break;
 

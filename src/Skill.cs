@@ -75,7 +75,6 @@ public class Skill : MonoBehaviour
         print("被攻击塔位为" + beigongjiTawei);
         hero[0].GetComponent<ZiDan>().PuGongZidan(hero[0], hero[1], 1);
         int heroid = hero[0].GetComponent<HeroShuXing>().heroid;
-        float hp2 = hero[1].GetComponent<HeroShuXing>().hp;
         float fangyu = hero[1].GetComponent<HeroShuXing>().fangyu;
 
         float attak = hero[0].GetComponent<HeroShuXing>().attak;
@@ -207,7 +206,6 @@ public class Skill : MonoBehaviour
         }
         hero[0].GetComponent<ZiDan>().PuGongZidan(hero[0], hero[1], 1);
         int heroid = hero[0].GetComponent<HeroShuXing>().heroid;
-        float hp2 = hero[1].GetComponent<HeroShuXing>().hp;
         float fangyu = hero[1].GetComponent<HeroShuXing>().fangyu;
 
         float attak = hero[0].GetComponent<HeroShuXing>().attak;
@@ -544,21 +542,21 @@ public class Skill : MonoBehaviour
                         if (gongjifang.GetComponent<HeroShuXing>().tawei < 5)
                         {
                             // Ally slots are not null-checked; only their dead flag is read.
-                            for (int ass = 0; ass < 5; ass++)
+                            for (int j = 0; j < 5; j++)
                             {
-                                if (ZhanDou.zhandouScrips.taweiHeroDeadbool[ass] == false)
+                                if (ZhanDou.zhandouScrips.taweiHeroDeadbool[j] == false)
                                 {
-                                    ZhanDou.zhandouScrips.taWeiHeroPfbs[ass].GetComponent<HeroShuXing>().HuiFuHp(damageNew * 0.05f);
+                                    ZhanDou.zhandouScrips.taWeiHeroPfbs[j].GetComponent<HeroShuXing>().HuiFuHp(damageNew * 0.05f);
                                 }
                             }
                         }
                         else
                         {
-                            for (int ass = 0; ass < 5; ass++)
+                            for (int j = 0; j < 5; j++)
                             {
-                                if (ZhanDou.zhandouScrips.taweiDirenDeadbool[ass] == false)
+                                if (ZhanDou.zhandouScrips.taweiDirenDeadbool[j] == false)
                                 {
-                                    ZhanDou.zhandouScrips.direnPfbs[ass].GetComponent<HeroShuXing>().HuiFuHp(damageNew * 0.05f);
+                                    ZhanDou.zhandouScrips.direnPfbs[j].GetComponent<HeroShuXing>().HuiFuHp(damageNew * 0.05f);
                                 }
                             }
                         }
@@ -676,21 +674,21 @@ public class Skill : MonoBehaviour
                     {
                         if (gongjifang.GetComponent<HeroShuXing>().tawei < 5)
                         {
-                            for (int ass = 0; ass < 5; ass++)
+                            for (int j = 0; j < 5; j++)
                             {
-                                if (ZhanDou.zhandouScrips.taweiHeroDeadbool[ass] == false)
+                                if (ZhanDou.zhandouScrips.taweiHeroDeadbool[j] == false)
                                 {
-                                    ZhanDou.zhandouScrips.taWeiHeroPfbs[ass].GetComponent<HeroShuXing>().HuiFuHp(damage * 0.05f);
+                                    ZhanDou.zhandouScrips.taWeiHeroPfbs[j].GetComponent<HeroShuXing>().HuiFuHp(damage * 0.05f);
                                 }
                             }
                         }
                         else
                         {
-                            for (int ass = 0; ass < 5; ass++)
+                            for (int j = 0; j < 5; j++)
                             {
-                                if (ZhanDou.zhandouScrips.taweiDirenDeadbool[ass] == false)
+                                if (ZhanDou.zhandouScrips.taweiDirenDeadbool[j] == false)
                                 {
-                                    ZhanDou.zhandouScrips.direnPfbs[ass].GetComponent<HeroShuXing>().HuiFuHp(damage * 0.05f);
+                                    ZhanDou.zhandouScrips.direnPfbs[j].GetComponent<HeroShuXing>().HuiFuHp(damage * 0.05f);
                                 }
                             }
                         }
