@@ -1442,1416 +1442,1494 @@ public class Skill : MonoBehaviour
         for (int i = 0; i < TaWei.taweiScipts.heroPrefs.Length; i++)
         {
             print("lalal ");
-            //p1普攻倍率1，p2普攻倍率2，p3普攻倍率3，p4普攻倍率4，p5普攻倍率5，p6普攻倍率6。
-            //b1beidong1..N268734，mubiao1技能攻击目标1，cishu1连击次数1，mubiao2技能加成目标；攻击目标0敌方全体，1半场；
+            //pugong1普攻倍率1，pugong2普攻倍率2，pugong3普攻倍率3，pugong4普攻倍率4，pugong5普攻倍率5，pugong6普攻倍率6。
+            //beidong1..N268734，mubiao1技能攻击目标1，cishu1连击次数1，mubiao2技能加成目标；攻击目标0敌方全体，1半场；
             switch (TaWei.taweiScipts.heroPrefs[i].GetComponent<HeroShuXing>().heroid)
             {
                 case 3010001:
-                    float p1 = 1f;
-                    float p2 = 1.15f;
-                    float p3 = 1.34f;
-                    float p4 = 1.66f;
-                    float p5 = 2.06f;
-                    float p6 = 2.67f;
-                    float b1 = 5.0f;
-                    float b2 = 9.0f;
-                    float b3 = 15.0f;
-                    float b4 = 21.0f;
-                    float b5 = 28.0f;
-                    float b6 = 40f;
-                    float s1 = 2;
-                    float s2 = 2.4f;
-                    float s3 = 2.93f;
-                    float s4 = 3.81f;
-                    float s5 = 5.02f;
-                    float s6 = 6.93f;
-                    float ss1 = 0.2f;
-                    float ss2 = 0.24f;
-                    float ss3 = 0.28f;
-                    float ss4 = 0.32f;
-                    float ss5 = 0.36f;
-                    float ss6 = 0.4f;
+                {
+                    float pugong1 = 1f;
+                    float pugong2 = 1.15f;
+                    float pugong3 = 1.34f;
+                    float pugong4 = 1.66f;
+                    float pugong5 = 2.06f;
+                    float pugong6 = 2.67f;
+                    float beidong1 = 5.0f;
+                    float beidong2 = 9.0f;
+                    float beidong3 = 15.0f;
+                    float beidong4 = 21.0f;
+                    float beidong5 = 28.0f;
+                    float beidong6 = 40f;
+                    float jineng1 = 2;
+                    float jineng2 = 2.4f;
+                    float jineng3 = 2.93f;
+                    float jineng4 = 3.81f;
+                    float jineng5 = 5.02f;
+                    float jineng6 = 6.93f;
+                    float jinengss1 = 0.2f;
+                    float jinengss2 = 0.24f;
+                    float jinengss3 = 0.28f;
+                    float jinengss4 = 0.32f;
+                    float jinengss5 = 0.36f;
+                    float jinengss6 = 0.4f;
                     // The following integers are stored as "<heroid>linghuo", "skillChixu",
                     // "skillLengque", "skillMubiao1", "skillCishu1" and "skillMubiao2". Combat
                     // reads the target count and hit count back from these keys.
-                    int N = 2;//灵伙消耗
-                    int i1 = 2;//持续时间
-                    int j1 = 2;//冷却时间
+                    int linghuo = 2;//灵伙消耗
+                    int chixu = 2;//持续时间
+                    int lengque = 2;//冷却时间
                     int mubiao1 = 5;//技能攻击目标
                     int cishu1 = 1;//技能连击次数
                     int mubiao2 = 5;//加成目标
-                    skillBaocun(3010001, p1, p2, p3, p4, p5, p6, b1, b2, b3, b4, b5, b6, s1, s2, s3, s4, s5, s6, 
-                        ss1, ss2, ss3, ss4, ss5, ss6, N, i1, j1, mubiao1, cishu1,mubiao2);
+                    skillBaocun(3010001, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6, 
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1,mubiao2);
 
                     break;
+                }
                 case 3010002:
-                    float pp1 = 1f;
-                    float pp2 = 1.15f;
-                    float pp3 = 1.34f;
-                    float pp4 = 1.66f;
-                    float pp5 = 2.06f;
-                    float pp6 = 2.67f;
-                    float bp1 = 0.15f;
-                    float bp2 = 0.18f;
-                    float bp3 = 0.21f;
-                    float bp4 = 0.25f;
-                    float bp5 = 0.29f;
-                    float bp6 = 0.34f;
-                    float ssp1 = 1.0f;
-                    float ssp2 = 1.15f;
-                    float ssp3 = 1.34f;
-                    float ssp4 = 1.66f;
-                    float ssp5 = 2.06f;
-                    float ssp6 = 2.67f;
-                    float ss6p1 = 0.25f;
-                    float ss6p2 = 0.3f;
-                    float ss6p3 = 0.35f;
-                    float ss6p4 = 0.4f;
-                    float ss6p5 = 0.45f;
-                    float ss6p6 = 0.5f;
-                    int NN = 2;//灵伙消耗
-                    int ii1 = 2;//持续时间
-                    int jj1 = 2;//冷却时间
-                    int mmubiao1 = 1;//技能攻击目标
-                    int ccishu1 = 1;//技能连击次数
-                    int mmubiao = 5;//加成目标
+                {
+                    float pugong1 = 1f;
+                    float pugong2 = 1.15f;
+                    float pugong3 = 1.34f;
+                    float pugong4 = 1.66f;
+                    float pugong5 = 2.06f;
+                    float pugong6 = 2.67f;
+                    float beidong1 = 0.15f;
+                    float beidong2 = 0.18f;
+                    float beidong3 = 0.21f;
+                    float beidong4 = 0.25f;
+                    float beidong5 = 0.29f;
+                    float beidong6 = 0.34f;
+                    float jineng1 = 1.0f;
+                    float jineng2 = 1.15f;
+                    float jineng3 = 1.34f;
+                    float jineng4 = 1.66f;
+                    float jineng5 = 2.06f;
+                    float jineng6 = 2.67f;
+                    float jinengss1 = 0.25f;
+                    float jinengss2 = 0.3f;
+                    float jinengss3 = 0.35f;
+                    float jinengss4 = 0.4f;
+                    float jinengss5 = 0.45f;
+                    float jinengss6 = 0.5f;
+                    int linghuo = 2;//灵伙消耗
+                    int chixu = 2;//持续时间
+                    int lengque = 2;//冷却时间
+                    int mubiao1 = 1;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 5;//加成目标
 
-                    skillBaocun(3010002, pp1, pp2, pp3, pp4, pp5, pp6, bp1, bp2, bp3, bp4, bp5, bp6, ssp1, ssp2, ssp3, ssp4, ssp5, ssp6,
-                        ss6p1, ss6p2, ss6p3, ss6p4, ss6p5, ss6p6, NN, ii1, jj1, mmubiao1, ccishu1, mmubiao);
+                    skillBaocun(3010002, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3010003:
-                    float p1p = 1f;
-                    float p2p = 1.15f;
-                    float p3p = 1.34f;
-                    float p4p = 1.66f;
-                    float p5p = 2.06f;
-                    float p6p = 2.67f;
-                    float b1p = 0.25f;
-                    float b2p = 0.28f;
-                    float b3p = 0.31f;
-                    float b4p = 0.35f;
-                    float b5p = 0.39f;
-                    float b6p = 0.44f;
-                    float s1p = 1.8f;
-                    float s2p = 2.16f;
-                    float s3p = 2.63f;
-                    float s4p = 3.43f;
-                    float s5p = 4.52f;
-                    float s6p = 6.24f;
-                    float ss1p = 0.054f;
-                    float ss2p = 0.065f;
-                    float ss3p = 0.079f;
-                    float ss4p = 0.103f;
-                    float ss5p = 0.136f;
-                    float ss6p = 0.187f;
-                    int Np = 2;//灵伙消耗
-                    int i1p = 2;//持续时间
-                    int j1p = 2;//冷却时间
-                    int mubiao1p = 1;//技能攻击目标
-                    int cishu1p = 1;//技能连击次数
-                    int mub = 0;//加成目标
-                    skillBaocun(3010003, p1p, p2p, p3p, p4p, p5p, p6p, b1p, b2p, b3p, b4p, b5p, b6p, s1p, s2p, s3p, s4p, s5p, s6p,
-                        ss1p, ss2p, ss3p, ss4p, ss5p, ss6p, Np, i1p, j1p, mubiao1p, cishu1p, mub);
+                {
+                    float pugong1 = 1f;
+                    float pugong2 = 1.15f;
+                    float pugong3 = 1.34f;
+                    float pugong4 = 1.66f;
+                    float pugong5 = 2.06f;
+                    float pugong6 = 2.67f;
+                    float beidong1 = 0.25f;
+                    float beidong2 = 0.28f;
+                    float beidong3 = 0.31f;
+                    float beidong4 = 0.35f;
+                    float beidong5 = 0.39f;
+                    float beidong6 = 0.44f;
+                    float jineng1 = 1.8f;
+                    float jineng2 = 2.16f;
+                    float jineng3 = 2.63f;
+                    float jineng4 = 3.43f;
+                    float jineng5 = 4.52f;
+                    float jineng6 = 6.24f;
+                    float jinengss1 = 0.054f;
+                    float jinengss2 = 0.065f;
+                    float jinengss3 = 0.079f;
+                    float jinengss4 = 0.103f;
+                    float jinengss5 = 0.136f;
+                    float jinengss6 = 0.187f;
+                    int linghuo = 2;//灵伙消耗
+                    int chixu = 2;//持续时间
+                    int lengque = 2;//冷却时间
+                    int mubiao1 = 1;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 0;//加成目标
+                    skillBaocun(3010003, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3010004:
-                    float p1pp = 1f;
-                    float p2pp = 1.15f;
-                    float p3pp = 1.34f;
-                    float p4pp = 1.66f;
-                    float p5pp = 2.06f;
-                    float p6pp = 2.67f;
-                    float b1pp = 0.048f;
-                    float b2pp = 0.063f;
-                    float b3pp = 0.074f;
-                    float b4pp = 0.093f;
-                    float b5pp = 0.118f;
-                    float b6pp = 0.155f;
-                    float s1pp = 1f;
-                    float s2pp = 1.15f;
-                    float s3pp = 1.34f;
-                    float s4pp = 1.66f;
-                    float s5pp = 2.06f;
-                    float s6pp = 2.67f;
-                    float ss1pp = 0.04f;
-                    float ss2pp = 0.048f;
-                    float ss3pp = 0.059f;
-                    float ss4pp = 0.076f;
-                    float ss5pp = 0.1f;
-                    float ss6pp = 0.139f;
-                    int Npp = 2;//灵伙消耗
-                    int i1pp = 2;//持续时间
-                    int j1pp = 2;//冷却时间
-                    int mubiao1pp = 1;//技能攻击目标
-                    int cishu1pp = 1;//技能连击次数
-                    int mubpp = 5;//加成目标
-                    skillBaocun(3010004, p1pp, p2pp, p3pp, p4pp, p5pp, p6pp, b1pp, b2pp, b3pp, b4pp, b5pp, b6pp, s1pp, s2pp, s3pp, s4pp, s5pp, s6pp,
-                        ss1pp, ss2pp, ss3pp, ss4pp, ss5pp, ss6pp, Npp, i1pp, j1pp, mubiao1pp, cishu1pp, mubpp);
+                {
+                    float pugong1 = 1f;
+                    float pugong2 = 1.15f;
+                    float pugong3 = 1.34f;
+                    float pugong4 = 1.66f;
+                    float pugong5 = 2.06f;
+                    float pugong6 = 2.67f;
+                    float beidong1 = 0.048f;
+                    float beidong2 = 0.063f;
+                    float beidong3 = 0.074f;
+                    float beidong4 = 0.093f;
+                    float beidong5 = 0.118f;
+                    float beidong6 = 0.155f;
+                    float jineng1 = 1f;
+                    float jineng2 = 1.15f;
+                    float jineng3 = 1.34f;
+                    float jineng4 = 1.66f;
+                    float jineng5 = 2.06f;
+                    float jineng6 = 2.67f;
+                    float jinengss1 = 0.04f;
+                    float jinengss2 = 0.048f;
+                    float jinengss3 = 0.059f;
+                    float jinengss4 = 0.076f;
+                    float jinengss5 = 0.1f;
+                    float jinengss6 = 0.139f;
+                    int linghuo = 2;//灵伙消耗
+                    int chixu = 2;//持续时间
+                    int lengque = 2;//冷却时间
+                    int mubiao1 = 1;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 5;//加成目标
+                    skillBaocun(3010004, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3010005:
-                    float p1ppp = 1f;
-                    float p2ppp = 1.15f;
-                    float p3ppp = 1.34f;
-                    float p4ppp = 1.66f;
-                    float p5ppp = 2.06f;
-                    float p6ppp = 2.67f;
-                    float b1ppp = 2f;
-                    float b2ppp = 2f;
-                    float b3ppp = 3f;
-                    float b4ppp = 3f;
-                    float b5ppp = 4f;
-                    float b6ppp = 4f;
+                {
+                    float pugong1 = 1f;
+                    float pugong2 = 1.15f;
+                    float pugong3 = 1.34f;
+                    float pugong4 = 1.66f;
+                    float pugong5 = 2.06f;
+                    float pugong6 = 2.67f;
+                    float beidong1 = 2f;
+                    float beidong2 = 2f;
+                    float beidong3 = 3f;
+                    float beidong4 = 3f;
+                    float beidong5 = 4f;
+                    float beidong6 = 4f;
 
-                    float s1ppp = 1f;
-                    float s2ppp = 1.15f;
-                    float s3ppp = 1.34f;
-                    float s4ppp = 1.66f;
-                    float s5ppp = 2.06f;
-                    float s6ppp = 2.67f;
-                    float ss1ppp = 2f;
-                    float ss2ppp = 2f;
-                    float ss3ppp = 2f;
-                    float ss4ppp = 2f;
-                    float ss5ppp = 2f;
-                    float ss6ppp = 2f;
-                    int Nppp = 0;//灵伙消耗
-                    int i1ppp = 0;//持续时间
-                    int j1ppp = 0;//冷却时间
-                    int mubiao1ppp = 1;//技能攻击目标
-                    int cishu1ppp = 1;//技能连击次数
-                    int mubppp = 1;//加成目标
-                    skillBaocun(3010005, p1ppp, p2ppp, p3ppp, p4ppp, p5ppp, p6ppp, b1ppp, b2ppp, b3ppp, b4ppp, b5ppp, b6ppp, s1ppp, s2ppp, s3ppp, s4ppp, s5ppp, s6ppp,
-                        ss1ppp, ss2ppp, ss3ppp, ss4ppp, ss5ppp, ss6ppp, Nppp, i1ppp, j1ppp, mubiao1ppp, cishu1ppp, mubppp);
+                    float jineng1 = 1f;
+                    float jineng2 = 1.15f;
+                    float jineng3 = 1.34f;
+                    float jineng4 = 1.66f;
+                    float jineng5 = 2.06f;
+                    float jineng6 = 2.67f;
+                    float jinengss1 = 2f;
+                    float jinengss2 = 2f;
+                    float jinengss3 = 2f;
+                    float jinengss4 = 2f;
+                    float jinengss5 = 2f;
+                    float jinengss6 = 2f;
+                    int linghuo = 0;//灵伙消耗
+                    int chixu = 0;//持续时间
+                    int lengque = 0;//冷却时间
+                    int mubiao1 = 1;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 1;//加成目标
+                    skillBaocun(3010005, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3010006:
-                    float pppp1 = 1f;
-                    float pppp2 = 1.15f;
-                    float pppp3 = 1.34f;
-                    float pppp4 = 1.66f;
-                    float pppp5 = 2.06f;
-                    float pppp6 = 2.67f;
-                    float bppp1 = 0.212f;
-                    float bppp2 = 0.238f;
-                    float bppp3 = 0.266f;
-                    float bppp4 = 0.298f;
-                    float bppp5 = 0.333f;
-                    float bppp6 = 0.373f;
-                    float sppp1 = 2.5f;
-                    float sppp2 = 3f;
-                    float sppp3 = 3.66f;
-                    float sppp4 = 4.76f;
-                    float sppp5 = 6.28f;
-                    float sppp6 = 8.67f;
-                    float sssppp1 = 0f;
-                    float sssppp2 = 0f;
-                    float sssppp3 = 0f;
-                    float sssppp4 = 0f;
-                    float sssppp5 = 0f;
-                    float sssppp6 = 0f;
-                    int Nsppp = 3;//灵伙消耗
-                    int i1sppp = 0;//持续时间
-                    int j1sppp = 0;//冷却时间
-                    int mubiao1sppp = 5;//技能攻击目标
-                    int cishu1sppp = 1;//技能连击次数
-                    int mubsppp = 0;//加成目标
-                    skillBaocun(3010006, pppp1, pppp2, pppp3, pppp4, pppp5, pppp6, bppp1, bppp2, bppp3, bppp4, bppp5, bppp6, sppp1, sppp2, sppp3, sppp4, sppp5, sppp6,
-                        sssppp1, sssppp2, sssppp3, sssppp4, sssppp5, sssppp6, Nsppp, i1sppp, j1sppp, mubiao1sppp, cishu1sppp, mubsppp);
+                {
+                    float pugong1 = 1f;
+                    float pugong2 = 1.15f;
+                    float pugong3 = 1.34f;
+                    float pugong4 = 1.66f;
+                    float pugong5 = 2.06f;
+                    float pugong6 = 2.67f;
+                    float beidong1 = 0.212f;
+                    float beidong2 = 0.238f;
+                    float beidong3 = 0.266f;
+                    float beidong4 = 0.298f;
+                    float beidong5 = 0.333f;
+                    float beidong6 = 0.373f;
+                    float jineng1 = 2.5f;
+                    float jineng2 = 3f;
+                    float jineng3 = 3.66f;
+                    float jineng4 = 4.76f;
+                    float jineng5 = 6.28f;
+                    float jineng6 = 8.67f;
+                    float jinengss1 = 0f;
+                    float jinengss2 = 0f;
+                    float jinengss3 = 0f;
+                    float jinengss4 = 0f;
+                    float jinengss5 = 0f;
+                    float jinengss6 = 0f;
+                    int linghuo = 3;//灵伙消耗
+                    int chixu = 0;//持续时间
+                    int lengque = 0;//冷却时间
+                    int mubiao1 = 5;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 0;//加成目标
+                    skillBaocun(3010006, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3020001:
-                    float p1ppppp = 1.32f;
-                    float p2ppppp = 1.58f;
-                    float p3ppppp = 1.93f;
-                    float p4ppppp = 2.51f;
-                    float p5ppppp = 3.32f;
-                    float p6ppppp = 4.58f;
-                    float b1ppppp = 0.28f;
-                    float b2ppppp = 0.314f;
-                    float b3ppppp = 0.351f;
-                    float b4ppppp = 0.393f;
-                    float b5ppppp = 0.44f;
-                    float b6ppppp = 0.494f;
-                    float s1ppppp = 1.49f;
-                    float s2ppppp = 1.78f;
-                    float s3ppppp = 2.17f;
-                    float s4ppppp = 2.83f;
-                    float s5ppppp = 3.73f;
-                    float s6ppppp = 3.9f;
+                {
+                    float pugong1 = 1.32f;
+                    float pugong2 = 1.58f;
+                    float pugong3 = 1.93f;
+                    float pugong4 = 2.51f;
+                    float pugong5 = 3.32f;
+                    float pugong6 = 4.58f;
+                    float beidong1 = 0.28f;
+                    float beidong2 = 0.314f;
+                    float beidong3 = 0.351f;
+                    float beidong4 = 0.393f;
+                    float beidong5 = 0.44f;
+                    float beidong6 = 0.494f;
+                    float jineng1 = 1.49f;
+                    float jineng2 = 1.78f;
+                    float jineng3 = 2.17f;
+                    float jineng4 = 2.83f;
+                    float jineng5 = 3.73f;
+                    float jineng6 = 3.9f;
 
-                    float ss1ppppp = 0f;
-                    float ss2ppppp = 0f;
-                    float ss3ppppp = 0f;
-                    float ss4ppppp = 0f;
-                    float ss5ppppp = 0f;
-                    float ss6ppppp = 0f;
-                    int Npppp = 3;//灵伙消耗
-                    int i1ppppp = 0;//持续时间
-                    int j1ppppp = 0;//冷却时间
-                    int mubiao1ppppp = 1;//技能攻击目标
-                    int cishu1ppppp = 4;//技能连击次数
-                    int mubppppp = 0;//加成目标
-                    skillBaocun(3020001, p1ppppp, p2ppppp, p3ppppp, p4ppppp, p5ppppp, p6ppppp, b1ppppp, b2ppppp, b3ppppp, b4ppppp, b5ppppp, b6ppppp, s1ppppp,
-                        s2ppppp, s3ppppp, s4ppppp, s5ppppp, s6ppppp, ss1ppppp, ss2ppppp, ss3ppppp, ss4ppppp, ss5ppppp, ss6ppppp,
-                        Npppp, i1ppppp, j1ppppp, mubiao1ppppp, cishu1ppppp, mubppppp);
+                    float jinengss1 = 0f;
+                    float jinengss2 = 0f;
+                    float jinengss3 = 0f;
+                    float jinengss4 = 0f;
+                    float jinengss5 = 0f;
+                    float jinengss6 = 0f;
+                    int linghuo = 3;//灵伙消耗
+                    int chixu = 0;//持续时间
+                    int lengque = 0;//冷却时间
+                    int mubiao1 = 1;//技能攻击目标
+                    int cishu1 = 4;//技能连击次数
+                    int mubiao2 = 0;//加成目标
+                    skillBaocun(3020001, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1,
+                        jineng2, jineng3, jineng4, jineng5, jineng6, jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6,
+                        linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3020002:
-                    float pppppp1 = 1.32f;
-                    float pppppp2 = 1.58f;
-                    float pppppp3 = 1.93f;
-                    float pppppp4 = 2.51f;
-                    float pppppp5 = 3.32f;
-                    float pppppp6 = 4.58f;
-                    float bpppppp1 = 0.07f;
-                    float bpppppp2 = 0.0783f;
-                    float bpppppp3 = 0.0877f;
-                    float bpppppp4 = 0.0982f;
-                    float bpppppp5 = 0.11f;
-                    float bpppppp6 = 0.1232f;
-                    float spppppp1 = 5.94f;
-                    float spppppp2 = 7.13f;
-                    float spppppp3 = 8.7f;
-                    float spppppp4 = 11.31f;
-                    float spppppp5 = 14.92f;
-                    float spppppp6 = 20.59f;
+                {
+                    float pugong1 = 1.32f;
+                    float pugong2 = 1.58f;
+                    float pugong3 = 1.93f;
+                    float pugong4 = 2.51f;
+                    float pugong5 = 3.32f;
+                    float pugong6 = 4.58f;
+                    float beidong1 = 0.07f;
+                    float beidong2 = 0.0783f;
+                    float beidong3 = 0.0877f;
+                    float beidong4 = 0.0982f;
+                    float beidong5 = 0.11f;
+                    float beidong6 = 0.1232f;
+                    float jineng1 = 5.94f;
+                    float jineng2 = 7.13f;
+                    float jineng3 = 8.7f;
+                    float jineng4 = 11.31f;
+                    float jineng5 = 14.92f;
+                    float jineng6 = 20.59f;
 
-                    float sssppppp1 = 0f;
-                    float sssppppp2 = 0f;
-                    float sssppppp3 = 0f;
-                    float sssppppp4 = 0f;
-                    float sssppppp5 = 0f;
-                    float sssppppp6 = 0f;
-                    int Nppppp = 3;//灵伙消耗
-                    int i1pppppp = 0;//持续时间
-                    int j1pppppp = 0;//冷却时间
-                    int mubiao1pppppp = 1;//技能攻击目标
-                    int cishu1pppppp = 1;//技能连击次数
-                    int mubpppppp = 0;//加成目标
-                    skillBaocun(3020002, pppppp1, pppppp2, pppppp3, pppppp4, pppppp5, pppppp6, bpppppp1, bpppppp2, bpppppp3, bpppppp4, bpppppp5, bpppppp6, spppppp1,
-                        spppppp2, spppppp3, spppppp4, spppppp5, spppppp6, sssppppp1, sssppppp2, sssppppp3, sssppppp4, sssppppp5, sssppppp6,
-                        Nppppp, i1pppppp, j1pppppp, mubiao1pppppp, cishu1pppppp, mubpppppp);
+                    float jinengss1 = 0f;
+                    float jinengss2 = 0f;
+                    float jinengss3 = 0f;
+                    float jinengss4 = 0f;
+                    float jinengss5 = 0f;
+                    float jinengss6 = 0f;
+                    int linghuo = 3;//灵伙消耗
+                    int chixu = 0;//持续时间
+                    int lengque = 0;//冷却时间
+                    int mubiao1 = 1;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 0;//加成目标
+                    skillBaocun(3020002, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1,
+                        jineng2, jineng3, jineng4, jineng5, jineng6, jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6,
+                        linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3020003:
-                    float ppppppS1 = 1.32f;
-                    float ppppppS2 = 1.58f;
-                    float ppppppS3 = 1.93f;
-                    float ppppppS4 = 2.51f;
-                    float ppppppS5 = 3.32f;
-                    float ppppppS6 = 4.58f;
-                    float bppppppS1 = 0.125f;
-                    float bppppppS2 = 0.15f;
-                    float bppppppS3 = 0.175f;
-                    float bppppppS4 = 0.2f;
-                    float bppppppS5 = 0.225f;
-                    float bppppppS6 = 0.25f;
-                    float spppppppS1 = 1.65f;
-                    float spppppppS2 = 1.98f;
-                    float spppppppS3 = 2.416f;
-                    float spppppppS4 = 3.14f;
-                    float spppppppS5 = 4.15f;
-                    float spppppppS6 = 5.72f;
-                    float sssppppppS1 = 0.2f;
-                    float sssppppppS2 = 0.24f;
-                    float sssppppppS3 = 0.28f;
-                    float sssppppppS4 = 0.32f;
-                    float sssppppppS5 = 0.36f;
-                    float sssppppppS6 = 0.4f;
-                    int NppppppS = 2;//灵伙消耗
-                    int i1ppppppS = 2;//持续时间
-                    int j1ppppppS = 2;//冷却时间
-                    int mubiao1ppppppS = 5;//技能攻击目标
-                    int cishu1ppppppS = 1;//技能连击次数
-                    int mubppppppS = 5;//加成目标
-                    skillBaocun(3020003, ppppppS1, ppppppS2, ppppppS3, ppppppS4, ppppppS5, ppppppS6, bppppppS1, bppppppS2, bppppppS3, bppppppS4, bppppppS5, bppppppS6, spppppppS1,
-                        spppppppS2, spppppppS3, spppppppS4, spppppppS5, spppppppS6, sssppppppS1, sssppppppS2, sssppppppS3, sssppppppS4, sssppppppS5, sssppppppS6,
-                        NppppppS, i1ppppppS, j1ppppppS, mubiao1ppppppS, cishu1ppppppS, mubppppppS);
+                {
+                    float pugong1 = 1.32f;
+                    float pugong2 = 1.58f;
+                    float pugong3 = 1.93f;
+                    float pugong4 = 2.51f;
+                    float pugong5 = 3.32f;
+                    float pugong6 = 4.58f;
+                    float beidong1 = 0.125f;
+                    float beidong2 = 0.15f;
+                    float beidong3 = 0.175f;
+                    float beidong4 = 0.2f;
+                    float beidong5 = 0.225f;
+                    float beidong6 = 0.25f;
+                    float jineng1 = 1.65f;
+                    float jineng2 = 1.98f;
+                    float jineng3 = 2.416f;
+                    float jineng4 = 3.14f;
+                    float jineng5 = 4.15f;
+                    float jineng6 = 5.72f;
+                    float jinengss1 = 0.2f;
+                    float jinengss2 = 0.24f;
+                    float jinengss3 = 0.28f;
+                    float jinengss4 = 0.32f;
+                    float jinengss5 = 0.36f;
+                    float jinengss6 = 0.4f;
+                    int linghuo = 2;//灵伙消耗
+                    int chixu = 2;//持续时间
+                    int lengque = 2;//冷却时间
+                    int mubiao1 = 5;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 5;//加成目标
+                    skillBaocun(3020003, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1,
+                        jineng2, jineng3, jineng4, jineng5, jineng6, jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6,
+                        linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3020004:
-                    float p1pS = 1.32f;
-                    float p2pS = 1.58f;
-                    float p3pS = 1.93f;
-                    float p4pS = 2.51f;
-                    float p5pS = 3.32f;
-                    float p6pS = 4.58f;
-                    float b1pS = 1f;
-                    float b2pS = 1f;
-                    float b3pS = 2f;
-                    float b4pS = 2f;
-                    float b5pS = 3f;
-                    float b6pS = 3f;
-                    float s1pS = 2.31f;
-                    float s2pS = 2.77f;
-                    float s3pS = 3.38f;
-                    float s4pS = 4.4f;
-                    float s5pS = 5.83f;
-                    float s6pS = 8f;
-                    float ss1pS = 0.2f;
-                    float ss2pS = 0.24f;
-                    float ss3pS = 0.28f;
-                    float ss4pS = 0.32f;
-                    float ss5pS = 0.36f;
-                    float ss6pS = 0.4f;
-                    int NpS = 2;//灵伙消耗
-                    int i1pS = 2;//持续时间
-                    int j1pS = 2;//冷却时间
-                    int mubiao1pS = 5;//技能攻击目标
-                    int cishu1pS = 1;//技能连击次数
-                    int mubpS = 5;//加成目标
-                    skillBaocun(3020004, p1pS, p2pS, p3pS, p4pS, p5pS, p6pS, b1pS, b2pS, b3pS, b4pS, b5pS, b6pS, s1pS, s2pS, s3pS, s4pS, s5pS, s6pS,
-                        ss1pS, ss2pS, ss3pS, ss4pS, ss5pS, ss6pS, NpS, i1pS, j1pS, mubiao1pS, cishu1pS, mubpS);
+                {
+                    float pugong1 = 1.32f;
+                    float pugong2 = 1.58f;
+                    float pugong3 = 1.93f;
+                    float pugong4 = 2.51f;
+                    float pugong5 = 3.32f;
+                    float pugong6 = 4.58f;
+                    float beidong1 = 1f;
+                    float beidong2 = 1f;
+                    float beidong3 = 2f;
+                    float beidong4 = 2f;
+                    float beidong5 = 3f;
+                    float beidong6 = 3f;
+                    float jineng1 = 2.31f;
+                    float jineng2 = 2.77f;
+                    float jineng3 = 3.38f;
+                    float jineng4 = 4.4f;
+                    float jineng5 = 5.83f;
+                    float jineng6 = 8f;
+                    float jinengss1 = 0.2f;
+                    float jinengss2 = 0.24f;
+                    float jinengss3 = 0.28f;
+                    float jinengss4 = 0.32f;
+                    float jinengss5 = 0.36f;
+                    float jinengss6 = 0.4f;
+                    int linghuo = 2;//灵伙消耗
+                    int chixu = 2;//持续时间
+                    int lengque = 2;//冷却时间
+                    int mubiao1 = 5;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 5;//加成目标
+                    skillBaocun(3020004, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3020005:
-                    float p1S = 1.32f;
-                    float p2S = 1.58f;
-                    float p3S = 1.93f;
-                    float p4S = 2.51f;
-                    float p5S = 3.32f;
-                    float p6S = 4.58f;
-                    float b1S = 0.04f;
-                    float b2S = 0.048f;
-                    float b3S = 0.059f;
-                    float b4S = 0.076f;
-                    float b5S = 0.1f;
-                    float b6S = 0.14f;
-                    float s1S = 2.36f;
-                    float s2S = 2.85f;
-                    float s3S = 3.48f;
-                    float s4S = 4.52f;
-                    float s5S = 5.96f;
-                    float s6S = 8.24f;
-                    float ss1S = 0.07f;
-                    float ss2S = 0.086f;
-                    float ss3S = 0.1f;
-                    float ss4S = 0.136f;
-                    float ss5S = 0.179f;
-                    float ss6S = 0.247f;
-                    int NS = 2;//灵伙消耗
-                    int i1S = 2;//持续时间
-                    int j1S = 2;//冷却时间
-                    int mubiao1S = 1;//技能攻击目标
-                    int cishu1S = 1;//技能连击次数
-                    int mubS = 1;//加成目标
-                    skillBaocun(3020005, p1S, p2S, p3S, p4S, p5S, p6S, b1S, b2S, b3S, b4S, b5S, b6S, s1S, s2S, s3S, s4S, s5S, s6S,
-                        ss1S, ss2S, ss3S, ss4S, ss5S, ss6S, NS, i1S, j1S, mubiao1S, cishu1S, mubS);
+                {
+                    float pugong1 = 1.32f;
+                    float pugong2 = 1.58f;
+                    float pugong3 = 1.93f;
+                    float pugong4 = 2.51f;
+                    float pugong5 = 3.32f;
+                    float pugong6 = 4.58f;
+                    float beidong1 = 0.04f;
+                    float beidong2 = 0.048f;
+                    float beidong3 = 0.059f;
+                    float beidong4 = 0.076f;
+                    float beidong5 = 0.1f;
+                    float beidong6 = 0.14f;
+                    float jineng1 = 2.36f;
+                    float jineng2 = 2.85f;
+                    float jineng3 = 3.48f;
+                    float jineng4 = 4.52f;
+                    float jineng5 = 5.96f;
+                    float jineng6 = 8.24f;
+                    float jinengss1 = 0.07f;
+                    float jinengss2 = 0.086f;
+                    float jinengss3 = 0.1f;
+                    float jinengss4 = 0.136f;
+                    float jinengss5 = 0.179f;
+                    float jinengss6 = 0.247f;
+                    int linghuo = 2;//灵伙消耗
+                    int chixu = 2;//持续时间
+                    int lengque = 2;//冷却时间
+                    int mubiao1 = 1;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 1;//加成目标
+                    skillBaocun(3020005, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3020006:
-                    float pSS1 = 1.32f;
-                    float pSS2 = 1.58f;
-                    float pSS3 = 1.93f;
-                    float pSS4 = 2.51f;
-                    float pSS5 = 3.32f;
-                    float pSS6 = 4.58f;
-                    float bSS1 = 0.01f;
-                    float bSS2 = 0.015f;
-                    float bSS3 = 0.02f;
-                    float bSS4 = 0.025f;
-                    float bSS5 = 0.3f;
-                    float bSS6 = 0.35f;
-                    float sSS1 = 2.31f;
-                    float sSS2 = 2.77f;
-                    float sSS3 = 3.38f;
-                    float sSS4 = 4.4f;
-                    float sSS5 = 5.83f;
-                    float sSS6 = 8f;
-                    float ssSS1 = 5f;
-                    float ssSS2 = 7f;
-                    float ssSS3 = 9f;
-                    float ssSS4 = 11f;
-                    float ssSS5 = 13f;
-                    float ssSS6 = 15f;
-                    int NSS = 2;//灵伙消耗
-                    int i1SS = 2;//持续时间
-                    int j1SS = 2;//冷却时间
-                    int mubiao1SS = 5;//技能攻击目标
-                    int cishu1SS = 1;//技能连击次数
-                    int mubSS = 5;//加成目标
-                    skillBaocun(3020006, pSS1, pSS2, pSS3, pSS4, pSS5, pSS6, bSS1, bSS2, bSS3, bSS4, bSS5, bSS6, sSS1, sSS2, sSS3, sSS4, sSS5, sSS6,
-                        ssSS1, ssSS2, ssSS3, ssSS4, ssSS5, ssSS6, NSS, i1SS, j1SS, mubiao1SS, cishu1SS, mubSS);
+                {
+                    float pugong1 = 1.32f;
+                    float pugong2 = 1.58f;
+                    float pugong3 = 1.93f;
+                    float pugong4 = 2.51f;
+                    float pugong5 = 3.32f;
+                    float pugong6 = 4.58f;
+                    float beidong1 = 0.01f;
+                    float beidong2 = 0.015f;
+                    float beidong3 = 0.02f;
+                    float beidong4 = 0.025f;
+                    float beidong5 = 0.3f;
+                    float beidong6 = 0.35f;
+                    float jineng1 = 2.31f;
+                    float jineng2 = 2.77f;
+                    float jineng3 = 3.38f;
+                    float jineng4 = 4.4f;
+                    float jineng5 = 5.83f;
+                    float jineng6 = 8f;
+                    float jinengss1 = 5f;
+                    float jinengss2 = 7f;
+                    float jinengss3 = 9f;
+                    float jinengss4 = 11f;
+                    float jinengss5 = 13f;
+                    float jinengss6 = 15f;
+                    int linghuo = 2;//灵伙消耗
+                    int chixu = 2;//持续时间
+                    int lengque = 2;//冷却时间
+                    int mubiao1 = 5;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 5;//加成目标
+                    skillBaocun(3020006, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3020007:
-                    float pSSS1 = 1.32f;
-                    float pSSS2 = 1.58f;
-                    float pSSS3 = 1.93f;
-                    float pSSS4 = 2.51f;
-                    float pSSS5 = 3.32f;
-                    float pSSS6 = 4.58f;
-                    float bSSS1 = 1f;
-                    float bSSS2 = 1f;
-                    float bSSS3 = 1f;
-                    float bSSS4 = 1f;
-                    float bSSS5 = 1f;
-                    float bSSS6 = 1f;
-                    float sSSS1 = 1.32f;
-                    float sSSS2 = 2.85f;
-                    float sSSS3 = 3.48f;
-                    float sSSS4 = 2.51f;
-                    float sSSS5 = 3.32f;
-                    float sSSS6 = 4.58f;
-                    float ssSSS1 = 2f;
-                    float ssSSS2 = 2f;
-                    float ssSSS3 = 2f;
-                    float ssSSS4 = 2f;
-                    float ssSSS5 = 2f;
-                    float ssSSS6 = 2f;
-                    int NSSS = 0;//灵伙消耗
-                    int i1SSS = 0;//持续时间
-                    int j1SSS = 0;//冷却时间
-                    int mubiao1SSS = 1;//技能攻击目标
-                    int cishu1SSS = 1;//技能连击次数
-                    int mubSSS = 1;//加成目标
-                    skillBaocun(3020007, pSSS1, pSSS2, pSSS3, pSSS4, pSSS5, pSSS6, bSSS1, bSSS2, bSSS3, bSSS4, bSSS5, bSSS6, sSSS1, sSSS2, sSSS3, sSSS4, sSSS5, sSSS6,
-                        ssSSS1, ssSSS2, ssSSS3, ssSSS4, ssSSS5, ssSSS6, NSSS, i1SSS, j1SSS, mubiao1SSS, cishu1SSS, mubSSS);
+                {
+                    float pugong1 = 1.32f;
+                    float pugong2 = 1.58f;
+                    float pugong3 = 1.93f;
+                    float pugong4 = 2.51f;
+                    float pugong5 = 3.32f;
+                    float pugong6 = 4.58f;
+                    float beidong1 = 1f;
+                    float beidong2 = 1f;
+                    float beidong3 = 1f;
+                    float beidong4 = 1f;
+                    float beidong5 = 1f;
+                    float beidong6 = 1f;
+                    float jineng1 = 1.32f;
+                    float jineng2 = 2.85f;
+                    float jineng3 = 3.48f;
+                    float jineng4 = 2.51f;
+                    float jineng5 = 3.32f;
+                    float jineng6 = 4.58f;
+                    float jinengss1 = 2f;
+                    float jinengss2 = 2f;
+                    float jinengss3 = 2f;
+                    float jinengss4 = 2f;
+                    float jinengss5 = 2f;
+                    float jinengss6 = 2f;
+                    int linghuo = 0;//灵伙消耗
+                    int chixu = 0;//持续时间
+                    int lengque = 0;//冷却时间
+                    int mubiao1 = 1;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 1;//加成目标
+                    skillBaocun(3020007, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3020008:
-                    float pSSS1p = 1.32f;
-                    float pSSS2p = 1.58f;
-                    float pSSS3p = 1.93f;
-                    float pSSS4p = 2.51f;
-                    float pSSS5p = 3.32f;
-                    float pSSS6p = 4.58f;
-                    float bSSS1p = 0.02f;
-                    float bSSS2p = 0.04f;
-                    float bSSS3p = 0.06f;
-                    float bSSS4p = 0.08f;
-                    float bSSS5p = 0.1f;
-                    float bSSS6p = 0.12f;
-                    float sSSS1p = 1.1f;
-                    float sSSS2p = 1.32f;
-                    float sSSS3p = 1.61f;
-                    float sSSS4p = 2.09f;
-                    float sSSS5p = 2.76f;
-                    float sSSS6p = 3.81f;
-                    float ssSSS1p = 0f;
-                    float ssSSS2p = 0f;
-                    float ssSSS3p = 0f;
-                    float ssSSS4p = 0f;
-                    float ssSSS5p = 0f;
-                    float ssSSS6p = 0f;
-                    int NSSSp = 3;//灵伙消耗
-                    int i1SSSp = 0;//持续时间
-                    int j1SSSp = 0;//冷却时间
-                    int mubiao1SSSp = 5;//技能攻击目标
-                    int cishu1SSSp = 3;//技能连击次数
-                    int mubSSSp = 0;//加成目标
-                    skillBaocun(3020008, pSSS1p, pSSS2p, pSSS3p, pSSS4p, pSSS5p, pSSS6p, bSSS1p, bSSS2p, bSSS3p, bSSS4p, bSSS5p, bSSS6p, sSSS1p, sSSS2p, sSSS3p, sSSS4p, sSSS5p, sSSS6p,
-                        ssSSS1p, ssSSS2p, ssSSS3p, ssSSS4p, ssSSS5p, ssSSS6p, NSSSp, i1SSSp, j1SSSp, mubiao1SSSp, cishu1SSSp, mubSSSp);
+                {
+                    float pugong1 = 1.32f;
+                    float pugong2 = 1.58f;
+                    float pugong3 = 1.93f;
+                    float pugong4 = 2.51f;
+                    float pugong5 = 3.32f;
+                    float pugong6 = 4.58f;
+                    float beidong1 = 0.02f;
+                    float beidong2 = 0.04f;
+                    float beidong3 = 0.06f;
+                    float beidong4 = 0.08f;
+                    float beidong5 = 0.1f;
+                    float beidong6 = 0.12f;
+                    float jineng1 = 1.1f;
+                    float jineng2 = 1.32f;
+                    float jineng3 = 1.61f;
+                    float jineng4 = 2.09f;
+                    float jineng5 = 2.76f;
+                    float jineng6 = 3.81f;
+                    float jinengss1 = 0f;
+                    float jinengss2 = 0f;
+                    float jinengss3 = 0f;
+                    float jinengss4 = 0f;
+                    float jinengss5 = 0f;
+                    float jinengss6 = 0f;
+                    int linghuo = 3;//灵伙消耗
+                    int chixu = 0;//持续时间
+                    int lengque = 0;//冷却时间
+                    int mubiao1 = 5;//技能攻击目标
+                    int cishu1 = 3;//技能连击次数
+                    int mubiao2 = 0;//加成目标
+                    skillBaocun(3020008, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3020009:
-                    float pSSS1pp = 1.32f;
-                    float pSSS2pp = 1.58f;
-                    float pSSS3pp = 1.93f;
-                    float pSSS4pp = 2.51f;
-                    float pSSS5pp = 3.32f;
-                    float pSSS6pp = 4.58f;
-                    // Unlike most b-tables, which are fractions, this passive table uses large
+                {
+                    float pugong1 = 1.32f;
+                    float pugong2 = 1.58f;
+                    float pugong3 = 1.93f;
+                    float pugong4 = 2.51f;
+                    float pugong5 = 3.32f;
+                    float pugong6 = 4.58f;
+                    // Unlike most beidong tables, which are fractions, this passive table uses large
                     // absolute numbers. Readers of "beidongZhi" must not assume it is always a
                     // ratio.
-                    float bSSS1pp = 1500f;
-                    float bSSS2pp = 2000f;
-                    float bSSS3pp = 2500f;
-                    float bSSS4pp = 3000f;
-                    float bSSS5pp = 3500f;
-                    float bSSS6pp = 4000f;
-                    float sSSS1pp = 3.3f;
-                    float sSSS2pp = 3.96f;
-                    float sSSS3pp = 4.83f;
-                    float sSSS4pp = 6.28f;
-                    float sSSS5pp = 8.29f;
-                    float sSSS6pp = 11.44f;
-                    float ssSSS1pp = 0f;
-                    float ssSSS2pp = 0f;
-                    float ssSSS3pp = 0f;
-                    float ssSSS4pp = 0f;
-                    float ssSSS5pp = 0f;
-                    float ssSSS6pp = 0f;
-                    int NSSSpp = 3;//灵伙消耗
-                    int i1SSSpp = 0;//持续时间
-                    int j1SSSpp = 0;//冷却时间
-                    int mubiao1SSSpp = 5;//技能攻击目标
-                    int cishu1SSSpp = 1;//技能连击次数
-                    int mubSSSpp = 0;//加成目标
-                    skillBaocun(3020009, pSSS1pp, pSSS2pp, pSSS3pp, pSSS4pp, pSSS5pp, pSSS6pp, bSSS1pp, bSSS2pp, bSSS3pp, bSSS4pp, bSSS5pp, bSSS6pp, sSSS1pp, sSSS2pp, sSSS3pp, sSSS4pp, sSSS5pp, sSSS6pp,
-                        ssSSS1pp, ssSSS2pp, ssSSS3pp, ssSSS4pp, ssSSS5pp, ssSSS6pp, NSSSpp, i1SSSpp, j1SSSpp, mubiao1SSSpp, cishu1SSSpp, mubSSSpp);
+                    float beidong1 = 1500f;
+                    float beidong2 = 2000f;
+                    float beidong3 = 2500f;
+                    float beidong4 = 3000f;
+                    float beidong5 = 3500f;
+                    float beidong6 = 4000f;
+                    float jineng1 = 3.3f;
+                    float jineng2 = 3.96f;
+                    float jineng3 = 4.83f;
+                    float jineng4 = 6.28f;
+                    float jineng5 = 8.29f;
+                    float jineng6 = 11.44f;
+                    float jinengss1 = 0f;
+                    float jinengss2 = 0f;
+                    float jinengss3 = 0f;
+                    float jinengss4 = 0f;
+                    float jinengss5 = 0f;
+                    float jinengss6 = 0f;
+                    int linghuo = 3;//灵伙消耗
+                    int chixu = 0;//持续时间
+                    int lengque = 0;//冷却时间
+                    int mubiao1 = 5;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 0;//加成目标
+                    skillBaocun(3020009, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3020010:
-                    float pSSS1ppp = 1.32f;
-                    float pSSS2ppp = 1.58f;
-                    float pSSS3ppp = 1.93f;
-                    float pSSS4ppp = 2.51f;
-                    float pSSS5ppp = 3.32f;
-                    float pSSS6ppp = 4.58f;
-                    float bSSS1ppp = 1f;
-                    float bSSS2ppp = 1.12f;
-                    float bSSS3ppp = 1.25f;
-                    float bSSS4ppp = 1.4f;
-                    float bSSS5ppp = 1.57f;
-                    float bSSS6ppp = 1.76f;
-                    float sSSS1ppp = 2.36f;
-                    float sSSS2ppp = 2.85f;
-                    float sSSS3ppp = 3.48f;
-                    float sSSS4ppp = 4.52f;
-                    float sSSS5ppp = 5.96f;
-                    float sSSS6ppp = 8.24f;
-                    float ssSSS1ppp = 0.048f;
-                    float ssSSS2ppp = 0.058f;
-                    float ssSSS3ppp = 0.07f;
-                    float ssSSS4ppp = 0.09f;
-                    float ssSSS5ppp = 0.126f;
-                    float ssSSS6ppp = 0.166f;
-                    int NSSSppp = 2;//灵伙消耗
-                    int i1SSSppp = 2;//持续时间
-                    int j1SSSppp = 2;//冷却时间
-                    int mubiao1SSSppp = 5;//技能攻击目标
-                    int cishu1SSSppp = 1;//技能连击次数
-                    int mubSSSppp = 5;//加成目标
-                    skillBaocun(3020010, pSSS1ppp, pSSS2ppp, pSSS3ppp, pSSS4ppp, pSSS5ppp, pSSS6ppp, bSSS1ppp, bSSS2ppp, bSSS3ppp, bSSS4ppp, bSSS5ppp, bSSS6ppp, sSSS1ppp, sSSS2ppp, sSSS3ppp, sSSS4ppp, sSSS5ppp, sSSS6ppp,
-                        ssSSS1ppp, ssSSS2ppp, ssSSS3ppp, ssSSS4ppp, ssSSS5ppp, ssSSS6ppp, NSSSppp, i1SSSppp, j1SSSppp, mubiao1SSSppp, cishu1SSSppp, mubSSSppp);
+                {
+                    float pugong1 = 1.32f;
+                    float pugong2 = 1.58f;
+                    float pugong3 = 1.93f;
+                    float pugong4 = 2.51f;
+                    float pugong5 = 3.32f;
+                    float pugong6 = 4.58f;
+                    float beidong1 = 1f;
+                    float beidong2 = 1.12f;
+                    float beidong3 = 1.25f;
+                    float beidong4 = 1.4f;
+                    float beidong5 = 1.57f;
+                    float beidong6 = 1.76f;
+                    float jineng1 = 2.36f;
+                    float jineng2 = 2.85f;
+                    float jineng3 = 3.48f;
+                    float jineng4 = 4.52f;
+                    float jineng5 = 5.96f;
+                    float jineng6 = 8.24f;
+                    float jinengss1 = 0.048f;
+                    float jinengss2 = 0.058f;
+                    float jinengss3 = 0.07f;
+                    float jinengss4 = 0.09f;
+                    float jinengss5 = 0.126f;
+                    float jinengss6 = 0.166f;
+                    int linghuo = 2;//灵伙消耗
+                    int chixu = 2;//持续时间
+                    int lengque = 2;//冷却时间
+                    int mubiao1 = 5;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 5;//加成目标
+                    skillBaocun(3020010, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3030001:
-                    float pSSS1pppm = 1.76f;
-                    float pSSS2pppm = 2.11f;
-                    float pSSS3pppm = 2.57f;
-                    float pSSS4pppm = 3.34f;
-                    float pSSS5pppm = 4.41f;
-                    float pSSS6pppm = 6.09f;
-                    float bSSS1pppm = 0.124f;
-                    float bSSS2pppm = 0.139f;
-                    float bSSS3pppm = 0.156f;
-                    float bSSS4pppm = 0.174f;
-                    float bSSS5pppm = 0.195f;
-                    float bSSS6pppm = 0.219f;
-                    float sSSS1pppm = 1.58f;
-                    float sSSS2pppm = 1.9f;
-                    float sSSS3pppm = 2.31f;
-                    float sSSS4pppm = 3.01f;
-                    float sSSS5pppm = 3.97f;
-                    float sSSS6pppm = 5.48f;
-                    float ssSSS1pppm = 0f;
-                    float ssSSS2pppm = 0f;
-                    float ssSSS3pppm = 0f;
-                    float ssSSS4pppm = 0f;
-                    float ssSSS5pppm = 0f;
-                    float ssSSS6pppm = 0f;
-                    int NSSSpppm = 3;//灵伙消耗
-                    int i1SSSpppm = 0;//持续时间
-                    int j1SSSpppm = 0;//冷却时间
-                    int mubiao1SSSpppm = 1;//技能攻击目标
-                    int cishu1SSSpppm = 5;//技能连击次数
-                    int mubSSSpppm = 0;//加成目标
-                    skillBaocun(3030001, pSSS1pppm, pSSS2pppm, pSSS3pppm, pSSS4pppm, pSSS5pppm, pSSS6pppm, bSSS1pppm, bSSS2pppm, bSSS3pppm, bSSS4pppm, bSSS5pppm, bSSS6pppm, sSSS1pppm, sSSS2pppm, sSSS3pppm, sSSS4pppm, sSSS5pppm, sSSS6pppm,
-                        ssSSS1pppm, ssSSS2pppm, ssSSS3pppm, ssSSS4pppm, ssSSS5pppm, ssSSS6pppm, NSSSpppm, i1SSSpppm, j1SSSpppm, mubiao1SSSpppm, cishu1SSSpppm, mubSSSpppm);
+                {
+                    float pugong1 = 1.76f;
+                    float pugong2 = 2.11f;
+                    float pugong3 = 2.57f;
+                    float pugong4 = 3.34f;
+                    float pugong5 = 4.41f;
+                    float pugong6 = 6.09f;
+                    float beidong1 = 0.124f;
+                    float beidong2 = 0.139f;
+                    float beidong3 = 0.156f;
+                    float beidong4 = 0.174f;
+                    float beidong5 = 0.195f;
+                    float beidong6 = 0.219f;
+                    float jineng1 = 1.58f;
+                    float jineng2 = 1.9f;
+                    float jineng3 = 2.31f;
+                    float jineng4 = 3.01f;
+                    float jineng5 = 3.97f;
+                    float jineng6 = 5.48f;
+                    float jinengss1 = 0f;
+                    float jinengss2 = 0f;
+                    float jinengss3 = 0f;
+                    float jinengss4 = 0f;
+                    float jinengss5 = 0f;
+                    float jinengss6 = 0f;
+                    int linghuo = 3;//灵伙消耗
+                    int chixu = 0;//持续时间
+                    int lengque = 0;//冷却时间
+                    int mubiao1 = 1;//技能攻击目标
+                    int cishu1 = 5;//技能连击次数
+                    int mubiao2 = 0;//加成目标
+                    skillBaocun(3030001, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3030002:
-                    float pSSS1ppppp = 1.76f;
-                    float pSSS2ppppp = 2.11f;
-                    float pSSS3ppppp = 2.57f;
-                    float pSSS4ppppp = 3.34f;
-                    float pSSS5ppppp = 4.41f;
-                    float pSSS6ppppp = 6.09f;
-                    float bSSS1ppppp = 0.021f;
-                    float bSSS2ppppp = 0.024f;
-                    float bSSS3ppppp = 0.027f;
-                    float bSSS4ppppp = 0.03f;
-                    float bSSS5ppppp = 0.033f;
-                    float bSSS6ppppp = 0.037f;
-                    float sSSS1ppppp = 7.9f;
-                    float sSSS2ppppp = 9.48f;
-                    float sSSS3ppppp = 11.57f;
-                    float sSSS4ppppp = 15.04f;
-                    float sSSS5ppppp = 19.85f;
-                    float sSSS6ppppp = 27.39f;
-                    float ssSSS1ppppp = 0f;
-                    float ssSSS2ppppp = 0f;
-                    float ssSSS3ppppp = 0f;
-                    float ssSSS4ppppp = 0f;
-                    float ssSSS5ppppp = 0f;
-                    float ssSSS6ppppp = 0f;
-                    int NSSSppppp = 3;//灵伙消耗
-                    int i1SSSppppp = 0;//持续时间
-                    int j1SSSppppp = 0;//冷却时间
-                    int mubiao1SSSppppp = 1;//技能攻击目标
-                    int cishu1SSSppppp = 1;//技能连击次数
-                    int mubSSSppppp = 0;//加成目标
-                    skillBaocun(3030002, pSSS1ppppp, pSSS2ppppp, pSSS3ppppp, pSSS4ppppp, pSSS5ppppp, pSSS6ppppp, bSSS1ppppp, bSSS2ppppp, bSSS3ppppp, bSSS4ppppp, bSSS5ppppp, bSSS6ppppp, sSSS1ppppp, sSSS2ppppp, sSSS3ppppp, sSSS4ppppp, sSSS5ppppp, sSSS6ppppp,
-                        ssSSS1ppppp, ssSSS2ppppp, ssSSS3ppppp, ssSSS4ppppp, ssSSS5ppppp, ssSSS6ppppp, NSSSppppp, i1SSSppppp, j1SSSppppp, mubiao1SSSppppp, cishu1SSSppppp, mubSSSppppp);
+                {
+                    float pugong1 = 1.76f;
+                    float pugong2 = 2.11f;
+                    float pugong3 = 2.57f;
+                    float pugong4 = 3.34f;
+                    float pugong5 = 4.41f;
+                    float pugong6 = 6.09f;
+                    float beidong1 = 0.021f;
+                    float beidong2 = 0.024f;
+                    float beidong3 = 0.027f;
+                    float beidong4 = 0.03f;
+                    float beidong5 = 0.033f;
+                    float beidong6 = 0.037f;
+                    float jineng1 = 7.9f;
+                    float jineng2 = 9.48f;
+                    float jineng3 = 11.57f;
+                    float jineng4 = 15.04f;
+                    float jineng5 = 19.85f;
+                    float jineng6 = 27.39f;
+                    float jinengss1 = 0f;
+                    float jinengss2 = 0f;
+                    float jinengss3 = 0f;
+                    float jinengss4 = 0f;
+                    float jinengss5 = 0f;
+                    float jinengss6 = 0f;
+                    int linghuo = 3;//灵伙消耗
+                    int chixu = 0;//持续时间
+                    int lengque = 0;//冷却时间
+                    int mubiao1 = 1;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 0;//加成目标
+                    skillBaocun(3030002, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3030003:
-                    float pSSS1ppppm = 1.76f;
-                    float pSSS2ppppm = 2.11f;
-                    float pSSS3ppppm = 2.57f;
-                    float pSSS4ppppm = 3.34f;
-                    float pSSS5ppppm = 4.41f;
-                    float pSSS6ppppm = 6.09f;
-                    float bSSS1ppppm = 0.2f;
-                    float bSSS2ppppm = 0.24f;
-                    float bSSS3ppppm = 0.28f;
-                    float bSSS4ppppm = 0.32f;
-                    float bSSS5ppppm = 0.36f;
-                    float bSSS6ppppm = 0.4f;
-                    float sSSS1ppppm = 3.51f;
-                    float sSSS2ppppm = 4.21f;
-                    float sSSS3ppppm = 5.14f;
-                    float sSSS4ppppm = 6.68f;
-                    float sSSS5ppppm = 8.82f;
-                    float sSSS6ppppm = 12.17f;
-                    float ssSSS1ppppm = 0.2f;
-                    float ssSSS2ppppm = 0.24f;
-                    float ssSSS3ppppm = 0.28f;
-                    float ssSSS4ppppm = 0.32f;
-                    float ssSSS5ppppm = 0.36f;
-                    float ssSSS6ppppm = 0.4f;
-                    int NSSSppppm = 2;//灵伙消耗
-                    int i1SSSppppm = 2;//持续时间
-                    int j1SSSppppm = 2;//冷却时间
-                    int mubiao1SSSppppm = 5;//技能攻击目标
-                    int cishu1SSSppppm = 1;//技能连击次数
-                    int mubSSSppppm = 5;//加成目标
-                    skillBaocun(3030003, pSSS1ppppm, pSSS2ppppm, pSSS3ppppm, pSSS4ppppm, pSSS5ppppm, pSSS6ppppm, bSSS1ppppm, bSSS2ppppm, bSSS3ppppm, bSSS4ppppm, bSSS5ppppm, bSSS6ppppm, sSSS1ppppm, sSSS2ppppm, sSSS3ppppm, sSSS4ppppm, sSSS5ppppm, sSSS6ppppm,
-                        ssSSS1ppppm, ssSSS2ppppm, ssSSS3ppppm, ssSSS4ppppm, ssSSS5ppppm, ssSSS6ppppm, NSSSppppm, i1SSSppppm, j1SSSppppm, mubiao1SSSppppm, cishu1SSSppppm, mubSSSppppm);
+                {
+                    float pugong1 = 1.76f;
+                    float pugong2 = 2.11f;
+                    float pugong3 = 2.57f;
+                    float pugong4 = 3.34f;
+                    float pugong5 = 4.41f;
+                    float pugong6 = 6.09f;
+                    float beidong1 = 0.2f;
+                    float beidong2 = 0.24f;
+                    float beidong3 = 0.28f;
+                    float beidong4 = 0.32f;
+                    float beidong5 = 0.36f;
+                    float beidong6 = 0.4f;
+                    float jineng1 = 3.51f;
+                    float jineng2 = 4.21f;
+                    float jineng3 = 5.14f;
+                    float jineng4 = 6.68f;
+                    float jineng5 = 8.82f;
+                    float jineng6 = 12.17f;
+                    float jinengss1 = 0.2f;
+                    float jinengss2 = 0.24f;
+                    float jinengss3 = 0.28f;
+                    float jinengss4 = 0.32f;
+                    float jinengss5 = 0.36f;
+                    float jinengss6 = 0.4f;
+                    int linghuo = 2;//灵伙消耗
+                    int chixu = 2;//持续时间
+                    int lengque = 2;//冷却时间
+                    int mubiao1 = 5;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 5;//加成目标
+                    skillBaocun(3030003, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3030004:
-                    float pSS1pppm = 1.76f;
-                    float pSS2pppm = 2.11f;
-                    float pSS3pppm = 2.57f;
-                    float pSS4pppm = 3.34f;
-                    float pSS5pppm = 4.41f;
-                    float pSS6pppm = 6.09f;
-                    float bSS1pppm = 0.2f;
-                    float bSS2pppm = 0.24f;
-                    float bSS3pppm = 0.28f;
-                    float bSS4pppm = 0.32f;
-                    float bSS5pppm = 0.36f;
-                    float bSS6pppm = 0.4f;
-                    float sSS1pppm = 1.76f;
-                    float sSS2pppm = 2.11f;
-                    float sSS3pppm = 2.57f;
-                    float sSS4pppm = 3.34f;
-                    float sSS5pppm = 4.41f;
-                    float sSS6pppm = 6.09f;
-                    float ssSS1pppm = 0.44f;
-                    float ssSS2pppm = 0.53f;
-                    float ssSS3pppm = 0.61f;
-                    float ssSS4pppm = 0.7f;
-                    float ssSS5pppm = 0.79f;
-                    float ssSS6pppm = 0.88f;
-                    int NSSpppm = 2;//灵伙消耗
-                    int i1SSpppm = 2;//持续时间
-                    int j1SSpppm = 2;//冷却时间
-                    int mubiao1SSpppm = 5;//技能攻击目标
-                    int cishu1SSpppm = 1;//技能连击次数
-                    int mubSSpppm = 5;//加成目标
-                    skillBaocun(3030004, pSS1pppm, pSS2pppm, pSS3pppm, pSS4pppm, pSS5pppm, pSS6pppm, bSS1pppm, bSS2pppm, bSS3pppm, bSS4pppm, bSS5pppm, bSS6pppm, sSS1pppm, sSS2pppm, sSS3pppm, sSS4pppm, sSS5pppm, sSS6pppm,
-                        ssSS1pppm, ssSS2pppm, ssSS3pppm, ssSS4pppm, ssSS5pppm, ssSS6pppm, NSSpppm, i1SSpppm, j1SSpppm, mubiao1SSpppm, cishu1SSpppm, mubSSpppm);
+                {
+                    float pugong1 = 1.76f;
+                    float pugong2 = 2.11f;
+                    float pugong3 = 2.57f;
+                    float pugong4 = 3.34f;
+                    float pugong5 = 4.41f;
+                    float pugong6 = 6.09f;
+                    float beidong1 = 0.2f;
+                    float beidong2 = 0.24f;
+                    float beidong3 = 0.28f;
+                    float beidong4 = 0.32f;
+                    float beidong5 = 0.36f;
+                    float beidong6 = 0.4f;
+                    float jineng1 = 1.76f;
+                    float jineng2 = 2.11f;
+                    float jineng3 = 2.57f;
+                    float jineng4 = 3.34f;
+                    float jineng5 = 4.41f;
+                    float jineng6 = 6.09f;
+                    float jinengss1 = 0.44f;
+                    float jinengss2 = 0.53f;
+                    float jinengss3 = 0.61f;
+                    float jinengss4 = 0.7f;
+                    float jinengss5 = 0.79f;
+                    float jinengss6 = 0.88f;
+                    int linghuo = 2;//灵伙消耗
+                    int chixu = 2;//持续时间
+                    int lengque = 2;//冷却时间
+                    int mubiao1 = 5;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 5;//加成目标
+                    skillBaocun(3030004, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3030005:
-                    float pSS1ppppppp = 1.76f;
-                    float pSS2ppppppp = 2.11f;
-                    float pSS3ppppppp = 2.57f;
-                    float pSS4ppppppp = 3.34f;
-                    float pSS5ppppppp = 4.41f;
-                    float pSS6ppppppp = 6.09f;
-                    float bSS1ppppppp = 0.15f;
-                    float bSS2ppppppp = 0.2f;
-                    float bSS3ppppppp = 0.25f;
-                    float bSS4ppppppp = 0.3f;
-                    float bSS5ppppppp = 0.35f;
-                    float bSS6ppppppp = 0.4f;
-                    float sSS1ppppppp = 3.07f;
-                    float sSS2ppppppp = 3.69f;
-                    float sSS3ppppppp = 4.5f;
-                    float sSS4ppppppp = 5.85f;
-                    float sSS5ppppppp = 7.72f;
-                    float sSS6ppppppp = 10.65f;
-                    float ssSS1ppppppp = 0.15f;
-                    float ssSS2ppppppp = 0.18f;
-                    float ssSS3ppppppp = 0.21f;
-                    float ssSS4ppppppp = 0.24f;
-                    float ssSS5ppppppp = 0.27f;
-                    float ssSS6ppppppp = 0.3f;
-                    int NSSppppppp = 2;//灵伙消耗
-                    int i1SSppppppp = 2;//持续时间
-                    int j1SSppppppp = 2;//冷却时间
-                    int mubiao1SSppppppp = 5;//技能攻击目标
-                    int cishu1SSppppppp = 1;//技能连击次数
-                    int mubSSppppppp = 5;//加成目标
-                    skillBaocun(3030005, pSS1ppppppp, pSS2ppppppp, pSS3ppppppp, pSS4ppppppp, pSS5ppppppp, pSS6ppppppp, bSS1ppppppp, bSS2ppppppp, bSS3ppppppp, bSS4ppppppp, bSS5ppppppp, bSS6ppppppp, sSS1ppppppp, sSS2ppppppp, sSS3ppppppp, sSS4ppppppp, sSS5ppppppp, sSS6ppppppp,
-                        ssSS1ppppppp, ssSS2ppppppp, ssSS3ppppppp, ssSS4ppppppp, ssSS5ppppppp, ssSS6ppppppp, NSSppppppp, i1SSppppppp, j1SSppppppp, mubiao1SSppppppp, cishu1SSppppppp, mubSSppppppp);
+                {
+                    float pugong1 = 1.76f;
+                    float pugong2 = 2.11f;
+                    float pugong3 = 2.57f;
+                    float pugong4 = 3.34f;
+                    float pugong5 = 4.41f;
+                    float pugong6 = 6.09f;
+                    float beidong1 = 0.15f;
+                    float beidong2 = 0.2f;
+                    float beidong3 = 0.25f;
+                    float beidong4 = 0.3f;
+                    float beidong5 = 0.35f;
+                    float beidong6 = 0.4f;
+                    float jineng1 = 3.07f;
+                    float jineng2 = 3.69f;
+                    float jineng3 = 4.5f;
+                    float jineng4 = 5.85f;
+                    float jineng5 = 7.72f;
+                    float jineng6 = 10.65f;
+                    float jinengss1 = 0.15f;
+                    float jinengss2 = 0.18f;
+                    float jinengss3 = 0.21f;
+                    float jinengss4 = 0.24f;
+                    float jinengss5 = 0.27f;
+                    float jinengss6 = 0.3f;
+                    int linghuo = 2;//灵伙消耗
+                    int chixu = 2;//持续时间
+                    int lengque = 2;//冷却时间
+                    int mubiao1 = 5;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 5;//加成目标
+                    skillBaocun(3030005, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3030006:
-                    float pSS1pppppppp = 1.76f;
-                    float pSS2pppppppp = 2.11f;
-                    float pSS3pppppppp = 2.57f;
-                    float pSS4pppppppp = 3.34f;
-                    float pSS5pppppppp = 4.41f;
-                    float pSS6pppppppp = 6.09f;
-                    float bSS1pppppppp = 0.02f;
-                    float bSS2pppppppp = 0.026f;
-                    float bSS3pppppppp = 0.034f;
-                    float bSS4pppppppp = 0.044f;
-                    float bSS5pppppppp = 0.056f;
-                    float bSS6pppppppp = 0.069f;
-                    float sSS1pppppppp = 3.16f;
-                    float sSS2pppppppp = 3.79f;
-                    float sSS3pppppppp = 4.63f;
-                    float sSS4pppppppp = 6.01f;
-                    float sSS5pppppppp = 7.94f;
-                    float sSS6pppppppp = 10.96f;
-                    float ssSS1pppppppp = 0.07f;
-                    float ssSS2pppppppp = 0.084f;
-                    float ssSS3pppppppp = 0.102f;
-                    float ssSS4pppppppp = 0.134f;
-                    float ssSS5pppppppp = 0.176f;
-                    float ssSS6pppppppp = 0.243f;
-                    int NSSpppppppp = 2;//灵伙消耗
-                    int i1SSpppppppp = 2;//持续时间
-                    int j1SSpppppppp = 2;//冷却时间
-                    int mubiao1SSpppppppp = 5;//技能攻击目标
-                    int cishu1SSpppppppp = 1;//技能连击次数
-                    int mubSSpppppppp = 5;//加成目标
-                    skillBaocun(3030006, pSS1pppppppp, pSS2pppppppp, pSS3pppppppp, pSS4pppppppp, pSS5pppppppp, pSS6pppppppp, bSS1pppppppp, bSS2pppppppp, bSS3pppppppp, bSS4pppppppp, bSS5pppppppp, bSS6pppppppp, sSS1pppppppp, sSS2pppppppp, sSS3pppppppp, sSS4pppppppp, sSS5pppppppp, sSS6pppppppp,
-                        ssSS1pppppppp, ssSS2pppppppp, ssSS3pppppppp, ssSS4pppppppp, ssSS5pppppppp, ssSS6pppppppp, NSSpppppppp, i1SSpppppppp, j1SSpppppppp, mubiao1SSpppppppp, cishu1SSpppppppp, mubSSpppppppp);
+                {
+                    float pugong1 = 1.76f;
+                    float pugong2 = 2.11f;
+                    float pugong3 = 2.57f;
+                    float pugong4 = 3.34f;
+                    float pugong5 = 4.41f;
+                    float pugong6 = 6.09f;
+                    float beidong1 = 0.02f;
+                    float beidong2 = 0.026f;
+                    float beidong3 = 0.034f;
+                    float beidong4 = 0.044f;
+                    float beidong5 = 0.056f;
+                    float beidong6 = 0.069f;
+                    float jineng1 = 3.16f;
+                    float jineng2 = 3.79f;
+                    float jineng3 = 4.63f;
+                    float jineng4 = 6.01f;
+                    float jineng5 = 7.94f;
+                    float jineng6 = 10.96f;
+                    float jinengss1 = 0.07f;
+                    float jinengss2 = 0.084f;
+                    float jinengss3 = 0.102f;
+                    float jinengss4 = 0.134f;
+                    float jinengss5 = 0.176f;
+                    float jinengss6 = 0.243f;
+                    int linghuo = 2;//灵伙消耗
+                    int chixu = 2;//持续时间
+                    int lengque = 2;//冷却时间
+                    int mubiao1 = 5;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 5;//加成目标
+                    skillBaocun(3030006, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3030007:
-                    float pSS1ppppppppp = 1.76f;
-                    float pSS2ppppppppp = 2.11f;
-                    float pSS3ppppppppp = 2.57f;
-                    float pSS4ppppppppp = 3.34f;
-                    float pSS5ppppppppp = 4.41f;
-                    float pSS6ppppppppp = 6.09f;
-                    float bSS1ppppppppp = 0.01f;
-                    float bSS2ppppppppp = 0.015f;
-                    float bSS3ppppppppp = 0.02f;
-                    float bSS4ppppppppp = 0.025f;
-                    float bSS5ppppppppp = 0.03f;
-                    float bSS6ppppppppp = 0.035f;
-                    float sSS1ppppppppp = 3.16f;
-                    float sSS2ppppppppp = 3.79f;
-                    float sSS3ppppppppp = 4.63f;
-                    float sSS4ppppppppp = 6.01f;
-                    float sSS5ppppppppp = 7.94f;
-                    float sSS6ppppppppp = 10.96f;
-                    float ssSS1ppppppppp = 2f;
-                    float ssSS2ppppppppp = 2f;
-                    float ssSS3ppppppppp = 2f;
-                    float ssSS4ppppppppp = 2f;
-                    float ssSS5ppppppppp = 2f;
-                    float ssSS6ppppppppp = 2f;
-                    int NSSppppppppp = 0;//灵伙消耗
-                    int i1SSppppppppp = 0;//持续时间
-                    int j1SSppppppppp = 0;//冷却时间
-                    int mubiao1SSppppppppp = 1;//技能攻击目标
-                    int cishu1SSppppppppp = 1;//技能连击次数
-                    int mubSSppppppppp = 1;//加成目标
-                    skillBaocun(3030007, pSS1ppppppppp, pSS2ppppppppp, pSS3ppppppppp, pSS4ppppppppp, pSS5ppppppppp, pSS6ppppppppp, bSS1ppppppppp, bSS2ppppppppp, bSS3ppppppppp, bSS4ppppppppp, bSS5ppppppppp, bSS6ppppppppp, sSS1ppppppppp, sSS2ppppppppp, sSS3ppppppppp, sSS4ppppppppp, sSS5ppppppppp, sSS6ppppppppp,
-                        ssSS1ppppppppp, ssSS2ppppppppp, ssSS3ppppppppp, ssSS4ppppppppp, ssSS5ppppppppp, ssSS6ppppppppp, NSSppppppppp, i1SSppppppppp, j1SSppppppppp, mubiao1SSppppppppp, cishu1SSppppppppp, mubSSppppppppp);
+                {
+                    float pugong1 = 1.76f;
+                    float pugong2 = 2.11f;
+                    float pugong3 = 2.57f;
+                    float pugong4 = 3.34f;
+                    float pugong5 = 4.41f;
+                    float pugong6 = 6.09f;
+                    float beidong1 = 0.01f;
+                    float beidong2 = 0.015f;
+                    float beidong3 = 0.02f;
+                    float beidong4 = 0.025f;
+                    float beidong5 = 0.03f;
+                    float beidong6 = 0.035f;
+                    float jineng1 = 3.16f;
+                    float jineng2 = 3.79f;
+                    float jineng3 = 4.63f;
+                    float jineng4 = 6.01f;
+                    float jineng5 = 7.94f;
+                    float jineng6 = 10.96f;
+                    float jinengss1 = 2f;
+                    float jinengss2 = 2f;
+                    float jinengss3 = 2f;
+                    float jinengss4 = 2f;
+                    float jinengss5 = 2f;
+                    float jinengss6 = 2f;
+                    int linghuo = 0;//灵伙消耗
+                    int chixu = 0;//持续时间
+                    int lengque = 0;//冷却时间
+                    int mubiao1 = 1;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 1;//加成目标
+                    skillBaocun(3030007, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3030008:
-                    float pSS1pppppps = 1.76f;
-                    float pSS2pppppps = 2.11f;
-                    float pSS3pppppps = 2.57f;
-                    float pSS4pppppps = 3.34f;
-                    float pSS5pppppps = 4.41f;
-                    float pSS6pppppps = 6.09f;
-                    float bSS1pppppps = 0.16f;
-                    float bSS2pppppps = 0.18f;
-                    float bSS3pppppps = 0.2f;
-                    float bSS4pppppps = 0.224f;
-                    float bSS5pppppps = 0.251f;
-                    float bSS6pppppps = 0.281f;
-                    float sSS1pppppps = 1.46f;
-                    float sSS2pppppps = 1.76f;
-                    float sSS3pppppps = 2.14f;
-                    float sSS4pppppps = 2.78f;
-                    float sSS5pppppps = 3.68f;
-                    float sSS6pppppps = 5.07f;
-                    float ssSS1pppppps = 0f;
-                    float ssSS2pppppps = 0f;
-                    float ssSS3pppppps = 0f;
-                    float ssSS4pppppps = 0f;
-                    float ssSS5pppppps = 0f;
-                    float ssSS6pppppps = 0f;
-                    int NSSpppppps = 3;//灵伙消耗
-                    int i1SSpppppps = 0;//持续时间
-                    int j1SSpppppps = 0;//冷却时间
-                    int mubiao1SSpppppps = 5;//技能攻击目标
-                    int cishu1SSpppppps = 3;//技能连击次数
-                    int mubSSpppppps = 5;//加成目标
-                    skillBaocun(3030008, pSS1pppppps, pSS2pppppps, pSS3pppppps, pSS4pppppps, pSS5pppppps, pSS6pppppps, bSS1pppppps, bSS2pppppps, bSS3pppppps, bSS4pppppps, bSS5pppppps, bSS6pppppps, sSS1pppppps, sSS2pppppps, sSS3pppppps, sSS4pppppps, sSS5pppppps, sSS6pppppps,
-                        ssSS1pppppps, ssSS2pppppps, ssSS3pppppps, ssSS4pppppps, ssSS5pppppps, ssSS6pppppps, NSSpppppps, i1SSpppppps, j1SSpppppps, mubiao1SSpppppps, cishu1SSpppppps, mubSSpppppps);
+                {
+                    float pugong1 = 1.76f;
+                    float pugong2 = 2.11f;
+                    float pugong3 = 2.57f;
+                    float pugong4 = 3.34f;
+                    float pugong5 = 4.41f;
+                    float pugong6 = 6.09f;
+                    float beidong1 = 0.16f;
+                    float beidong2 = 0.18f;
+                    float beidong3 = 0.2f;
+                    float beidong4 = 0.224f;
+                    float beidong5 = 0.251f;
+                    float beidong6 = 0.281f;
+                    float jineng1 = 1.46f;
+                    float jineng2 = 1.76f;
+                    float jineng3 = 2.14f;
+                    float jineng4 = 2.78f;
+                    float jineng5 = 3.68f;
+                    float jineng6 = 5.07f;
+                    float jinengss1 = 0f;
+                    float jinengss2 = 0f;
+                    float jinengss3 = 0f;
+                    float jinengss4 = 0f;
+                    float jinengss5 = 0f;
+                    float jinengss6 = 0f;
+                    int linghuo = 3;//灵伙消耗
+                    int chixu = 0;//持续时间
+                    int lengque = 0;//冷却时间
+                    int mubiao1 = 5;//技能攻击目标
+                    int cishu1 = 3;//技能连击次数
+                    int mubiao2 = 5;//加成目标
+                    skillBaocun(3030008, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3030009:
-                    float pSS1ppppppps = 1.76f;
-                    float pSS2ppppppps = 2.11f;
-                    float pSS3ppppppps = 2.57f;
-                    float pSS4ppppppps = 3.34f;
-                    float pSS5ppppppps = 4.41f;
-                    float pSS6ppppppps = 6.09f;
-                    float bSS1ppppppps = 0.1f;
-                    float bSS2ppppppps = 0.15f;
-                    float bSS3ppppppps = 0.2f;
-                    float bSS4ppppppps = 0.25f;
-                    float bSS5ppppppps = 0.3f;
-                    float bSS6ppppppps = 0.35f;
-                    float sSS1ppppppps = 4.39f;
-                    float sSS2ppppppps = 5.27f;
-                    float sSS3ppppppps = 6.43f;
-                    float sSS4ppppppps = 8.35f;
-                    float sSS5ppppppps = 11.03f;
-                    float sSS6ppppppps = 15.22f;
-                    float ssSS1ppppppps = 0f;
-                    float ssSS2ppppppps = 0f;
-                    float ssSS3ppppppps = 0f;
-                    float ssSS4ppppppps = 0f;
-                    float ssSS5ppppppps = 0f;
-                    float ssSS6ppppppps = 0f;
-                    int NSSppppppps = 3;//灵伙消耗
-                    int i1SSppppppps = 0;//持续时间
-                    int j1SSppppppps = 0;//冷却时间
-                    int mubiao1SSppppppps = 5;//技能攻击目标
-                    int cishu1SSppppppps = 1;//技能连击次数
-                    int mubSSppppppps = 5;//加成目标
-                    skillBaocun(3030009, pSS1ppppppps, pSS2ppppppps, pSS3ppppppps, pSS4ppppppps, pSS5ppppppps, pSS6ppppppps, bSS1ppppppps, bSS2ppppppps, bSS3ppppppps, bSS4ppppppps, bSS5ppppppps, bSS6ppppppps, sSS1ppppppps, sSS2ppppppps, sSS3ppppppps, sSS4ppppppps, sSS5ppppppps, sSS6ppppppps,
-                        ssSS1ppppppps, ssSS2ppppppps, ssSS3ppppppps, ssSS4ppppppps, ssSS5ppppppps, ssSS6ppppppps, NSSppppppps, i1SSppppppps, j1SSppppppps, mubiao1SSppppppps, cishu1SSppppppps, mubSSppppppps);
+                {
+                    float pugong1 = 1.76f;
+                    float pugong2 = 2.11f;
+                    float pugong3 = 2.57f;
+                    float pugong4 = 3.34f;
+                    float pugong5 = 4.41f;
+                    float pugong6 = 6.09f;
+                    float beidong1 = 0.1f;
+                    float beidong2 = 0.15f;
+                    float beidong3 = 0.2f;
+                    float beidong4 = 0.25f;
+                    float beidong5 = 0.3f;
+                    float beidong6 = 0.35f;
+                    float jineng1 = 4.39f;
+                    float jineng2 = 5.27f;
+                    float jineng3 = 6.43f;
+                    float jineng4 = 8.35f;
+                    float jineng5 = 11.03f;
+                    float jineng6 = 15.22f;
+                    float jinengss1 = 0f;
+                    float jinengss2 = 0f;
+                    float jinengss3 = 0f;
+                    float jinengss4 = 0f;
+                    float jinengss5 = 0f;
+                    float jinengss6 = 0f;
+                    int linghuo = 3;//灵伙消耗
+                    int chixu = 0;//持续时间
+                    int lengque = 0;//冷却时间
+                    int mubiao1 = 5;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 5;//加成目标
+                    skillBaocun(3030009, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3030010:
-                    float pSS1pppppppps = 1.76f;
-                    float pSS2pppppppps = 2.11f;
-                    float pSS3pppppppps = 2.57f;
-                    float pSS4pppppppps = 3.34f;
-                    float pSS5pppppppps = 4.41f;
-                    float pSS6pppppppps = 6.09f;
-                    float bSS1pppppppps = 0.085f;
-                    float bSS2pppppppps = 0.095f;
-                    float bSS3pppppppps = 0.106f;
-                    float bSS4pppppppps = 0.119f;
-                    float bSS5pppppppps = 0.133f;
-                    float bSS6pppppppps = 0.149f;
-                    float sSS1pppppppps = 7.9f;
-                    float sSS2pppppppps = 9.48f;
-                    float sSS3pppppppps = 11.57f;
-                    float sSS4pppppppps = 15.04f;
-                    float sSS5pppppppps = 19.85f;
-                    float sSS6pppppppps = 27.39f;
-                    float ssSS1pppppppps = 0f;
-                    float ssSS2pppppppps = 0f;
-                    float ssSS3pppppppps = 0f;
-                    float ssSS4pppppppps = 0f;
-                    float ssSS5pppppppps = 0f;
-                    float ssSS6pppppppps = 0f;
-                    int NSSpppppppps = 3;//灵伙消耗
-                    int i1SSpppppppps = 0;//持续时间
-                    int j1SSpppppppps = 0;//冷却时间
-                    int mubiao1SSpppppppps = 5;//技能攻击目标
-                    int cishu1SSpppppppps = 1;//技能连击次数
-                    int mubSSpppppppps = 5;//加成目标
-                    skillBaocun(3030010, pSS1pppppppps, pSS2pppppppps, pSS3pppppppps, pSS4pppppppps, pSS5pppppppps, pSS6pppppppps, bSS1pppppppps, bSS2pppppppps, bSS3pppppppps, bSS4pppppppps, bSS5pppppppps, bSS6pppppppps, sSS1pppppppps, sSS2pppppppps, sSS3pppppppps, sSS4pppppppps, sSS5pppppppps, sSS6pppppppps,
-                        ssSS1pppppppps, ssSS2pppppppps, ssSS3pppppppps, ssSS4pppppppps, ssSS5pppppppps, ssSS6pppppppps, NSSpppppppps, i1SSpppppppps, j1SSpppppppps, mubiao1SSpppppppps, cishu1SSpppppppps, mubSSpppppppps);
+                {
+                    float pugong1 = 1.76f;
+                    float pugong2 = 2.11f;
+                    float pugong3 = 2.57f;
+                    float pugong4 = 3.34f;
+                    float pugong5 = 4.41f;
+                    float pugong6 = 6.09f;
+                    float beidong1 = 0.085f;
+                    float beidong2 = 0.095f;
+                    float beidong3 = 0.106f;
+                    float beidong4 = 0.119f;
+                    float beidong5 = 0.133f;
+                    float beidong6 = 0.149f;
+                    float jineng1 = 7.9f;
+                    float jineng2 = 9.48f;
+                    float jineng3 = 11.57f;
+                    float jineng4 = 15.04f;
+                    float jineng5 = 19.85f;
+                    float jineng6 = 27.39f;
+                    float jinengss1 = 0f;
+                    float jinengss2 = 0f;
+                    float jinengss3 = 0f;
+                    float jinengss4 = 0f;
+                    float jinengss5 = 0f;
+                    float jinengss6 = 0f;
+                    int linghuo = 3;//灵伙消耗
+                    int chixu = 0;//持续时间
+                    int lengque = 0;//冷却时间
+                    int mubiao1 = 5;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 5;//加成目标
+                    skillBaocun(3030010, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3030011:
-                    float pSS1ppppppppps = 1.76f;
-                    float pSS2ppppppppps = 2.11f;
-                    float pSS3ppppppppps = 2.57f;
-                    float pSS4ppppppppps = 3.34f;
-                    float pSS5ppppppppps = 4.41f;
-                    float pSS6ppppppppps = 6.09f;
-                    float bSS1ppppppppps = 0.02f;
-                    float bSS2ppppppppps = 0.03f;
-                    float bSS3ppppppppps = 0.04f;
-                    float bSS4ppppppppps = 0.05f;
-                    float bSS5ppppppppps = 0.06f;
-                    float bSS6ppppppppps = 0.07f;
-                    float sSS1ppppppppps = 3.16f;
-                    float sSS2ppppppppps = 3.79f;
-                    float sSS3ppppppppps = 4.63f;
-                    float sSS4ppppppppps = 6.01f;
-                    float sSS5ppppppppps = 7.94f;
-                    float sSS6ppppppppps = 10.96f;
-                    float ssSS1ppppppppps = 10f;
-                    float ssSS2ppppppppps = 12f;
-                    float ssSS3ppppppppps = 14.64f;
-                    float ssSS4ppppppppps = 19.03f;
-                    float ssSS5ppppppppps = 25.12f;
-                    float ssSS6ppppppppps = 34.67f;
-                    int NSSppppppppps = 2;//灵伙消耗
-                    int i1SSppppppppps = 2;//持续时间
-                    int j1SSppppppppps = 2;//冷却时间
-                    int mubiao1SSppppppppps = 5;//技能攻击目标
-                    int cishu1SSppppppppps = 1;//技能连击次数
-                    int mubSSppppppppps = 5;//加成目标
-                    skillBaocun(3030011, pSS1ppppppppps, pSS2ppppppppps, pSS3ppppppppps, pSS4ppppppppps, pSS5ppppppppps, pSS6ppppppppps, bSS1ppppppppps, bSS2ppppppppps, bSS3ppppppppps, bSS4ppppppppps, bSS5ppppppppps, bSS6ppppppppps, sSS1ppppppppps, sSS2ppppppppps, sSS3ppppppppps, sSS4ppppppppps, sSS5ppppppppps, sSS6ppppppppps,
-                        ssSS1ppppppppps, ssSS2ppppppppps, ssSS3ppppppppps, ssSS4ppppppppps, ssSS5ppppppppps, ssSS6ppppppppps, NSSppppppppps, i1SSppppppppps, j1SSppppppppps, mubiao1SSppppppppps, cishu1SSppppppppps, mubSSppppppppps);
+                {
+                    float pugong1 = 1.76f;
+                    float pugong2 = 2.11f;
+                    float pugong3 = 2.57f;
+                    float pugong4 = 3.34f;
+                    float pugong5 = 4.41f;
+                    float pugong6 = 6.09f;
+                    float beidong1 = 0.02f;
+                    float beidong2 = 0.03f;
+                    float beidong3 = 0.04f;
+                    float beidong4 = 0.05f;
+                    float beidong5 = 0.06f;
+                    float beidong6 = 0.07f;
+                    float jineng1 = 3.16f;
+                    float jineng2 = 3.79f;
+                    float jineng3 = 4.63f;
+                    float jineng4 = 6.01f;
+                    float jineng5 = 7.94f;
+                    float jineng6 = 10.96f;
+                    float jinengss1 = 10f;
+                    float jinengss2 = 12f;
+                    float jinengss3 = 14.64f;
+                    float jinengss4 = 19.03f;
+                    float jinengss5 = 25.12f;
+                    float jinengss6 = 34.67f;
+                    int linghuo = 2;//灵伙消耗
+                    int chixu = 2;//持续时间
+                    int lengque = 2;//冷却时间
+                    int mubiao1 = 5;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 5;//加成目标
+                    skillBaocun(3030011, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3040001:
-                    float pSSSSS1pppm = 2.21f;
-                    float pSSSSS2pppm = 2.65f;
-                    float pSSSSS3pppm = 3.24f;
-                    float pSSSSS4pppm = 4.21f;
-                    float pSSSSS5pppm = 5.56f;
-                    float pSSSSS6pppm = 7.67f;
-                    float bSSSSS1pppm = 1.0f;
-                    float bSSSSS2pppm = 1.2f;
-                    float bSSSSS3pppm = 1.4f;
-                    float bSSSSS4pppm = 1.6f;
-                    float bSSSSS5pppm = 1.8f;
-                    float bSSSSS6pppm = 2f;
-                    float sSSSS1pppm = 3.95f;
-                    float sSSSS2pppm = 4.74f;
-                    float sSSSS3pppm = 5.78f;
-                    float sSSSS4pppm = 7.52f;
-                    float sSSSS5pppm = 9.92f;
-                    float sSSSS6pppm = 13.69f;
-                    float ssSSSS1pppm = 1f;
-                    float ssSSSS2pppm = 1.5f;
-                    float ssSSSS3pppm = 2f;
-                    float ssSSSS4pppm = 2.5f;
-                    float ssSSSS5pppm = 3f;
-                    float ssSSSS6pppm = 3.5f;
-                    int NSSSSSpppm = 3;//灵伙消耗
-                    int i1SSSSSpppm = 0;//持续时间
-                    int j1SSSSSpppm = 0;//冷却时间
-                    int mubiao1SSSSSpppm = 5;//技能攻击目标
-                    int cishu1SSSSSpppm = 1;//技能连击次数
-                    int mubSSSSSpppm = 0;//加成目标
-                    skillBaocun(3040001, pSSSSS1pppm, pSSSSS2pppm, pSSSSS3pppm, pSSSSS4pppm, pSSSSS5pppm, pSSSSS6pppm, bSSSSS1pppm, bSSSSS2pppm, bSSSSS3pppm, bSSSSS4pppm, bSSSSS5pppm, bSSSSS6pppm, sSSSS1pppm, sSSSS2pppm, sSSSS3pppm, sSSSS4pppm, sSSSS5pppm, sSSSS6pppm,
-                        ssSSSS1pppm, ssSSSS2pppm, ssSSSS3pppm, ssSSSS4pppm, ssSSSS5pppm, ssSSSS6pppm, NSSSSSpppm, i1SSSSSpppm, j1SSSSSpppm, mubiao1SSSSSpppm, cishu1SSSSSpppm, mubSSSSSpppm);
+                {
+                    float pugong1 = 2.21f;
+                    float pugong2 = 2.65f;
+                    float pugong3 = 3.24f;
+                    float pugong4 = 4.21f;
+                    float pugong5 = 5.56f;
+                    float pugong6 = 7.67f;
+                    float beidong1 = 1.0f;
+                    float beidong2 = 1.2f;
+                    float beidong3 = 1.4f;
+                    float beidong4 = 1.6f;
+                    float beidong5 = 1.8f;
+                    float beidong6 = 2f;
+                    float jineng1 = 3.95f;
+                    float jineng2 = 4.74f;
+                    float jineng3 = 5.78f;
+                    float jineng4 = 7.52f;
+                    float jineng5 = 9.92f;
+                    float jineng6 = 13.69f;
+                    float jinengss1 = 1f;
+                    float jinengss2 = 1.5f;
+                    float jinengss3 = 2f;
+                    float jinengss4 = 2.5f;
+                    float jinengss5 = 3f;
+                    float jinengss6 = 3.5f;
+                    int linghuo = 3;//灵伙消耗
+                    int chixu = 0;//持续时间
+                    int lengque = 0;//冷却时间
+                    int mubiao1 = 5;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 0;//加成目标
+                    skillBaocun(3040001, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3040002:
-                    float pSSSSS1ppppm = 2.21f;
-                    float pSSSSS2ppppm = 2.65f;
-                    float pSSSSS3ppppm = 3.24f;
-                    float pSSSSS4ppppm = 4.21f;
-                    float pSSSSS5ppppm = 5.56f;
-                    float pSSSSS6ppppm = 7.67f;
-                    float bSSSSS1ppppm = 0.05f;
-                    float bSSSSS2ppppm = 0.06f;
-                    float bSSSSS3ppppm = 0.07f;
-                    float bSSSSS4ppppm = 0.08f;
-                    float bSSSSS5ppppm = 0.09f;
-                    float bSSSSS6ppppm = 0.1f;
-                    float sSSSS1ppppm = 1.99f;
-                    float sSSSS2ppppm = 2.39f;
-                    float sSSSS3ppppm = 2.92f;
-                    float sSSSS4ppppm = 3.79f;
-                    float sSSSS5ppppm = 5f;
-                    float sSSSS6ppppm = 6.9f;
-                    float ssSSSS1ppppm = 0f;
-                    float ssSSSS2ppppm = 0f;
-                    float ssSSSS3ppppm = 0f;
-                    float ssSSSS4ppppm = 0f;
-                    float ssSSSS5ppppm = 0f;
-                    float ssSSSS6ppppm = 0f;
-                    int NSSSSSppppm = 3;//灵伙消耗
-                    int i1SSSSSppppm = 0;//持续时间
-                    int j1SSSSSppppm = 0;//冷却时间
-                    int mubiao1SSSSSppppm = 1;//技能攻击目标
-                    int cishu1SSSSSppppm = 5;//技能连击次数
-                    int mubSSSSSppppm = 0;//加成目标
-                    skillBaocun(3040002, pSSSSS1ppppm, pSSSSS2ppppm, pSSSSS3ppppm, pSSSSS4ppppm, pSSSSS5ppppm, pSSSSS6ppppm, bSSSSS1ppppm, bSSSSS2ppppm, bSSSSS3ppppm, bSSSSS4ppppm, bSSSSS5ppppm, bSSSSS6ppppm, sSSSS1ppppm, sSSSS2ppppm, sSSSS3ppppm, sSSSS4ppppm, sSSSS5ppppm, sSSSS6ppppm,
-                        ssSSSS1ppppm, ssSSSS2ppppm, ssSSSS3ppppm, ssSSSS4ppppm, ssSSSS5ppppm, ssSSSS6ppppm, NSSSSSppppm, i1SSSSSppppm, j1SSSSSppppm, mubiao1SSSSSppppm, cishu1SSSSSppppm, mubSSSSSppppm);
+                {
+                    float pugong1 = 2.21f;
+                    float pugong2 = 2.65f;
+                    float pugong3 = 3.24f;
+                    float pugong4 = 4.21f;
+                    float pugong5 = 5.56f;
+                    float pugong6 = 7.67f;
+                    float beidong1 = 0.05f;
+                    float beidong2 = 0.06f;
+                    float beidong3 = 0.07f;
+                    float beidong4 = 0.08f;
+                    float beidong5 = 0.09f;
+                    float beidong6 = 0.1f;
+                    float jineng1 = 1.99f;
+                    float jineng2 = 2.39f;
+                    float jineng3 = 2.92f;
+                    float jineng4 = 3.79f;
+                    float jineng5 = 5f;
+                    float jineng6 = 6.9f;
+                    float jinengss1 = 0f;
+                    float jinengss2 = 0f;
+                    float jinengss3 = 0f;
+                    float jinengss4 = 0f;
+                    float jinengss5 = 0f;
+                    float jinengss6 = 0f;
+                    int linghuo = 3;//灵伙消耗
+                    int chixu = 0;//持续时间
+                    int lengque = 0;//冷却时间
+                    int mubiao1 = 1;//技能攻击目标
+                    int cishu1 = 5;//技能连击次数
+                    int mubiao2 = 0;//加成目标
+                    skillBaocun(3040002, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3040003:
-                    float pSSSSS1pppppp = 2.21f;
-                    float pSSSSS2pppppp = 2.65f;
-                    float pSSSSS3pppppp = 3.24f;
-                    float pSSSSS4pppppp = 4.21f;
-                    float pSSSSS5pppppp = 5.56f;
-                    float pSSSSS6pppppp = 7.67f;
-                    float bSSSSS1pppppp = 0.05f;
-                    float bSSSSS2pppppp = 0.06f;
-                    float bSSSSS3pppppp = 0.07f;
-                    float bSSSSS4pppppp = 0.08f;
-                    float bSSSSS5pppppp = 0.09f;
-                    float bSSSSS6pppppp = 0.1f;
-                    float sSSSS1pppppp = 9.95f;
-                    float sSSSS2pppppp = 11.95f;
-                    float sSSSS3pppppp = 14.57f;
-                    float sSSSS4pppppp = 18.95f;
-                    float sSSSS5pppppp = 25.01f;
-                    float sSSSS6pppppp = 34.51f;
-                    float ssSSSS1pppppp = 0f;
-                    float ssSSSS2pppppp = 0f;
-                    float ssSSSS3pppppp = 0f;
-                    float ssSSSS4pppppp = 0f;
-                    float ssSSSS5pppppp = 0f;
-                    float ssSSSS6pppppp = 0f;
-                    int NSSSSSpppppp = 3;//灵伙消耗
-                    int i1SSSSSpppppp = 0;//持续时间
-                    int j1SSSSSpppppp = 0;//冷却时间
-                    int mubiao1SSSSSpppppp = 1;//技能攻击目标
-                    int cishu1SSSSSpppppp = 1;//技能连击次数
-                    int mubSSSSSpppppp = 0;//加成目标
-                    skillBaocun(3040003, pSSSSS1pppppp, pSSSSS2pppppp, pSSSSS3pppppp, pSSSSS4pppppp, pSSSSS5pppppp, pSSSSS6pppppp, bSSSSS1pppppp, bSSSSS2pppppp, bSSSSS3pppppp, bSSSSS4pppppp, bSSSSS5pppppp, bSSSSS6pppppp, sSSSS1pppppp, sSSSS2pppppp, sSSSS3pppppp, sSSSS4pppppp, sSSSS5pppppp, sSSSS6pppppp,
-                        ssSSSS1pppppp, ssSSSS2pppppp, ssSSSS3pppppp, ssSSSS4pppppp, ssSSSS5pppppp, ssSSSS6pppppp, NSSSSSpppppp, i1SSSSSpppppp, j1SSSSSpppppp, mubiao1SSSSSpppppp, cishu1SSSSSpppppp, mubSSSSSpppppp);
+                {
+                    float pugong1 = 2.21f;
+                    float pugong2 = 2.65f;
+                    float pugong3 = 3.24f;
+                    float pugong4 = 4.21f;
+                    float pugong5 = 5.56f;
+                    float pugong6 = 7.67f;
+                    float beidong1 = 0.05f;
+                    float beidong2 = 0.06f;
+                    float beidong3 = 0.07f;
+                    float beidong4 = 0.08f;
+                    float beidong5 = 0.09f;
+                    float beidong6 = 0.1f;
+                    float jineng1 = 9.95f;
+                    float jineng2 = 11.95f;
+                    float jineng3 = 14.57f;
+                    float jineng4 = 18.95f;
+                    float jineng5 = 25.01f;
+                    float jineng6 = 34.51f;
+                    float jinengss1 = 0f;
+                    float jinengss2 = 0f;
+                    float jinengss3 = 0f;
+                    float jinengss4 = 0f;
+                    float jinengss5 = 0f;
+                    float jinengss6 = 0f;
+                    int linghuo = 3;//灵伙消耗
+                    int chixu = 0;//持续时间
+                    int lengque = 0;//冷却时间
+                    int mubiao1 = 1;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 0;//加成目标
+                    skillBaocun(3040003, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3040004:
-                    float pSSSSS1ppppp = 2.21f;
-                    float pSSSSS2ppppp = 2.65f;
-                    float pSSSSS3ppppp = 3.24f;
-                    float pSSSSS4ppppp = 4.21f;
-                    float pSSSSS5ppppp = 5.56f;
-                    float pSSSSS6ppppp = 7.67f;
-                    float bSSSSS1ppppp = 1.0f;
-                    float bSSSSS2ppppp = 1.0f;
-                    float bSSSSS3ppppp = 1.0f;
-                    float bSSSSS4ppppp = 1.0f;
-                    float bSSSSS5ppppp = 1.0f;
-                    float bSSSSS6ppppp = 1.0f;
-                    float sSSSS1ppppp = 2.49f;
-                    float sSSSS2ppppp = 2.99f;
-                    float sSSSS3ppppp = 3.64f;
-                    float sSSSS4ppppp = 4.74f;
-                    float sSSSS5ppppp = 6.25f;
-                    float sSSSS6ppppp = 8.63f;
-                    float ssSSSS1ppppp = 0f;
-                    float ssSSSS2ppppp = 0f;
-                    float ssSSSS3ppppp = 0f;
-                    float ssSSSS4ppppp = 0f;
-                    float ssSSSS5ppppp = 0f;
-                    float ssSSSS6ppppp = 0f;
-                    int NSSSSSppppp = 3;//灵伙消耗
-                    int i1SSSSSppppp = 0;//持续时间
-                    int j1SSSSSppppp = 0;//冷却时间
-                    int mubiao1SSSSSppppp = 1;//技能攻击目标
-                    int cishu1SSSSSppppp = 2;//技能连击次数
-                    int mubSSSSSppppp = 0;//加成目标
-                    skillBaocun(3040004, pSSSSS1ppppp, pSSSSS2ppppp, pSSSSS3ppppp, pSSSSS4ppppp, pSSSSS5ppppp, pSSSSS6ppppp, bSSSSS1ppppp, bSSSSS2ppppp, bSSSSS3ppppp, bSSSSS4ppppp, bSSSSS5ppppp, bSSSSS6ppppp, sSSSS1ppppp, sSSSS2ppppp, sSSSS3ppppp, sSSSS4ppppp, sSSSS5ppppp, sSSSS6ppppp,
-                        ssSSSS1ppppp, ssSSSS2ppppp, ssSSSS3ppppp, ssSSSS4ppppp, ssSSSS5ppppp, ssSSSS6ppppp, NSSSSSppppp, i1SSSSSppppp, j1SSSSSppppp, mubiao1SSSSSppppp, cishu1SSSSSppppp, mubSSSSSppppp);
+                {
+                    float pugong1 = 2.21f;
+                    float pugong2 = 2.65f;
+                    float pugong3 = 3.24f;
+                    float pugong4 = 4.21f;
+                    float pugong5 = 5.56f;
+                    float pugong6 = 7.67f;
+                    float beidong1 = 1.0f;
+                    float beidong2 = 1.0f;
+                    float beidong3 = 1.0f;
+                    float beidong4 = 1.0f;
+                    float beidong5 = 1.0f;
+                    float beidong6 = 1.0f;
+                    float jineng1 = 2.49f;
+                    float jineng2 = 2.99f;
+                    float jineng3 = 3.64f;
+                    float jineng4 = 4.74f;
+                    float jineng5 = 6.25f;
+                    float jineng6 = 8.63f;
+                    float jinengss1 = 0f;
+                    float jinengss2 = 0f;
+                    float jinengss3 = 0f;
+                    float jinengss4 = 0f;
+                    float jinengss5 = 0f;
+                    float jinengss6 = 0f;
+                    int linghuo = 3;//灵伙消耗
+                    int chixu = 0;//持续时间
+                    int lengque = 0;//冷却时间
+                    int mubiao1 = 1;//技能攻击目标
+                    int cishu1 = 2;//技能连击次数
+                    int mubiao2 = 0;//加成目标
+                    skillBaocun(3040004, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3040005:
-                    float pSSSSS1pppppm = 2.21f;
-                    float pSSSSS2pppppm = 2.65f;
-                    float pSSSSS3pppppm = 3.24f;
-                    float pSSSSS4pppppm = 4.21f;
-                    float pSSSSS5pppppm = 5.56f;
-                    float pSSSSS6pppppm = 7.67f;
-                    float bSSSSS1pppppm = 0.8f;
-                    float bSSSSS2pppppm = 0.7f;
-                    float bSSSSS3pppppm = 0.6f;
-                    float bSSSSS4pppppm = 0.5f;
-                    float bSSSSS5pppppm = 0.4f;
-                    float bSSSSS6pppppm = 0.3f;
-                    float sSSSS1pppppm = 5.53f;
-                    float sSSSS2pppppm = 6.64f;
-                    float sSSSS3pppppm = 8.1f;
-                    float sSSSS4pppppm = 10.53f;
-                    float sSSSS5pppppm = 13.89f;
-                    float sSSSS6pppppm = 19.17f;
-                    float ssSSSS1pppppm = 0f;
-                    float ssSSSS2pppppm = 0f;
-                    float ssSSSS3pppppm = 0f;
-                    float ssSSSS4pppppm = 0f;
-                    float ssSSSS5pppppm = 0f;
-                    float ssSSSS6pppppm = 0f;
-                    int NSSSSSpppppm = 3;//灵伙消耗
-                    int i1SSSSSpppppm = 0;//持续时间
-                    int j1SSSSSpppppm = 0;//冷却时间
-                    int mubiao1SSSSSpppppm = 5;//技能攻击目标
-                    int cishu1SSSSSpppppm = 1;//技能连击次数
-                    int mubSSSSSpppppm = 0;//加成目标
-                    skillBaocun(3040005, pSSSSS1pppppm, pSSSSS2pppppm, pSSSSS3pppppm, pSSSSS4pppppm, pSSSSS5pppppm, pSSSSS6pppppm, bSSSSS1pppppm, bSSSSS2pppppm, bSSSSS3pppppm, bSSSSS4pppppm, bSSSSS5pppppm, bSSSSS6pppppm, sSSSS1pppppm, sSSSS2pppppm, sSSSS3pppppm, sSSSS4pppppm, sSSSS5pppppm, sSSSS6pppppm,
-                        ssSSSS1pppppm, ssSSSS2pppppm, ssSSSS3pppppm, ssSSSS4pppppm, ssSSSS5pppppm, ssSSSS6pppppm, NSSSSSpppppm, i1SSSSSpppppm, j1SSSSSpppppm, mubiao1SSSSSpppppm, cishu1SSSSSpppppm, mubSSSSSpppppm);
+                {
+                    float pugong1 = 2.21f;
+                    float pugong2 = 2.65f;
+                    float pugong3 = 3.24f;
+                    float pugong4 = 4.21f;
+                    float pugong5 = 5.56f;
+                    float pugong6 = 7.67f;
+                    float beidong1 = 0.8f;
+                    float beidong2 = 0.7f;
+                    float beidong3 = 0.6f;
+                    float beidong4 = 0.5f;
+                    float beidong5 = 0.4f;
+                    float beidong6 = 0.3f;
+                    float jineng1 = 5.53f;
+                    float jineng2 = 6.64f;
+                    float jineng3 = 8.1f;
+                    float jineng4 = 10.53f;
+                    float jineng5 = 13.89f;
+                    float jineng6 = 19.17f;
+                    float jinengss1 = 0f;
+                    float jinengss2 = 0f;
+                    float jinengss3 = 0f;
+                    float jinengss4 = 0f;
+                    float jinengss5 = 0f;
+                    float jinengss6 = 0f;
+                    int linghuo = 3;//灵伙消耗
+                    int chixu = 0;//持续时间
+                    int lengque = 0;//冷却时间
+                    int mubiao1 = 5;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 0;//加成目标
+                    skillBaocun(3040005, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3040006:
-                    float pSSSSS1ppppppp = 2.21f;
-                    float pSSSSS2ppppppp = 2.65f;
-                    float pSSSSS3ppppppp = 3.24f;
-                    float pSSSSS4ppppppp = 4.21f;
-                    float pSSSSS5ppppppp = 5.56f;
-                    float pSSSSS6ppppppp = 7.67f;
-                    float bSSSSS1ppppppp = 0.021f;
-                    float bSSSSS2ppppppp = 0.028f;
-                    float bSSSSS3ppppppp = 0.036f;
-                    float bSSSSS4ppppppp = 0.046f;
-                    float bSSSSS5ppppppp = 0.058f;
-                    float bSSSSS6ppppppp = 0.073f;
-                    float sSSSS1ppppppp = 4.42f;
-                    float sSSSS2ppppppp = 5.31f;
-                    float sSSSS3ppppppp = 6.48f;
-                    float sSSSS4ppppppp = 8.42f;
-                    float sSSSS5ppppppp = 11.11f;
-                    float sSSSS6ppppppp = 15.34f;
-                    float ssSSSS1ppppppp = 0.2f;
-                    float ssSSSS2ppppppp = 0.24f;
-                    float ssSSSS3ppppppp = 0.28f;
-                    float ssSSSS4ppppppp = 0.32f;
-                    float ssSSSS5ppppppp = 0.36f;
-                    float ssSSSS6ppppppp = 0.4f;
-                    int NSSSSSppppppp = 2;//灵伙消耗
-                    int i1SSSSSppppppp = 2;//持续时间
-                    int j1SSSSSppppppp = 2;//冷却时间
-                    int mubiao1SSSSSppppppp = 5;//技能攻击目标
-                    int cishu1SSSSSppppppp = 1;//技能连击次数
-                    int mubSSSSSppppppp = 5;//加成目标
-                    skillBaocun(3040006, pSSSSS1ppppppp, pSSSSS2ppppppp, pSSSSS3ppppppp, pSSSSS4ppppppp, pSSSSS5ppppppp, pSSSSS6ppppppp, bSSSSS1ppppppp, bSSSSS2ppppppp, bSSSSS3ppppppp, bSSSSS4ppppppp, bSSSSS5ppppppp, bSSSSS6ppppppp, sSSSS1ppppppp, sSSSS2ppppppp, sSSSS3ppppppp, sSSSS4ppppppp, sSSSS5ppppppp, sSSSS6ppppppp,
-                        ssSSSS1ppppppp, ssSSSS2ppppppp, ssSSSS3ppppppp, ssSSSS4ppppppp, ssSSSS5ppppppp, ssSSSS6ppppppp, NSSSSSppppppp, i1SSSSSppppppp, j1SSSSSppppppp, mubiao1SSSSSppppppp, cishu1SSSSSppppppp, mubSSSSSppppppp);
+                {
+                    float pugong1 = 2.21f;
+                    float pugong2 = 2.65f;
+                    float pugong3 = 3.24f;
+                    float pugong4 = 4.21f;
+                    float pugong5 = 5.56f;
+                    float pugong6 = 7.67f;
+                    float beidong1 = 0.021f;
+                    float beidong2 = 0.028f;
+                    float beidong3 = 0.036f;
+                    float beidong4 = 0.046f;
+                    float beidong5 = 0.058f;
+                    float beidong6 = 0.073f;
+                    float jineng1 = 4.42f;
+                    float jineng2 = 5.31f;
+                    float jineng3 = 6.48f;
+                    float jineng4 = 8.42f;
+                    float jineng5 = 11.11f;
+                    float jineng6 = 15.34f;
+                    float jinengss1 = 0.2f;
+                    float jinengss2 = 0.24f;
+                    float jinengss3 = 0.28f;
+                    float jinengss4 = 0.32f;
+                    float jinengss5 = 0.36f;
+                    float jinengss6 = 0.4f;
+                    int linghuo = 2;//灵伙消耗
+                    int chixu = 2;//持续时间
+                    int lengque = 2;//冷却时间
+                    int mubiao1 = 5;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 5;//加成目标
+                    skillBaocun(3040006, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3040007:
-                    float pSSSSS1pppppps = 2.21f;
-                    float pSSSSS2pppppps = 2.65f;
-                    float pSSSSS3pppppps = 3.24f;
-                    float pSSSSS4pppppps = 4.21f;
-                    float pSSSSS5pppppps = 5.56f;
-                    float pSSSSS6pppppps = 7.67f;
-                    float bSSSSS1pppppps = 0.332f;
-                    float bSSSSS2pppppps = 0.398f;
-                    float bSSSSS3pppppps = 0.465f;
-                    float bSSSSS4pppppps = 0.531f;
-                    float bSSSSS5pppppps = 0.597f;
-                    float bSSSSS6pppppps = 0.664f;
-                    float sSSSS1pppppps = 2.21f;
-                    float sSSSS2pppppps = 2.65f;
-                    float sSSSS3pppppps = 3.24f;
-                    float sSSSS4pppppps = 4.21f;
-                    float sSSSS5pppppps = 5.56f;
-                    float sSSSS6pppppps = 7.67f;
-                    float ssSSSS1pppppps = 0.08f;
-                    float ssSSSS2pppppps = 0.11f;
-                    float ssSSSS3pppppps = 0.14f;
-                    float ssSSSS4pppppps = 0.17f;
-                    float ssSSSS5pppppps = 0.2f;
-                    float ssSSSS6pppppps = 0.23f;
-                    int NSSSSSpppppps = 2;//灵伙消耗
-                    int i1SSSSSpppppps = 2;//持续时间
-                    int j1SSSSSpppppps = 2;//冷却时间
-                    int mubiao1SSSSSpppppps = 5;//技能攻击目标
-                    int cishu1SSSSSpppppps = 1;//技能连击次数
-                    int mubSSSSSpppppps = 5;//加成目标
-                    skillBaocun(3040007, pSSSSS1pppppps, pSSSSS2pppppps, pSSSSS3pppppps, pSSSSS4pppppps, pSSSSS5pppppps, pSSSSS6pppppps, bSSSSS1pppppps, bSSSSS2pppppps, bSSSSS3pppppps, bSSSSS4pppppps, bSSSSS5pppppps, bSSSSS6pppppps, sSSSS1pppppps, sSSSS2pppppps, sSSSS3pppppps, sSSSS4pppppps, sSSSS5pppppps, sSSSS6pppppps,
-                        ssSSSS1pppppps, ssSSSS2pppppps, ssSSSS3pppppps, ssSSSS4pppppps, ssSSSS5pppppps, ssSSSS6pppppps, NSSSSSpppppps, i1SSSSSpppppps, j1SSSSSpppppps, mubiao1SSSSSpppppps, cishu1SSSSSpppppps, mubSSSSSpppppps);
+                {
+                    float pugong1 = 2.21f;
+                    float pugong2 = 2.65f;
+                    float pugong3 = 3.24f;
+                    float pugong4 = 4.21f;
+                    float pugong5 = 5.56f;
+                    float pugong6 = 7.67f;
+                    float beidong1 = 0.332f;
+                    float beidong2 = 0.398f;
+                    float beidong3 = 0.465f;
+                    float beidong4 = 0.531f;
+                    float beidong5 = 0.597f;
+                    float beidong6 = 0.664f;
+                    float jineng1 = 2.21f;
+                    float jineng2 = 2.65f;
+                    float jineng3 = 3.24f;
+                    float jineng4 = 4.21f;
+                    float jineng5 = 5.56f;
+                    float jineng6 = 7.67f;
+                    float jinengss1 = 0.08f;
+                    float jinengss2 = 0.11f;
+                    float jinengss3 = 0.14f;
+                    float jinengss4 = 0.17f;
+                    float jinengss5 = 0.2f;
+                    float jinengss6 = 0.23f;
+                    int linghuo = 2;//灵伙消耗
+                    int chixu = 2;//持续时间
+                    int lengque = 2;//冷却时间
+                    int mubiao1 = 5;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 5;//加成目标
+                    skillBaocun(3040007, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3040008:
-                    float pSSSSS1ppppppps = 2.21f;
-                    float pSSSSS2ppppppps = 2.65f;
-                    float pSSSSS3ppppppps = 3.24f;
-                    float pSSSSS4ppppppps = 4.21f;
-                    float pSSSSS5ppppppps = 5.56f;
-                    float pSSSSS6ppppppps = 7.67f;
-                    float bSSSSS1ppppppps = 0.005f;
-                    float bSSSSS2ppppppps = 0.008f;
-                    float bSSSSS3ppppppps = 0.011f;
-                    float bSSSSS4ppppppps = 0.014f;
-                    float bSSSSS5ppppppps = 0.017f;
-                    float bSSSSS6ppppppps = 0.02f;
-                    float sSSSS1ppppppps = 3.87f;
-                    float sSSSS2ppppppps = 4.65f;
-                    float sSSSS3ppppppps = 5.67f;
-                    float sSSSS4ppppppps = 7.37f;
-                    float sSSSS5ppppppps = 9.73f;
-                    float sSSSS6ppppppps = 13.42f;
-                    float ssSSSS1ppppppps = 0.066f;
-                    float ssSSSS2ppppppps = 0.08f;
-                    float ssSSSS3ppppppps = 0.097f;
-                    float ssSSSS4ppppppps = 0.126f;
-                    float ssSSSS5ppppppps = 0.167f;
-                    float ssSSSS6ppppppps = 0.23f;
-                    int NSSSSSppppppps = 2;//灵伙消耗
-                    int i1SSSSSppppppps = 2;//持续时间
-                    int j1SSSSSppppppps = 2;//冷却时间
-                    int mubiao1SSSSSppppppps = 5;//技能攻击目标
-                    int cishu1SSSSSppppppps = 1;//技能连击次数
-                    int mubSSSSSppppppps = 5;//加成目标
-                    skillBaocun(3040008, pSSSSS1ppppppps, pSSSSS2ppppppps, pSSSSS3ppppppps, pSSSSS4ppppppps, pSSSSS5ppppppps, pSSSSS6ppppppps, bSSSSS1ppppppps, bSSSSS2ppppppps, bSSSSS3ppppppps, bSSSSS4ppppppps, bSSSSS5ppppppps, bSSSSS6ppppppps, sSSSS1ppppppps, sSSSS2ppppppps, sSSSS3ppppppps, sSSSS4ppppppps, sSSSS5ppppppps, sSSSS6ppppppps,
-                        ssSSSS1ppppppps, ssSSSS2ppppppps, ssSSSS3ppppppps, ssSSSS4ppppppps, ssSSSS5ppppppps, ssSSSS6ppppppps, NSSSSSppppppps, i1SSSSSppppppps, j1SSSSSppppppps, mubiao1SSSSSppppppps, cishu1SSSSSppppppps, mubSSSSSppppppps);
+                {
+                    float pugong1 = 2.21f;
+                    float pugong2 = 2.65f;
+                    float pugong3 = 3.24f;
+                    float pugong4 = 4.21f;
+                    float pugong5 = 5.56f;
+                    float pugong6 = 7.67f;
+                    float beidong1 = 0.005f;
+                    float beidong2 = 0.008f;
+                    float beidong3 = 0.011f;
+                    float beidong4 = 0.014f;
+                    float beidong5 = 0.017f;
+                    float beidong6 = 0.02f;
+                    float jineng1 = 3.87f;
+                    float jineng2 = 4.65f;
+                    float jineng3 = 5.67f;
+                    float jineng4 = 7.37f;
+                    float jineng5 = 9.73f;
+                    float jineng6 = 13.42f;
+                    float jinengss1 = 0.066f;
+                    float jinengss2 = 0.08f;
+                    float jinengss3 = 0.097f;
+                    float jinengss4 = 0.126f;
+                    float jinengss5 = 0.167f;
+                    float jinengss6 = 0.23f;
+                    int linghuo = 2;//灵伙消耗
+                    int chixu = 2;//持续时间
+                    int lengque = 2;//冷却时间
+                    int mubiao1 = 5;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 5;//加成目标
+                    skillBaocun(3040008, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3040009:
-                    float pSSSSS1pppppppps = 2.21f;
-                    float pSSSSS2pppppppps = 2.65f;
-                    float pSSSSS3pppppppps = 3.24f;
-                    float pSSSSS4pppppppps = 4.21f;
-                    float pSSSSS5pppppppps = 5.56f;
-                    float pSSSSS6pppppppps = 7.67f;
-                    float bSSSSS1pppppppps = 0.035f;
-                    float bSSSSS2pppppppps = 0.039f;
-                    float bSSSSS3pppppppps = 0.044f;
-                    float bSSSSS4pppppppps = 0.049f;
-                    float bSSSSS5pppppppps = 0.055f;
-                    float bSSSSS6pppppppps = 0.062f;
-                    float sSSSS1pppppppps = 5.3f;
-                    float sSSSS2pppppppps = 6.36f;
-                    float sSSSS3pppppppps = 7.75f;
-                    float sSSSS4pppppppps = 10.08f;
-                    float sSSSS5pppppppps = 13.3f;
-                    float sSSSS6pppppppps = 18.36f;
-                    float ssSSSS1pppppppps = 0.088f;
-                    float ssSSSS2pppppppps = 0.106f;
-                    float ssSSSS3pppppppps = 0.13f;
-                    float ssSSSS4pppppppps = 0.168f;
-                    float ssSSSS5pppppppps = 0.222f;
-                    float ssSSSS6pppppppps = 0.307f;
-                    int NSSSSSpppppppps = 2;//灵伙消耗
-                    int i1SSSSSpppppppps = 2;//持续时间
-                    int j1SSSSSpppppppps = 2;//冷却时间
-                    int mubiao1SSSSSpppppppps = 5;//技能攻击目标
-                    int cishu1SSSSSpppppppps = 1;//技能连击次数
-                    int mubSSSSSpppppppps = 5;//加成目标
-                    skillBaocun(3040009, pSSSSS1pppppppps, pSSSSS2pppppppps, pSSSSS3pppppppps, pSSSSS4pppppppps, pSSSSS5pppppppps, pSSSSS6pppppppps, bSSSSS1pppppppps, bSSSSS2pppppppps, bSSSSS3pppppppps, bSSSSS4pppppppps, bSSSSS5pppppppps, bSSSSS6pppppppps, sSSSS1pppppppps, sSSSS2pppppppps, sSSSS3pppppppps, sSSSS4pppppppps, sSSSS5pppppppps, sSSSS6pppppppps,
-                        ssSSSS1pppppppps, ssSSSS2pppppppps, ssSSSS3pppppppps, ssSSSS4pppppppps, ssSSSS5pppppppps, ssSSSS6pppppppps, NSSSSSpppppppps, i1SSSSSpppppppps, j1SSSSSpppppppps, mubiao1SSSSSpppppppps, cishu1SSSSSpppppppps, mubSSSSSpppppppps);
+                {
+                    float pugong1 = 2.21f;
+                    float pugong2 = 2.65f;
+                    float pugong3 = 3.24f;
+                    float pugong4 = 4.21f;
+                    float pugong5 = 5.56f;
+                    float pugong6 = 7.67f;
+                    float beidong1 = 0.035f;
+                    float beidong2 = 0.039f;
+                    float beidong3 = 0.044f;
+                    float beidong4 = 0.049f;
+                    float beidong5 = 0.055f;
+                    float beidong6 = 0.062f;
+                    float jineng1 = 5.3f;
+                    float jineng2 = 6.36f;
+                    float jineng3 = 7.75f;
+                    float jineng4 = 10.08f;
+                    float jineng5 = 13.3f;
+                    float jineng6 = 18.36f;
+                    float jinengss1 = 0.088f;
+                    float jinengss2 = 0.106f;
+                    float jinengss3 = 0.13f;
+                    float jinengss4 = 0.168f;
+                    float jinengss5 = 0.222f;
+                    float jinengss6 = 0.307f;
+                    int linghuo = 2;//灵伙消耗
+                    int chixu = 2;//持续时间
+                    int lengque = 2;//冷却时间
+                    int mubiao1 = 5;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 5;//加成目标
+                    skillBaocun(3040009, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3040010:
-                    float pSSSSS1ppppppppps = 2.21f;
-                    float pSSSSS2ppppppppps = 2.65f;
-                    float pSSSSS3ppppppppps = 3.24f;
-                    float pSSSSS4ppppppppps = 4.21f;
-                    float pSSSSS5ppppppppps = 5.56f;
-                    float pSSSSS6ppppppppps = 7.67f;
-                    float bSSSSS1ppppppppps = 0.157f;
-                    float bSSSSS2ppppppppps = 0.188f;
-                    float bSSSSS3ppppppppps = 0.22f;
-                    float bSSSSS4ppppppppps = 0.251f;
-                    float bSSSSS5ppppppppps = 0.282f;
-                    float bSSSSS6ppppppppps = 0.314f;
-                    float sSSSS1ppppppppps = 5.3f;
-                    float sSSSS2ppppppppps = 6.36f;
-                    float sSSSS3ppppppppps = 7.75f;
-                    float sSSSS4ppppppppps = 10.08f;
-                    float sSSSS5ppppppppps = 13.3f;
-                    float sSSSS6ppppppppps = 18.36f;
-                    float ssSSSS1ppppppppps = 0.064f;
-                    float ssSSSS2ppppppppps = 0.076f;
-                    float ssSSSS3ppppppppps = 0.093f;
-                    float ssSSSS4ppppppppps = 0.121f;
-                    float ssSSSS5ppppppppps = 0.16f;
-                    float ssSSSS6ppppppppps = 0.221f;
-                    int NSSSSSppppppppps = 2;//灵伙消耗
-                    int i1SSSSSppppppppps = 2;//持续时间
-                    int j1SSSSSppppppppps = 2;//冷却时间
-                    int mubiao1SSSSSppppppppps = 5;//技能攻击目标
-                    int cishu1SSSSSppppppppps = 1;//技能连击次数
-                    int mubSSSSSppppppppps = 5;//加成目标
-                    skillBaocun(3040010, pSSSSS1ppppppppps, pSSSSS2ppppppppps, pSSSSS3ppppppppps, pSSSSS4ppppppppps, pSSSSS5ppppppppps, pSSSSS6ppppppppps, bSSSSS1ppppppppps, bSSSSS2ppppppppps, bSSSSS3ppppppppps, bSSSSS4ppppppppps, bSSSSS5ppppppppps, bSSSSS6ppppppppps, sSSSS1ppppppppps, sSSSS2ppppppppps, sSSSS3ppppppppps, sSSSS4ppppppppps, sSSSS5ppppppppps, sSSSS6ppppppppps,
-                        ssSSSS1ppppppppps, ssSSSS2ppppppppps, ssSSSS3ppppppppps, ssSSSS4ppppppppps, ssSSSS5ppppppppps, ssSSSS6ppppppppps, NSSSSSppppppppps, i1SSSSSppppppppps, j1SSSSSppppppppps, mubiao1SSSSSppppppppps, cishu1SSSSSppppppppps, mubSSSSSppppppppps);
+                {
+                    float pugong1 = 2.21f;
+                    float pugong2 = 2.65f;
+                    float pugong3 = 3.24f;
+                    float pugong4 = 4.21f;
+                    float pugong5 = 5.56f;
+                    float pugong6 = 7.67f;
+                    float beidong1 = 0.157f;
+                    float beidong2 = 0.188f;
+                    float beidong3 = 0.22f;
+                    float beidong4 = 0.251f;
+                    float beidong5 = 0.282f;
+                    float beidong6 = 0.314f;
+                    float jineng1 = 5.3f;
+                    float jineng2 = 6.36f;
+                    float jineng3 = 7.75f;
+                    float jineng4 = 10.08f;
+                    float jineng5 = 13.3f;
+                    float jineng6 = 18.36f;
+                    float jinengss1 = 0.064f;
+                    float jinengss2 = 0.076f;
+                    float jinengss3 = 0.093f;
+                    float jinengss4 = 0.121f;
+                    float jinengss5 = 0.16f;
+                    float jinengss6 = 0.221f;
+                    int linghuo = 2;//灵伙消耗
+                    int chixu = 2;//持续时间
+                    int lengque = 2;//冷却时间
+                    int mubiao1 = 5;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 5;//加成目标
+                    skillBaocun(3040010, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3040011:
-                    float pSSSSS1pppppppppp = 2.21f;
-                    float pSSSSS2pppppppppp = 2.65f;
-                    float pSSSSS3pppppppppp = 3.24f;
-                    float pSSSSS4pppppppppp = 4.21f;
-                    float pSSSSS5pppppppppp = 5.56f;
-                    float pSSSSS6pppppppppp = 7.67f;
-                    float bSSSSS1pppppppppp = 0.083f;
-                    float bSSSSS2pppppppppp = 0.1f;
-                    float bSSSSS3pppppppppp = 0.116f;
-                    float bSSSSS4pppppppppp = 0.133f;
-                    float bSSSSS5pppppppppp = 0.149f;
-                    float bSSSSS6pppppppppp = 0.166f;
-                    float sSSSS1pppppppppp = 3.98f;
-                    float sSSSS2pppppppppp = 4.78f;
-                    float sSSSS3pppppppppp = 5.83f;
-                    float sSSSS4pppppppppp = 7.58f;
-                    float sSSSS5pppppppppp = 10f;
-                    float sSSSS6pppppppppp = 13.8f;
-                    float ssSSSS1pppppppppp = 0.064f;
-                    float ssSSSS2pppppppppp = 0.076f;
-                    float ssSSSS3pppppppppp = 0.093f;
-                    float ssSSSS4pppppppppp = 0.121f;
-                    float ssSSSS5pppppppppp = 0.16f;
-                    float ssSSSS6pppppppppp = 0.221f;
-                    int NSSSSSpppppppppp = 2;//灵伙消耗
-                    int i1SSSSSpppppppppp = 2;//持续时间
-                    int j1SSSSSpppppppppp = 2;//冷却时间
-                    int mubiao1SSSSSpppppppppp = 1;//技能攻击目标
-                    int cishu1SSSSSpppppppppp = 1;//技能连击次数
-                    int mubSSSSSpppppppppp = 5;//加成目标
-                    skillBaocun(3040011, pSSSSS1pppppppppp, pSSSSS2pppppppppp, pSSSSS3pppppppppp, pSSSSS4pppppppppp, pSSSSS5pppppppppp, pSSSSS6pppppppppp, bSSSSS1pppppppppp, bSSSSS2pppppppppp, bSSSSS3pppppppppp, bSSSSS4pppppppppp, bSSSSS5pppppppppp, bSSSSS6pppppppppp, sSSSS1pppppppppp, sSSSS2pppppppppp, sSSSS3pppppppppp, sSSSS4pppppppppp, sSSSS5pppppppppp, sSSSS6pppppppppp,
-                        ssSSSS1pppppppppp, ssSSSS2pppppppppp, ssSSSS3pppppppppp, ssSSSS4pppppppppp, ssSSSS5pppppppppp, ssSSSS6pppppppppp, NSSSSSpppppppppp, i1SSSSSpppppppppp, j1SSSSSpppppppppp, mubiao1SSSSSpppppppppp, cishu1SSSSSpppppppppp, mubSSSSSpppppppppp);
+                {
+                    float pugong1 = 2.21f;
+                    float pugong2 = 2.65f;
+                    float pugong3 = 3.24f;
+                    float pugong4 = 4.21f;
+                    float pugong5 = 5.56f;
+                    float pugong6 = 7.67f;
+                    float beidong1 = 0.083f;
+                    float beidong2 = 0.1f;
+                    float beidong3 = 0.116f;
+                    float beidong4 = 0.133f;
+                    float beidong5 = 0.149f;
+                    float beidong6 = 0.166f;
+                    float jineng1 = 3.98f;
+                    float jineng2 = 4.78f;
+                    float jineng3 = 5.83f;
+                    float jineng4 = 7.58f;
+                    float jineng5 = 10f;
+                    float jineng6 = 13.8f;
+                    float jinengss1 = 0.064f;
+                    float jinengss2 = 0.076f;
+                    float jinengss3 = 0.093f;
+                    float jinengss4 = 0.121f;
+                    float jinengss5 = 0.16f;
+                    float jinengss6 = 0.221f;
+                    int linghuo = 2;//灵伙消耗
+                    int chixu = 2;//持续时间
+                    int lengque = 2;//冷却时间
+                    int mubiao1 = 1;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 5;//加成目标
+                    skillBaocun(3040011, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
                 case 3040012:
-                    float pSSSSS1ppppppppppp = 2.21f;
-                    float pSSSSS2ppppppppppp = 2.65f;
-                    float pSSSSS3ppppppppppp = 3.24f;
-                    float pSSSSS4ppppppppppp = 4.21f;
-                    float pSSSSS5ppppppppppp = 5.56f;
-                    float pSSSSS6ppppppppppp = 7.67f;
-                    float bSSSSS1ppppppppppp = 0.03f;
-                    float bSSSSS2ppppppppppp = 0.04f;
-                    float bSSSSS3ppppppppppp = 0.05f;
-                    float bSSSSS4ppppppppppp = 0.06f;
-                    float bSSSSS5ppppppppppp = 0.07f;
-                    float bSSSSS6ppppppppppp = 0.08f;
-                    float sSSSS1ppppppppppp = 2.787f;
-                    float sSSSS2ppppppppppp = 3.345f;
-                    float sSSSS3ppppppppppp = 4.08f;
-                    float sSSSS4ppppppppppp = 5.31f;
-                    float sSSSS5ppppppppppp = 7f;
-                    float sSSSS6ppppppppppp = 9.66f;
-                    float ssSSSS1ppppppppppp = 0.119f;
-                    float ssSSSS2ppppppppppp = 0.143f;
-                    float ssSSSS3ppppppppppp = 0.175f;
-                    float ssSSSS4ppppppppppp = 0.227f;
-                    float ssSSSS5ppppppppppp = 0.3f;
-                    float ssSSSS6ppppppppppp = 0.41f;
-                    int NSSSSSppppppppppp = 2;//灵伙消耗
-                    int i1SSSSSppppppppppp = 2;//持续时间
-                    int j1SSSSSppppppppppp = 2;//冷却时间
-                    int mubiao1SSSSSppppppppppp = 1;//技能攻击目标
-                    int cishu1SSSSSppppppppppp = 1;//技能连击次数
-                    int mubSSSSSppppppppppp = 1;//加成目标
-                    skillBaocun(3040012, pSSSSS1ppppppppppp, pSSSSS2ppppppppppp, pSSSSS3ppppppppppp, pSSSSS4ppppppppppp, pSSSSS5ppppppppppp, pSSSSS6ppppppppppp, bSSSSS1ppppppppppp, bSSSSS2ppppppppppp, bSSSSS3ppppppppppp, bSSSSS4ppppppppppp, bSSSSS5ppppppppppp, bSSSSS6ppppppppppp, sSSSS1ppppppppppp, sSSSS2ppppppppppp, sSSSS3ppppppppppp, sSSSS4ppppppppppp, sSSSS5ppppppppppp, sSSSS6ppppppppppp,
-                        ssSSSS1ppppppppppp, ssSSSS2ppppppppppp, ssSSSS3ppppppppppp, ssSSSS4ppppppppppp, ssSSSS5ppppppppppp, ssSSSS6ppppppppppp, NSSSSSppppppppppp, i1SSSSSppppppppppp, j1SSSSSppppppppppp, mubiao1SSSSSppppppppppp, cishu1SSSSSppppppppppp, mubSSSSSppppppppppp);
+                {
+                    float pugong1 = 2.21f;
+                    float pugong2 = 2.65f;
+                    float pugong3 = 3.24f;
+                    float pugong4 = 4.21f;
+                    float pugong5 = 5.56f;
+                    float pugong6 = 7.67f;
+                    float beidong1 = 0.03f;
+                    float beidong2 = 0.04f;
+                    float beidong3 = 0.05f;
+                    float beidong4 = 0.06f;
+                    float beidong5 = 0.07f;
+                    float beidong6 = 0.08f;
+                    float jineng1 = 2.787f;
+                    float jineng2 = 3.345f;
+                    float jineng3 = 4.08f;
+                    float jineng4 = 5.31f;
+                    float jineng5 = 7f;
+                    float jineng6 = 9.66f;
+                    float jinengss1 = 0.119f;
+                    float jinengss2 = 0.143f;
+                    float jinengss3 = 0.175f;
+                    float jinengss4 = 0.227f;
+                    float jinengss5 = 0.3f;
+                    float jinengss6 = 0.41f;
+                    int linghuo = 2;//灵伙消耗
+                    int chixu = 2;//持续时间
+                    int lengque = 2;//冷却时间
+                    int mubiao1 = 1;//技能攻击目标
+                    int cishu1 = 1;//技能连击次数
+                    int mubiao2 = 1;//加成目标
+                    skillBaocun(3040012, pugong1, pugong2, pugong3, pugong4, pugong5, pugong6, beidong1, beidong2, beidong3, beidong4, beidong5, beidong6, jineng1, jineng2, jineng3, jineng4, jineng5, jineng6,
+                        jinengss1, jinengss2, jinengss3, jinengss4, jinengss5, jinengss6, linghuo, chixu, lengque, mubiao1, cishu1, mubiao2);
                     break;
+                }
             }
         }
     }
     /// <summary>
     /// Stores one hero's level 1-6 values under "&lt;heroid&gt;&lt;name&gt;&lt;level&gt;", for
-    /// example "3010001PuGongZhi3" = p3. The integer settings do not depend on level, yet they are
+    /// example "3010001PuGongZhi3" = pugong3. The integer settings do not depend on level, yet they are
     /// written again on each of the six passes with the same values.
     /// </summary>
-    void skillBaocun(int heroid,float p1, float p2, float p3, float p4, float p5, float p6,
-        float b1, float b2, float b3, float b4, float b5, float b6, float s1, float s2, float s3,
-        float s4, float s5, float s6,
-        float ss1, float ss2, float ss3,
-        float ss4, float ss5, float ss6, int N, int i, int j, int mubiao1, int cishu1, int mubiao2)
+    void skillBaocun(int heroid,float pugong1, float pugong2, float pugong3, float pugong4, float pugong5, float pugong6,
+        float beidong1, float beidong2, float beidong3, float beidong4, float beidong5, float beidong6, float jineng1, float jineng2, float jineng3,
+        float jineng4, float jineng5, float jineng6,
+        float jinengss1, float jinengss2, float jinengss3,
+        float jinengss4, float jinengss5, float jinengss6, int linghuo, int chixu, int lengque, int mubiao1, int cishu1, int mubiao2)
     {
         // The loop runs a = 1..6 and maps one-to-one onto the six level parameters. Levels outside
         // 1-6 have no stored values.
         for (int a = 1; a < 7; a++)
         {
 
-            string pPuGongZhi = heroid+"PuGongZhi" + a.ToString();
-            string bbeidongZhi = heroid+"beidongZhi" + a.ToString();
-            string ssjinengZhi = heroid+"jinengZhi" + a.ToString();
-            string sssjinengssZhi = heroid+"jinengssZhi" + a.ToString();
-            PlayerPrefs.SetInt(heroid + "linghuo", N);
-            PlayerPrefs.SetInt(heroid + "skillChixu", i);
-            PlayerPrefs.SetInt(heroid + "skillLengque", j);
+            string pugongKey = heroid+"PuGongZhi" + a.ToString();
+            string beidongKey = heroid+"beidongZhi" + a.ToString();
+            string jinengKey = heroid+"jinengZhi" + a.ToString();
+            string jinengssKey = heroid+"jinengssZhi" + a.ToString();
+            PlayerPrefs.SetInt(heroid + "linghuo", linghuo);
+            PlayerPrefs.SetInt(heroid + "skillChixu", chixu);
+            PlayerPrefs.SetInt(heroid + "skillLengque", lengque);
             PlayerPrefs.SetInt(heroid + "skillMubiao1", mubiao1);
             PlayerPrefs.SetInt(heroid + "skillCishu1", cishu1);
             PlayerPrefs.SetInt(heroid + "skillMubiao2", mubiao2);
             switch (a)
             {
                 case 1:
-                    PlayerPrefs.SetFloat(pPuGongZhi, p1);
-                    PlayerPrefs.SetFloat(bbeidongZhi, b1);
-                    PlayerPrefs.SetFloat(ssjinengZhi, s1);
-                    PlayerPrefs.SetFloat(sssjinengssZhi, ss1);
+                    PlayerPrefs.SetFloat(pugongKey, pugong1);
+                    PlayerPrefs.SetFloat(beidongKey, beidong1);
+                    PlayerPrefs.SetFloat(jinengKey, jineng1);
+                    PlayerPrefs.SetFloat(jinengssKey, jinengss1);
                     break;
                 case 2:
-                    PlayerPrefs.SetFloat(pPuGongZhi, p2);
-                    PlayerPrefs.SetFloat(bbeidongZhi, b2);
-                    PlayerPrefs.SetFloat(ssjinengZhi, s2);
-                    PlayerPrefs.SetFloat(sssjinengssZhi, ss2);
+                    PlayerPrefs.SetFloat(pugongKey, pugong2);
+                    PlayerPrefs.SetFloat(beidongKey, beidong2);
+                    PlayerPrefs.SetFloat(jinengKey, jineng2);
+                    PlayerPrefs.SetFloat(jinengssKey, jinengss2);
                     break;
                 case 3:
-                    PlayerPrefs.SetFloat(pPuGongZhi, p3);
-                    PlayerPrefs.SetFloat(bbeidongZhi, b3);
-                    PlayerPrefs.SetFloat(ssjinengZhi, s3);
-                    PlayerPrefs.SetFloat(sssjinengssZhi, ss3);
+                    PlayerPrefs.SetFloat(pugongKey, pugong3);
+                    PlayerPrefs.SetFloat(beidongKey, beidong3);
+                    PlayerPrefs.SetFloat(jinengKey, jineng3);
+                    PlayerPrefs.SetFloat(jinengssKey, jinengss3);
                     break;
                 case 4:
-                    PlayerPrefs.SetFloat(pPuGongZhi, p4);
-                    PlayerPrefs.SetFloat(bbeidongZhi, b4);
-                    PlayerPrefs.SetFloat(ssjinengZhi, s4);
-                    PlayerPrefs.SetFloat(sssjinengssZhi, ss4);
+                    PlayerPrefs.SetFloat(pugongKey, pugong4);
+                    PlayerPrefs.SetFloat(beidongKey, beidong4);
+                    PlayerPrefs.SetFloat(jinengKey, jineng4);
+                    PlayerPrefs.SetFloat(jinengssKey, jinengss4);
                     break;
                 case 5:
-                    PlayerPrefs.SetFloat(pPuGongZhi, p5);
-                    PlayerPrefs.SetFloat(bbeidongZhi, b5);
-                    PlayerPrefs.SetFloat(ssjinengZhi, s5);
-                    PlayerPrefs.SetFloat(sssjinengssZhi, ss5);
+                    PlayerPrefs.SetFloat(pugongKey, pugong5);
+                    PlayerPrefs.SetFloat(beidongKey, beidong5);
+                    PlayerPrefs.SetFloat(jinengKey, jineng5);
+                    PlayerPrefs.SetFloat(jinengssKey, jinengss5);
                     break;
                 case 6:
-                    PlayerPrefs.SetFloat(pPuGongZhi, p6);
-                    PlayerPrefs.SetFloat(bbeidongZhi, b6);
-                    PlayerPrefs.SetFloat(ssjinengZhi, s6);
-                    PlayerPrefs.SetFloat(sssjinengssZhi, ss6);
+                    PlayerPrefs.SetFloat(pugongKey, pugong6);
+                    PlayerPrefs.SetFloat(beidongKey, beidong6);
+                    PlayerPrefs.SetFloat(jinengKey, jineng6);
+                    PlayerPrefs.SetFloat(jinengssKey, jinengss6);
                     break;
             }
         }
