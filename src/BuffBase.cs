@@ -402,13 +402,13 @@ public class BuffBase : MonoBehaviour
                     break;
                 case 2000023:
                     //如果自己方
-                    int enengShu = 0;
+                    int nengliangShu = 0;
                     if (shijiafang.GetComponent<HeroShuXing>().tawei < 5)
                     {
                         ZhanDou.zhandouScrips.linghuo += (int)shijiafang.GetComponent<HeroShuXing>().beidongxiaoguo;
-                        // enengShu counts the energy granted and is used only for the floating
+                        // nengliangShu counts the energy granted and is used only for the floating
                         // label.
-                        enengShu += (int)shijiafang.GetComponent<HeroShuXing>().beidongxiaoguo;
+                        nengliangShu += (int)shijiafang.GetComponent<HeroShuXing>().beidongxiaoguo;
                         int xingjilv = shijiafang.GetComponent<HeroShuXing>().xingji;
                         // A roll from 1 to 100 is compared with a strict less-than. The chance of
                         // one extra energy is 19% at star 2, 39% at star 3, 59% at star 4, 79% at
@@ -420,7 +420,7 @@ public class BuffBase : MonoBehaviour
                                 if (roll < 20)
                                 {
                                     ZhanDou.zhandouScrips.linghuo +=1;
-                                    enengShu ++;
+                                    nengliangShu ++;
                                 }
 
                                 break;
@@ -428,7 +428,7 @@ public class BuffBase : MonoBehaviour
                                 if (roll < 40)
                                 {
                                     ZhanDou.zhandouScrips.linghuo +=1;
-                                    enengShu ++;
+                                    nengliangShu ++;
                                 }
 
                                 break;
@@ -436,7 +436,7 @@ public class BuffBase : MonoBehaviour
                                 if (roll < 60)
                                 {
                                     ZhanDou.zhandouScrips.linghuo +=1;
-                                    enengShu ++;
+                                    nengliangShu ++;
                                 }
 
                                 break;
@@ -444,7 +444,7 @@ public class BuffBase : MonoBehaviour
                                 if (roll < 80)
                                 {
                                     ZhanDou.zhandouScrips.linghuo += 1;
-                                    enengShu ++;
+                                    nengliangShu ++;
                                 }
 
                                 break;
@@ -452,7 +452,7 @@ public class BuffBase : MonoBehaviour
                                 if (roll < 100)
                                 {
                                     ZhanDou.zhandouScrips.linghuo +=1;
-                                    enengShu ++;
+                                    nengliangShu ++;
                                 }
 
                                 break;
@@ -467,7 +467,7 @@ public class BuffBase : MonoBehaviour
                     else
                     {
                         ZhanDou.zhandouScrips.linghuoDiRen += (int)shijiafang.GetComponent<HeroShuXing>().beidongxiaoguo;
-                        enengShu += (int)shijiafang.GetComponent<HeroShuXing>().beidongxiaoguo;
+                        nengliangShu += (int)shijiafang.GetComponent<HeroShuXing>().beidongxiaoguo;
 
                         int xingjilv = shijiafang.GetComponent<HeroShuXing>().xingji;
                         int roll = Random.Range(1, 101);
@@ -477,7 +477,7 @@ public class BuffBase : MonoBehaviour
                                 if (roll < 20)
                                 {
                                     ZhanDou.zhandouScrips.linghuoDiRen += 1;
-                                    enengShu ++;
+                                    nengliangShu ++;
                                 }
 
                                 break;
@@ -485,7 +485,7 @@ public class BuffBase : MonoBehaviour
                                 if (roll < 40)
                                 {
                                     ZhanDou.zhandouScrips.linghuoDiRen += 1;
-                                    enengShu++;
+                                    nengliangShu++;
                                 }
 
                                 break;
@@ -493,7 +493,7 @@ public class BuffBase : MonoBehaviour
                                 if (roll < 60)
                                 {
                                     ZhanDou.zhandouScrips.linghuoDiRen += 1;
-                                    enengShu++;
+                                    nengliangShu++;
                                 }
 
                                 break;
@@ -501,7 +501,7 @@ public class BuffBase : MonoBehaviour
                                 if (roll < 80)
                                 {
                                     ZhanDou.zhandouScrips.linghuoDiRen += 1;
-                                    enengShu++;
+                                    nengliangShu++;
                                 }
 
                                 break;
@@ -509,7 +509,7 @@ public class BuffBase : MonoBehaviour
                                 if (roll < 100)
                                 {
                                     ZhanDou.zhandouScrips.linghuoDiRen += 1;
-                                    enengShu++;
+                                    nengliangShu++;
                                 }
                                 break;
                         }
@@ -520,7 +520,7 @@ public class BuffBase : MonoBehaviour
                         }
                         ZhanDou.zhandouScrips.LinghuoGengxin(shijiafang.GetComponent<HeroShuXing>().tawei, ZhanDou.zhandouScrips.linghuoDiRen - (int)shijiafang.GetComponent<HeroShuXing>().beidongxiaoguo, ZhanDou.zhandouScrips.linghuoDiRen, true, 1);
                     }
-                    ShangHaiDongHua.shanghaidonghua.ZhuangtaiXianshi(Gobj.GetComponent<HeroShuXing>().tawei, 2, "能量+" +enengShu);
+                    ShangHaiDongHua.shanghaidonghua.ZhuangtaiXianshi(Gobj.GetComponent<HeroShuXing>().tawei, 2, "能量+" +nengliangShu);
                     break;
                 case 2000024:
                     //如果自己方
