@@ -232,36 +232,36 @@ public class JieMian : MonoBehaviour {
     {
         // Offline time is turned into a count of 5-second ticks. For example, 1 hour is 3600 s,
         // which gives 720 ticks.
-        int ss = tian * 24 * 60 * 60 + shi * 3600 + fen * 60 + miao;
-        ss = ss / 5;
-        print("次数为" + ss);
+        int cishu = tian * 24 * 60 * 60 + shi * 3600 + fen * 60 + miao;
+        cishu = cishu / 5;
+        print("次数为" + cishu);
         print(jiemian.jiangliZuiDaCishu);
         // The tick count is capped at jiangliZuiDaCishu, which Awake sets to 8640. At 5 s per tick
         // that is 12 hours, so offline time past 12 hours adds nothing.
-        if (ss >= jiangliZuiDaCishu)
+        if (cishu >= jiangliZuiDaCishu)
         {
             jiangliDangQianJinDu = jiangliZuiDaCishu;
         }
         else
         {
-            jiangliDangQianJinDu = ss;
+            jiangliDangQianJinDu = cishu;
         }
         print(jiangliDangQianJinDu / jiangliZuiDaCishu);
         print(jiangliDangQianJinDu);
         print(jiangliZuiDaCishu);
-        // jb is the fill ratio from 0 to 1 for both progress images. It is a float division, so
+        // jinduBi is the fill ratio from 0 to 1 for both progress images. It is a float division, so
         // partial progress shows partially.
-        float jb = jiangliDangQianJinDu / jiangliZuiDaCishu;
-        print("xxx" + jb);
-        //计算出金币数量
-        float jinbkx = ShuXingDuQu.shuxingduqu.PutongGuanqiaChixuJiangliDuqu(1) * jiangliDangQianJinDu / 12;
+        float jinduBi = jiangliDangQianJinDu / jiangliZuiDaCishu;
+        print("xxx" + jinduBi);
+        //计算出经验数量
+        float jingyanShu = ShuXingDuQu.shuxingduqu.PutongGuanqiaChixuJiangliDuqu(1) * jiangliDangQianJinDu / 12;
         // The +1 after truncation means the payout is at least 1 even when zero ticks have passed.
-        guajiJiangliIntS[0] = (int)jinbkx + 1;
+        guajiJiangliIntS[0] = (int)jingyanShu + 1;
         jiangliLeiImages[0].sprite = ZhanDouChuShi1.zhandoushuchuScipts.jianglisprites[0];
         jiangliShuTexts[0].text = guajiJiangliIntS[0] + "";
-        //计算出钻石数量
-        float zuanShiShu = ShuXingDuQu.shuxingduqu.PutongGuanqiaChixuJiangliDuqu(2) * jiangliDangQianJinDu / 12;
-        guajiJiangliIntS[1] = (int)zuanShiShu + 1;
+        //计算出金币数量
+        float jinbiShu = ShuXingDuQu.shuxingduqu.PutongGuanqiaChixuJiangliDuqu(2) * jiangliDangQianJinDu / 12;
+        guajiJiangliIntS[1] = (int)jinbiShu + 1;
         jiangliLeiImages[1].sprite = ZhanDouChuShi1.zhandoushuchuScipts.jianglisprites[1];
         jiangliShuTexts[1].text = guajiJiangliIntS[1] + "";
         //计算出装备碎片数量
@@ -325,8 +325,8 @@ public class JieMian : MonoBehaviour {
         print("3星装备为" + level3);
         print("2星装备为" + level2);
         print("1星装备为" + level1);
-        jiangliJinDuSlider.fillAmount = jb;
-        jianglijinduImage1.fillAmount = jb;
+        jiangliJinDuSlider.fillAmount = jinduBi;
+        jianglijinduImage1.fillAmount = jinduBi;
         // The gear selection screen is refreshed after the preview is built, so it reflects the
         // current state.
         ZhuangBeiXuanZeJieMian.zhuangbeiXuanzeJiemian.ChongxinGengxin();
@@ -368,7 +368,7 @@ public class JieMian : MonoBehaviour {
         // The gear grant runs as a coroutine that reads guajijiangliWupinShus after a delay. The
         // doubled counts must stay in place until it finishes.
         StartCoroutine(lingquzb());
-        // Six rows are animated: gold, diamonds, fragments, then the three gear tiers. The type
+        // Six rows are animated: experience, gold, gear shards, then the three gear tiers. The type
         // codes 1, 2, 5, 6, 7 and 8 are passed through to HuoBiTiaoChu.
         HuobiHuodeD(1, guajiJiangliIntS[0], 2, guajiJiangliIntS[1], 5, guajiJiangliIntS[2], 6, guajijiangliWupinShus[0], 7, guajijiangliWupinShus[1], 8, guajijiangliWupinShus[2], 6);
         // The flag is cleared after payout so the next claim is single unless doubling is chosen
@@ -726,54 +726,54 @@ public class JieMian : MonoBehaviour {
             // shangzhenScript, which places it in the first free slot.
             if (i == 0)
             {
-                int ss0 = PlayerPrefs.GetInt("tawei" + i + "Zhandou");
-                print(ss0);
-                if (ss0 > 0)
+                int heroID = PlayerPrefs.GetInt("tawei" + i + "Zhandou");
+                print(heroID);
+                if (heroID > 0)
                 {
-                    dianjiTiaoZHeroID = ss0;
+                    dianjiTiaoZHeroID = heroID;
                     shangzhenScript();
                 }
 
             }
             else if (i == 1)
             {
-                int ss1 = PlayerPrefs.GetInt("tawei" + i + "Zhandou");
-                print(ss1);
-                if (ss1 > 0)
+                int heroID = PlayerPrefs.GetInt("tawei" + i + "Zhandou");
+                print(heroID);
+                if (heroID > 0)
                 {
-                    dianjiTiaoZHeroID = ss1;
+                    dianjiTiaoZHeroID = heroID;
                     shangzhenScript();
                 }
 
             }
             else if (i == 2)
             {
-                int ss2 = PlayerPrefs.GetInt("tawei" + i + "Zhandou");
-                print(ss2);
-                if (ss2 > 0)
+                int heroID = PlayerPrefs.GetInt("tawei" + i + "Zhandou");
+                print(heroID);
+                if (heroID > 0)
                 {
-                    dianjiTiaoZHeroID = ss2;
+                    dianjiTiaoZHeroID = heroID;
                     shangzhenScript();
                 }
             }
             else if (i == 3)
             {
-                int ss3 = PlayerPrefs.GetInt("tawei" + i + "Zhandou");
-                print(ss3);
-                if (ss3 > 0)
+                int heroID = PlayerPrefs.GetInt("tawei" + i + "Zhandou");
+                print(heroID);
+                if (heroID > 0)
                 {
-                    dianjiTiaoZHeroID = ss3;
+                    dianjiTiaoZHeroID = heroID;
                     shangzhenScript();
                 }
 
             }
             else if (i == 4)
             {
-                int ss4 = PlayerPrefs.GetInt("tawei" + i + "Zhandou");
-                print(ss4);
-                if (ss4 > 0)
+                int heroID = PlayerPrefs.GetInt("tawei" + i + "Zhandou");
+                print(heroID);
+                if (heroID > 0)
                 {
-                    dianjiTiaoZHeroID = ss4;
+                    dianjiTiaoZHeroID = heroID;
                     shangzhenScript();
                 }
 
@@ -1144,82 +1144,82 @@ public class JieMian : MonoBehaviour {
     /// offset pairs. Any other value leaves the icons as they were. imagexx needs at least 6
     /// entries.
     /// </summary>
-    public void TaWeiZBXingJiZhengli(Image[] imagexx, int xingji)
+    public void TaWeiZBXingJiZhengli(Image[] xingjiImages, int xingji)
     {
         switch (xingji)
         {
             case 1:
-                imagexx[0].gameObject.SetActive(true);
-                imagexx[1].gameObject.SetActive(false);
-                imagexx[2].gameObject.SetActive(false);
-                imagexx[3].gameObject.SetActive(false);
-                imagexx[4].gameObject.SetActive(false);
-                imagexx[5].gameObject.SetActive(false);
-                imagexx[0].GetComponent<RectTransform>().anchoredPosition = new Vector2(0f, -22f);
+                xingjiImages[0].gameObject.SetActive(true);
+                xingjiImages[1].gameObject.SetActive(false);
+                xingjiImages[2].gameObject.SetActive(false);
+                xingjiImages[3].gameObject.SetActive(false);
+                xingjiImages[4].gameObject.SetActive(false);
+                xingjiImages[5].gameObject.SetActive(false);
+                xingjiImages[0].GetComponent<RectTransform>().anchoredPosition = new Vector2(0f, -22f);
 
                 break;
             case 2:
-                imagexx[0].gameObject.SetActive(true);
-                imagexx[1].gameObject.SetActive(true);
-                imagexx[2].gameObject.SetActive(false);
-                imagexx[3].gameObject.SetActive(false);
-                imagexx[4].gameObject.SetActive(false);
-                imagexx[5].gameObject.SetActive(false);
-                imagexx[0].GetComponent<RectTransform>().anchoredPosition = new Vector2(-4f, -22f);
-                imagexx[1].GetComponent<RectTransform>().anchoredPosition = new Vector2(5f, -22f);
+                xingjiImages[0].gameObject.SetActive(true);
+                xingjiImages[1].gameObject.SetActive(true);
+                xingjiImages[2].gameObject.SetActive(false);
+                xingjiImages[3].gameObject.SetActive(false);
+                xingjiImages[4].gameObject.SetActive(false);
+                xingjiImages[5].gameObject.SetActive(false);
+                xingjiImages[0].GetComponent<RectTransform>().anchoredPosition = new Vector2(-4f, -22f);
+                xingjiImages[1].GetComponent<RectTransform>().anchoredPosition = new Vector2(5f, -22f);
 
                 break;
             case 3:
-                imagexx[0].gameObject.SetActive(true);
-                imagexx[1].gameObject.SetActive(true);
-                imagexx[2].gameObject.SetActive(true);
-                imagexx[3].gameObject.SetActive(false);
-                imagexx[4].gameObject.SetActive(false);
-                imagexx[5].gameObject.SetActive(false);
-                imagexx[0].GetComponent<RectTransform>().anchoredPosition = new Vector2(0f, -22f);
-                imagexx[1].GetComponent<RectTransform>().anchoredPosition = new Vector2(-9f, -22f);
-                imagexx[2].GetComponent<RectTransform>().anchoredPosition = new Vector2(9f, -22f);
+                xingjiImages[0].gameObject.SetActive(true);
+                xingjiImages[1].gameObject.SetActive(true);
+                xingjiImages[2].gameObject.SetActive(true);
+                xingjiImages[3].gameObject.SetActive(false);
+                xingjiImages[4].gameObject.SetActive(false);
+                xingjiImages[5].gameObject.SetActive(false);
+                xingjiImages[0].GetComponent<RectTransform>().anchoredPosition = new Vector2(0f, -22f);
+                xingjiImages[1].GetComponent<RectTransform>().anchoredPosition = new Vector2(-9f, -22f);
+                xingjiImages[2].GetComponent<RectTransform>().anchoredPosition = new Vector2(9f, -22f);
                 break;
             case 4:
-                imagexx[0].gameObject.SetActive(true);
-                imagexx[1].gameObject.SetActive(true);
-                imagexx[2].gameObject.SetActive(true);
-                imagexx[3].gameObject.SetActive(true);
-                imagexx[4].gameObject.SetActive(false);
-                imagexx[5].gameObject.SetActive(false);
-                imagexx[0].GetComponent<RectTransform>().anchoredPosition = new Vector2(-4f, -22f);
-                imagexx[1].GetComponent<RectTransform>().anchoredPosition = new Vector2(5f, -22f);
-                imagexx[2].GetComponent<RectTransform>().anchoredPosition = new Vector2(-13f, -22f);
-                imagexx[3].GetComponent<RectTransform>().anchoredPosition = new Vector2(14f, -22f);
+                xingjiImages[0].gameObject.SetActive(true);
+                xingjiImages[1].gameObject.SetActive(true);
+                xingjiImages[2].gameObject.SetActive(true);
+                xingjiImages[3].gameObject.SetActive(true);
+                xingjiImages[4].gameObject.SetActive(false);
+                xingjiImages[5].gameObject.SetActive(false);
+                xingjiImages[0].GetComponent<RectTransform>().anchoredPosition = new Vector2(-4f, -22f);
+                xingjiImages[1].GetComponent<RectTransform>().anchoredPosition = new Vector2(5f, -22f);
+                xingjiImages[2].GetComponent<RectTransform>().anchoredPosition = new Vector2(-13f, -22f);
+                xingjiImages[3].GetComponent<RectTransform>().anchoredPosition = new Vector2(14f, -22f);
 
                 break;
             case 5:
-                imagexx[0].gameObject.SetActive(true);
-                imagexx[1].gameObject.SetActive(true);
-                imagexx[2].gameObject.SetActive(true);
-                imagexx[3].gameObject.SetActive(true);
-                imagexx[4].gameObject.SetActive(true);
-                imagexx[5].gameObject.SetActive(false);
-                imagexx[0].GetComponent<RectTransform>().anchoredPosition = new Vector2(0f, -22f);
-                imagexx[1].GetComponent<RectTransform>().anchoredPosition = new Vector2(-9f, -22f);
-                imagexx[2].GetComponent<RectTransform>().anchoredPosition = new Vector2(9f, -22f);
-                imagexx[3].GetComponent<RectTransform>().anchoredPosition = new Vector2(-18f, -22f);
-                imagexx[4].GetComponent<RectTransform>().anchoredPosition = new Vector2(18f, -22f);
+                xingjiImages[0].gameObject.SetActive(true);
+                xingjiImages[1].gameObject.SetActive(true);
+                xingjiImages[2].gameObject.SetActive(true);
+                xingjiImages[3].gameObject.SetActive(true);
+                xingjiImages[4].gameObject.SetActive(true);
+                xingjiImages[5].gameObject.SetActive(false);
+                xingjiImages[0].GetComponent<RectTransform>().anchoredPosition = new Vector2(0f, -22f);
+                xingjiImages[1].GetComponent<RectTransform>().anchoredPosition = new Vector2(-9f, -22f);
+                xingjiImages[2].GetComponent<RectTransform>().anchoredPosition = new Vector2(9f, -22f);
+                xingjiImages[3].GetComponent<RectTransform>().anchoredPosition = new Vector2(-18f, -22f);
+                xingjiImages[4].GetComponent<RectTransform>().anchoredPosition = new Vector2(18f, -22f);
 
                 break;
             case 6:
-                imagexx[0].gameObject.SetActive(true);
-                imagexx[1].gameObject.SetActive(true);
-                imagexx[2].gameObject.SetActive(true);
-                imagexx[3].gameObject.SetActive(true);
-                imagexx[4].gameObject.SetActive(true);
-                imagexx[5].gameObject.SetActive(true);
-                imagexx[0].GetComponent<RectTransform>().anchoredPosition = new Vector2(-4f, -22f);
-                imagexx[1].GetComponent<RectTransform>().anchoredPosition = new Vector2(5f, -22f);
-                imagexx[2].GetComponent<RectTransform>().anchoredPosition = new Vector2(-13f, -22f);
-                imagexx[3].GetComponent<RectTransform>().anchoredPosition = new Vector2(14f, -22f);
-                imagexx[4].GetComponent<RectTransform>().anchoredPosition = new Vector2(-22f, -22f);
-                imagexx[5].GetComponent<RectTransform>().anchoredPosition = new Vector2(23f, -22f);
+                xingjiImages[0].gameObject.SetActive(true);
+                xingjiImages[1].gameObject.SetActive(true);
+                xingjiImages[2].gameObject.SetActive(true);
+                xingjiImages[3].gameObject.SetActive(true);
+                xingjiImages[4].gameObject.SetActive(true);
+                xingjiImages[5].gameObject.SetActive(true);
+                xingjiImages[0].GetComponent<RectTransform>().anchoredPosition = new Vector2(-4f, -22f);
+                xingjiImages[1].GetComponent<RectTransform>().anchoredPosition = new Vector2(5f, -22f);
+                xingjiImages[2].GetComponent<RectTransform>().anchoredPosition = new Vector2(-13f, -22f);
+                xingjiImages[3].GetComponent<RectTransform>().anchoredPosition = new Vector2(14f, -22f);
+                xingjiImages[4].GetComponent<RectTransform>().anchoredPosition = new Vector2(-22f, -22f);
+                xingjiImages[5].GetComponent<RectTransform>().anchoredPosition = new Vector2(23f, -22f);
                 break;
             default:
                 break;
@@ -1354,8 +1354,8 @@ public class JieMian : MonoBehaviour {
     public void LevelHero0()
     {
         //先判断等级合适吗
-        int ss = ShuXingDuQu.shuxingduqu.JinBiYongyou();
-        if (ss >= ShuXingDuQu.shuxingduqu.UPJinBiChushiDuqu(Tawei, 0, 0))
+        int yongyouJinbi = ShuXingDuQu.shuxingduqu.JinBiYongyou();
+        if (yongyouJinbi >= ShuXingDuQu.shuxingduqu.UPJinBiChushiDuqu(Tawei, 0, 0))
         {
             // A hero's level may not go past the player's level.
             if (ShuXingDuQu.shuxingduqu.TaweiLevelDuqu(Tawei) < ShuXingDuQu.shuxingduqu.PlayerLevelDuqu())
@@ -1370,7 +1370,7 @@ public class JieMian : MonoBehaviour {
                 ShuXingDuQu.shuxingduqu.TaweiLevelChengjiuBaocun();
                 ShuXingDuQu.shuxingduqu.TaweiLevelBaoCun(Tawei);
                 StartCoroutine(BaocunShengjiShuXingHeroFlt());
-                print(ss);
+                print(yongyouJinbi);
                 LevelOKDonghua();
                 TaweiJiemianGengxin(Tawei);
 
@@ -1392,11 +1392,11 @@ public class JieMian : MonoBehaviour {
        //应在装备功能开启后开启
         if (ShuXingDuQu.shuxingduqu.PlayerLevelDuqu() >= 20)
         {
-            int ss = ShuXingDuQu.shuxingduqu.JinBiYongyou();
+            int yongyouJinbi = ShuXingDuQu.shuxingduqu.JinBiYongyou();
             // All five gear slots are charged and levelled as one action. The total cost is
             // checked once before any deduction.
-            int xx = ShuXingDuQu.shuxingduqu.UPJinBiChushiDuqu(Tawei, 1, 1) + ShuXingDuQu.shuxingduqu.UPJinBiChushiDuqu(Tawei, 1, 2) + ShuXingDuQu.shuxingduqu.UPJinBiChushiDuqu(Tawei, 1, 3) + ShuXingDuQu.shuxingduqu.UPJinBiChushiDuqu(Tawei, 1, 4) + ShuXingDuQu.shuxingduqu.UPJinBiChushiDuqu(Tawei, 1, 5);
-            if (ss >= xx)
+            int xiaohaoJinbi = ShuXingDuQu.shuxingduqu.UPJinBiChushiDuqu(Tawei, 1, 1) + ShuXingDuQu.shuxingduqu.UPJinBiChushiDuqu(Tawei, 1, 2) + ShuXingDuQu.shuxingduqu.UPJinBiChushiDuqu(Tawei, 1, 3) + ShuXingDuQu.shuxingduqu.UPJinBiChushiDuqu(Tawei, 1, 4) + ShuXingDuQu.shuxingduqu.UPJinBiChushiDuqu(Tawei, 1, 5);
+            if (yongyouJinbi >= xiaohaoJinbi)
             {
                 ShuXingDuQu.shuxingduqu.JinBiBaoCun(-ShuXingDuQu.shuxingduqu.UPJinBiChushiDuqu(Tawei, 1, 1) - ShuXingDuQu.shuxingduqu.UPJinBiChushiDuqu(Tawei, 1, 2) - ShuXingDuQu.shuxingduqu.UPJinBiChushiDuqu(Tawei, 1, 3) - ShuXingDuQu.shuxingduqu.UPJinBiChushiDuqu(Tawei, 1, 4) - ShuXingDuQu.shuxingduqu.UPJinBiChushiDuqu(Tawei, 1, 5));
                 shengjiYuanShuxingFlts[0] = (int)ShuXingDuQu.shuxingduqu.HPZongDuqu(ShuXingDuQu.shuxingduqu.TaweiHeroDuqu(Tawei), Tawei);
@@ -1461,16 +1461,16 @@ public class JieMian : MonoBehaviour {
     }
     public string textZhunaZhengFu(int x)
     {
-        string  ssm;
+        string  zhengfuText;
         if (x >= 0)
         {
-            ssm = "+" + x;
+            zhengfuText = "+" + x;
         }
         else
         {
-            ssm = "-" + (-x);
+            zhengfuText = "-" + (-x);
         }
-        return ssm;
+        return zhengfuText;
     }
     IEnumerator BaocunShengjiShuXingHeroFlt()
     {
@@ -1556,7 +1556,7 @@ public class JieMian : MonoBehaviour {
 
         if (ShuXingDuQu.shuxingduqu.YongyouHero(dianjiTiaoZHeroID) == 1)
         {
-            bool xxx = true;
+            bool quanMan = true;
             for (int i = 0; i < taweiImages.Length; i++)
             {
                 // Only the first free slot is used. The break means a new hero never fills a later
@@ -1580,7 +1580,7 @@ public class JieMian : MonoBehaviour {
                                 heroYuzhiGOBS[i].GetComponent<HeroShuXing>().Sliders.gameObject.SetActive(false);
                                 YinXiao.yinxiaoScipts.YinxiaoBofang(1);
                                 print("上阵了" + dianjiTiaoZHeroID);
-                                xxx = false;
+                                quanMan = false;
                             }
                         }
 
@@ -1589,8 +1589,8 @@ public class JieMian : MonoBehaviour {
                 }
             }
 
-            // xxx stays true only when no free slot was found, meaning all five are filled.
-            if (xxx)
+            // quanMan stays true only when no free slot was found, meaning all five are filled.
+            if (quanMan)
             {
                 TiShiXianShi("已满员，请先下阵至少1个召唤兽");
             }
@@ -1800,9 +1800,9 @@ public class JieMian : MonoBehaviour {
             {
                 if (j > 0 && heroIDYongyou[j] >= heroIDYongyou[j - 1])
                 {
-                    int qw = heroIDYongyou[j - 1];
+                    int jiaohuanID = heroIDYongyou[j - 1];
                     heroIDYongyou[j - 1] = heroIDYongyou[j];
-                    heroIDYongyou[j] = qw;
+                    heroIDYongyou[j] = jiaohuanID;
                 }
             }
         }
@@ -1813,9 +1813,9 @@ public class JieMian : MonoBehaviour {
             {
                 if (j > 0 && heroIDWeiyongyou[j] >= heroIDWeiyongyou[j - 1])
                 {
-                    int qw = heroIDWeiyongyou[j - 1];
+                    int jiaohuanID = heroIDWeiyongyou[j - 1];
                     heroIDWeiyongyou[j - 1] = heroIDWeiyongyou[j];
-                    heroIDWeiyongyou[j] = qw;
+                    heroIDWeiyongyou[j] = jiaohuanID;
                 }
             }
         }
@@ -1824,7 +1824,7 @@ public class JieMian : MonoBehaviour {
         {
             for (int b = 0; b < heroIDAll.Length; b++)
             {
-                int ssss = 0;
+                int pinzhi = 0;
                 if (heroIDYongyou[i] == heroIDAll[b])
                 {
                     yuzhiYXTZS[i].GetComponent<BiaoQian>().heroImage.sprite = heroSprite[b];
@@ -1833,11 +1833,11 @@ public class JieMian : MonoBehaviour {
                     {
                         if (TaWei.taweiScipts.heroPrefs[m].GetComponent<HeroShuXing>().heroid == yuzhiYXTZS[i].gameObject.GetComponent<BiaoQian>().biaoqian)
                         {
-                            ssss = TaWei.taweiScipts.heroPrefs[m].GetComponent<HeroShuXing>().pinzhi;
+                            pinzhi = TaWei.taweiScipts.heroPrefs[m].GetComponent<HeroShuXing>().pinzhi;
                             break;
                         }
                     }
-                    yuzhiYXTZS[i].gameObject.GetComponent<BiaoQian>().XingJiZhengli(ShuXingDuQu.shuxingduqu.xingjiDuqu(yuzhiYXTZS[i].gameObject.GetComponent<BiaoQian>().biaoqian), ssss);
+                    yuzhiYXTZS[i].gameObject.GetComponent<BiaoQian>().XingJiZhengli(ShuXingDuQu.shuxingduqu.xingjiDuqu(yuzhiYXTZS[i].gameObject.GetComponent<BiaoQian>().biaoqian), pinzhi);
                     yuzhiYXTZS[i].GetComponent<BiaoQian>().weiyongyouGOB.SetActive(false);
                 }
             }
@@ -1847,7 +1847,7 @@ public class JieMian : MonoBehaviour {
         {
             for (int d = 0; d < heroIDAll.Length; d++)
             {
-                int ff = 0;
+                int pinzhi = 0;
                 if (heroIDWeiyongyou[a - heroIDYongyou.Length] == heroIDAll[d])
                 {
                     yuzhiYXTZS[a].gameObject.GetComponent<BiaoQian>().biaoqian = heroIDAll[d];
@@ -1856,11 +1856,11 @@ public class JieMian : MonoBehaviour {
                     {
                         if (TaWei.taweiScipts.heroPrefs[m].GetComponent<HeroShuXing>().heroid == yuzhiYXTZS[a].gameObject.GetComponent<BiaoQian>().biaoqian)
                         {
-                            ff = TaWei.taweiScipts.heroPrefs[m].GetComponent<HeroShuXing>().pinzhi;
+                            pinzhi = TaWei.taweiScipts.heroPrefs[m].GetComponent<HeroShuXing>().pinzhi;
                             break;
                         }
                     }
-                    yuzhiYXTZS[a].gameObject.GetComponent<BiaoQian>().XingJiZhengli(ShuXingDuQu.shuxingduqu.xingjiDuqu(yuzhiYXTZS[a].gameObject.GetComponent<BiaoQian>().biaoqian), ff);
+                    yuzhiYXTZS[a].gameObject.GetComponent<BiaoQian>().XingJiZhengli(ShuXingDuQu.shuxingduqu.xingjiDuqu(yuzhiYXTZS[a].gameObject.GetComponent<BiaoQian>().biaoqian), pinzhi);
                     yuzhiYXTZS[a].GetComponent<BiaoQian>().weiyongyouGOB.SetActive(true);
                 }
             }
@@ -1883,50 +1883,50 @@ public class JieMian : MonoBehaviour {
                 case 0:
                     if (huobishu1 > 0)
                     {
-                        GameObject huoiii = Instantiate(huobihuodeDonghuaGOB, new Vector3(0, 0, 0), Quaternion.identity);
-                        huoiii.transform.SetParent(tishiShangfang.transform, false);
-                        huoiii.GetComponent<HuoBiTiaoChu>().HuobiDonghua(huobiLei1, huobishu1);
+                        GameObject huobiGob = Instantiate(huobihuodeDonghuaGOB, new Vector3(0, 0, 0), Quaternion.identity);
+                        huobiGob.transform.SetParent(tishiShangfang.transform, false);
+                        huobiGob.GetComponent<HuoBiTiaoChu>().HuobiDonghua(huobiLei1, huobishu1);
 
                     }
                     break;
                 case 1:
                     if (huobishu2 > 0)
                     {
-                        GameObject huoiii = Instantiate(huobihuodeDonghuaGOB, new Vector3(0, 0, 0), Quaternion.identity);
-                        huoiii.transform.SetParent(tishiShangfang.transform, false);
-                        huoiii.GetComponent<HuoBiTiaoChu>().HuobiDonghua(huobiLei2, huobishu2);
+                        GameObject huobiGob = Instantiate(huobihuodeDonghuaGOB, new Vector3(0, 0, 0), Quaternion.identity);
+                        huobiGob.transform.SetParent(tishiShangfang.transform, false);
+                        huobiGob.GetComponent<HuoBiTiaoChu>().HuobiDonghua(huobiLei2, huobishu2);
                     }
                     break;
                 case 2:
                     if (huobishu3 > 0)
                     {
-                        GameObject huoiii = Instantiate(huobihuodeDonghuaGOB, new Vector3(0, 0, 0), Quaternion.identity);
-                        huoiii.transform.SetParent(tishiShangfang.transform, false);
-                        huoiii.GetComponent<HuoBiTiaoChu>().HuobiDonghua(huobiLei3, huobishu3);
+                        GameObject huobiGob = Instantiate(huobihuodeDonghuaGOB, new Vector3(0, 0, 0), Quaternion.identity);
+                        huobiGob.transform.SetParent(tishiShangfang.transform, false);
+                        huobiGob.GetComponent<HuoBiTiaoChu>().HuobiDonghua(huobiLei3, huobishu3);
                     }
                     break;
                 case 3:
                     if (huobishu4 > 0)
                     {
-                        GameObject huoiii = Instantiate(huobihuodeDonghuaGOB, new Vector3(0, 0, 0), Quaternion.identity);
-                        huoiii.transform.SetParent(tishiShangfang.transform, false);
-                        huoiii.GetComponent<HuoBiTiaoChu>().HuobiDonghua(huobiLei4, huobishu4);
+                        GameObject huobiGob = Instantiate(huobihuodeDonghuaGOB, new Vector3(0, 0, 0), Quaternion.identity);
+                        huobiGob.transform.SetParent(tishiShangfang.transform, false);
+                        huobiGob.GetComponent<HuoBiTiaoChu>().HuobiDonghua(huobiLei4, huobishu4);
                     }
                     break;
                 case 4:
                     if (huobishu5 > 0)
                     {
-                        GameObject huoiii = Instantiate(huobihuodeDonghuaGOB, new Vector3(0, 0, 0), Quaternion.identity);
-                        huoiii.transform.SetParent(tishiShangfang.transform, false);
-                        huoiii.GetComponent<HuoBiTiaoChu>().HuobiDonghua(huobiLei5, huobishu5);
+                        GameObject huobiGob = Instantiate(huobihuodeDonghuaGOB, new Vector3(0, 0, 0), Quaternion.identity);
+                        huobiGob.transform.SetParent(tishiShangfang.transform, false);
+                        huobiGob.GetComponent<HuoBiTiaoChu>().HuobiDonghua(huobiLei5, huobishu5);
                     }
                     break;
                 case 5:
                     if (huobishu6 > 0)
                     {
-                        GameObject huoiii = Instantiate(huobihuodeDonghuaGOB, new Vector3(0, 0, 0), Quaternion.identity);
-                        huoiii.transform.SetParent(tishiShangfang.transform, false);
-                        huoiii.GetComponent<HuoBiTiaoChu>().HuobiDonghua(huobiLei6, huobishu6);
+                        GameObject huobiGob = Instantiate(huobihuodeDonghuaGOB, new Vector3(0, 0, 0), Quaternion.identity);
+                        huobiGob.transform.SetParent(tishiShangfang.transform, false);
+                        huobiGob.GetComponent<HuoBiTiaoChu>().HuobiDonghua(huobiLei6, huobishu6);
                     }
                     break;
                 default:
@@ -2027,12 +2027,12 @@ public class JieMian : MonoBehaviour {
     //GM创建金币
     public void GMJinbi()
     {
-        int socre = ShuXingDuQu.shuxingduqu.JinBiYongyou();
+        int yuanJinbi = ShuXingDuQu.shuxingduqu.JinBiYongyou();
         ShuXingDuQu.shuxingduqu.JinBiBaoCun(100000);
-        int ssss = ShuXingDuQu.shuxingduqu.JinBiYongyou();
+        int houJinbi = ShuXingDuQu.shuxingduqu.JinBiYongyou();
         // The before and after amounts are read around the grant so the counter animates the
         // change. ZhuHuoBiGengxin then sets the exact final value.
-        StartCoroutine(ShuZiZengjiaTexiao(zhujiemianHuoBi[0], socre, ssss));
+        StartCoroutine(ShuZiZengjiaTexiao(zhujiemianHuoBi[0], yuanJinbi, houJinbi));
         ZhuHuoBiGengxin();
         TiShiXianShi("已增加10万金币");
     }
