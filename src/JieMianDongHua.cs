@@ -48,28 +48,28 @@ public class JieMianDongHua : MonoBehaviour
     public IEnumerator LingquJiangli()
     {
         // Local arrays: a claim made while an earlier one still flies destroys only its own items.
-        GameObject[] xxxs = new GameObject[10];
+        GameObject[] feixingGobs = new GameObject[10];
         int[] mubiaodian = new int[10];
         // Both coordinates of each spawn are drawn from the x range between dian[0] and dian[1].
         float beixuanL1 = dian[0].GetComponent<RectTransform>().localPosition.x;
         float beixuanL2 = dian[1].GetComponent<RectTransform>().localPosition.x;
         for (int i = 0; i < 10; i++)
         {
-          float beixuanz=UnityEngine.Random.Range(beixuanL1, beixuanL2);
+          float beixuanx=UnityEngine.Random.Range(beixuanL1, beixuanL2);
           float beixuany = UnityEngine.Random.Range(beixuanL1, beixuanL2);
             if (i < 5)
             {
-                xxxs[i] = Instantiate(jinbiyuzhi, new Vector2(beixuanz, beixuany), Quaternion.identity);
+                feixingGobs[i] = Instantiate(jinbiyuzhi, new Vector2(beixuanx, beixuany), Quaternion.identity);
                 mubiaodian[i] = 0;
             }
             else
             {
-                xxxs[i] = Instantiate(jingyanYuzhi, new Vector2(beixuanz, beixuany), Quaternion.identity);
+                feixingGobs[i] = Instantiate(jingyanYuzhi, new Vector2(beixuanx, beixuany), Quaternion.identity);
                 mubiaodian[i] = 1;
             }
             // worldPositionStays is false, so the spawn coordinates act as local positions under
             // fuwuti.
-            xxxs[i].transform.SetParent(fuwuti.transform, false);
+            feixingGobs[i].transform.SetParent(fuwuti.transform, false);
 
         }
         
@@ -79,22 +79,22 @@ public class JieMianDongHua : MonoBehaviour
             if (mubiaodian[i] == 0)
             {
                 
-                   xxxs[i].transform.DOMove(mubiao[0].transform.position, 1.0f);
+                   feixingGobs[i].transform.DOMove(mubiao[0].transform.position, 1.0f);
                
             }
             else
             {
                 
-                    xxxs[i].transform.DOMove(mubiao[1].transform.position, 1.0f);
+                    feixingGobs[i].transform.DOMove(mubiao[1].transform.position, 1.0f);
 
             }
 
         } 
         // Matches the 1 second flight, so coins are destroyed on arrival.
         yield return new WaitForSeconds(1f);
-        for (int i = 0; i < xxxs.Length; i++)
+        for (int i = 0; i < feixingGobs.Length; i++)
         {
-            Destroy(xxxs[i]);
+            Destroy(feixingGobs[i]);
         }
         // Counting starts from a thirteenth of the current total.
         StartCoroutine(ShuZiZengjiaTexiao(zhuJiemianHuobi[0], ShuXingDuQu.shuxingduqu.JinBiYongyou()/13, ShuXingDuQu.shuxingduqu.JinBiYongyou()));
