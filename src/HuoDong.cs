@@ -480,84 +480,84 @@ public class HuoDong : MonoBehaviour
 	{
 		hongdianbool = false;
 		// Levels cleared since the weekly baseline was stored.
-		int p = ShuXingDuQu.shuxingduqu.PutongGuanqiaDuqu() - PlayerPrefs.GetInt("Huodong1KaishiJiluShu");
-		// Integer division: p / req >= 1 holds exactly when p >= req, for a positive req. For
+		int jindu = ShuXingDuQu.shuxingduqu.PutongGuanqiaDuqu() - PlayerPrefs.GetInt("Huodong1KaishiJiluShu");
+		// Integer division: jindu / req >= 1 holds exactly when jindu >= req, for a positive req. For
 		// example, 7 / 5 = 1 passes and 4 / 5 = 0 fails. The requirement keys are written by
 		// ZhouqiJisuan, which must have run before this is called.
-		if (PlayerPrefs.GetInt("Huodong1LingquShu1") == 0 && p / PlayerPrefs.GetInt("Huodong1Yaoqiu0") >= 1)
+		if (PlayerPrefs.GetInt("Huodong1LingquShu1") == 0 && jindu / PlayerPrefs.GetInt("Huodong1Yaoqiu0") >= 1)
 		{
 			hongdianbool = true;
 		}
-		if (PlayerPrefs.GetInt("Huodong1LingquShu2") == 0 && p / PlayerPrefs.GetInt("Huodong1Yaoqiu1") >= 1)
+		if (PlayerPrefs.GetInt("Huodong1LingquShu2") == 0 && jindu / PlayerPrefs.GetInt("Huodong1Yaoqiu1") >= 1)
 		{
 			hongdianbool = true;
 		}
-		if (PlayerPrefs.GetInt("Huodong1LingquShu3") == 0 && p / PlayerPrefs.GetInt("Huodong1Yaoqiu2") >= 1)
+		if (PlayerPrefs.GetInt("Huodong1LingquShu3") == 0 && jindu / PlayerPrefs.GetInt("Huodong1Yaoqiu2") >= 1)
 		{
 			hongdianbool = true;
 		}
-		if (PlayerPrefs.GetInt("Huodong1LingquShu4") == 0 && p / PlayerPrefs.GetInt("Huodong1Yaoqiu3") >= 1)
+		if (PlayerPrefs.GetInt("Huodong1LingquShu4") == 0 && jindu / PlayerPrefs.GetInt("Huodong1Yaoqiu3") >= 1)
 		{
 			hongdianbool = true;
 		}
-		if (PlayerPrefs.GetInt("Huodong1LingquShu5") == 0 && p / PlayerPrefs.GetInt("Huodong1Yaoqiu4") >= 1)
+		if (PlayerPrefs.GetInt("Huodong1LingquShu5") == 0 && jindu / PlayerPrefs.GetInt("Huodong1Yaoqiu4") >= 1)
 		{
 			hongdianbool = true;
 		}
-		if (PlayerPrefs.GetInt("Huodong1LingquShu6") == 0 && p / PlayerPrefs.GetInt("Huodong1Yaoqiu5") >= 1)
+		if (PlayerPrefs.GetInt("Huodong1LingquShu6") == 0 && jindu / PlayerPrefs.GetInt("Huodong1Yaoqiu5") >= 1)
 		{
 			hongdianbool = true;
 		}
 		// Recruit tickets spent since the weekly baseline. The same variable is reused for each
 		// tab in turn.
-		p = PlayerPrefs.GetInt("ZhaoMuCiShuZong") - PlayerPrefs.GetInt("Huodong2KaishiJiluShu");
-		if (PlayerPrefs.GetInt("Huodong2LingquShu1") == 0 && p / PlayerPrefs.GetInt("Huodong2Yaoqiu0") >= 1)
+		jindu = PlayerPrefs.GetInt("ZhaoMuCiShuZong") - PlayerPrefs.GetInt("Huodong2KaishiJiluShu");
+		if (PlayerPrefs.GetInt("Huodong2LingquShu1") == 0 && jindu / PlayerPrefs.GetInt("Huodong2Yaoqiu0") >= 1)
 		{
 			hongdianbool = true;
 		}
-		if (PlayerPrefs.GetInt("Huodong2LingquShu2") == 0 && p / PlayerPrefs.GetInt("Huodong2Yaoqiu1") >= 1)
+		if (PlayerPrefs.GetInt("Huodong2LingquShu2") == 0 && jindu / PlayerPrefs.GetInt("Huodong2Yaoqiu1") >= 1)
 		{
 			hongdianbool = true;
 		}
-		if (PlayerPrefs.GetInt("Huodong2LingquShu3") == 0 && p / PlayerPrefs.GetInt("Huodong2Yaoqiu2") >= 1)
+		if (PlayerPrefs.GetInt("Huodong2LingquShu3") == 0 && jindu / PlayerPrefs.GetInt("Huodong2Yaoqiu2") >= 1)
 		{
 			hongdianbool = true;
 		}
-		if (PlayerPrefs.GetInt("Huodong2LingquShu4") == 0 && p / PlayerPrefs.GetInt("Huodong2Yaoqiu3") >= 1)
+		if (PlayerPrefs.GetInt("Huodong2LingquShu4") == 0 && jindu / PlayerPrefs.GetInt("Huodong2Yaoqiu3") >= 1)
 		{
 			hongdianbool = true;
 		}
-		if (PlayerPrefs.GetInt("Huodong2LingquShu5") == 0 && p / PlayerPrefs.GetInt("Huodong2Yaoqiu4") >= 1)
+		if (PlayerPrefs.GetInt("Huodong2LingquShu5") == 0 && jindu / PlayerPrefs.GetInt("Huodong2Yaoqiu4") >= 1)
 		{
 			hongdianbool = true;
 		}
-		if (PlayerPrefs.GetInt("Huodong2LingquShu6") == 0 && p / PlayerPrefs.GetInt("Huodong2Yaoqiu5") >= 1)
+		if (PlayerPrefs.GetInt("Huodong2LingquShu6") == 0 && jindu / PlayerPrefs.GetInt("Huodong2Yaoqiu5") >= 1)
 		{
 			hongdianbool = true;
 		}
 		// Ads watched since the weekly baseline.
-		p = ShuXingDuQu.shuxingduqu.GuanggaoGuankanDuqu() - PlayerPrefs.GetInt("Huodong3KaishiJiluShu");
-		if (PlayerPrefs.GetInt("Huodong3LingquShu1") == 0 && p / PlayerPrefs.GetInt("Huodong3Yaoqiu0") >= 1)
+		jindu = ShuXingDuQu.shuxingduqu.GuanggaoGuankanDuqu() - PlayerPrefs.GetInt("Huodong3KaishiJiluShu");
+		if (PlayerPrefs.GetInt("Huodong3LingquShu1") == 0 && jindu / PlayerPrefs.GetInt("Huodong3Yaoqiu0") >= 1)
 		{
 			hongdianbool = true;
 		}
-		if (PlayerPrefs.GetInt("Huodong3LingquShu2") == 0 && p / PlayerPrefs.GetInt("Huodong3Yaoqiu1") >= 1)
+		if (PlayerPrefs.GetInt("Huodong3LingquShu2") == 0 && jindu / PlayerPrefs.GetInt("Huodong3Yaoqiu1") >= 1)
 		{
 			hongdianbool = true;
 		}
-		if (PlayerPrefs.GetInt("Huodong3LingquShu3") == 0 && p / PlayerPrefs.GetInt("Huodong3Yaoqiu2") >= 1)
+		if (PlayerPrefs.GetInt("Huodong3LingquShu3") == 0 && jindu / PlayerPrefs.GetInt("Huodong3Yaoqiu2") >= 1)
 		{
 			hongdianbool = true;
 		}
-		if (PlayerPrefs.GetInt("Huodong3LingquShu4") == 0 && p / PlayerPrefs.GetInt("Huodong3Yaoqiu3") >= 1)
+		if (PlayerPrefs.GetInt("Huodong3LingquShu4") == 0 && jindu / PlayerPrefs.GetInt("Huodong3Yaoqiu3") >= 1)
 		{
 			hongdianbool = true;
 		}
-		if (PlayerPrefs.GetInt("Huodong3LingquShu5") == 0 && p / PlayerPrefs.GetInt("Huodong3Yaoqiu4") >= 1)
+		if (PlayerPrefs.GetInt("Huodong3LingquShu5") == 0 && jindu / PlayerPrefs.GetInt("Huodong3Yaoqiu4") >= 1)
 		{
 			hongdianbool = true;
 		}
-		if (PlayerPrefs.GetInt("Huodong3LingquShu6") == 0 && p / PlayerPrefs.GetInt("Huodong3Yaoqiu5") >= 1)
+		if (PlayerPrefs.GetInt("Huodong3LingquShu6") == 0 && jindu / PlayerPrefs.GetInt("Huodong3Yaoqiu5") >= 1)
 		{
 			hongdianbool = true;
 		}
@@ -600,24 +600,24 @@ public class HuoDong : MonoBehaviour
 		// Whole seconds elapsed. For example, 1 day 2 h 3 min 4 s gives 86400 + 7200 + 180 + 4 =
 		// 93784. Fractions of a second are dropped. The result is negative if the stored start is
 		// later than now.
-		int num = int.Parse(timeSpan.Days.ToString()) * 24 * 60 * 60 + int.Parse(timeSpan.Hours.ToString()) * 60 * 60 + int.Parse(timeSpan.Minutes.ToString()) * 60 + int.Parse(timeSpan.Seconds.ToString());
+		int miaoShu = timeSpan.Days * 24 * 60 * 60 + timeSpan.Hours * 60 * 60 + timeSpan.Minutes * 60 + timeSpan.Seconds;
 		shi = 0;
 		fen = 0;
 		miaoxxxxxx = 0;
-		print("现在现在现在现在现在现在现在的剩余秒数为" + num);
+		print("现在现在现在现在现在现在现在的剩余秒数为" + miaoShu);
 		if (PlayerPrefs.GetInt("ChushiHuodong") == 0)
 		{
 			// 604800 seconds is 7 × 24 × 3600, one week. On first run this forces at least one
 			// pass of the reset loop below, which writes every key the panel reads. The flag is
 			// saved at once, so this happens only once per install.
-			num += 604800;
+			miaoShu += 604800;
 			PlayerPrefs.SetInt("ChushiHuodong", 1);
 		}
-		print("现在现在现在现在现在现在现在的剩余秒数为" + num);
+		print("现在现在现在现在现在现在现在的剩余秒数为" + miaoShu);
 		// One pass per whole week elapsed. Each pass writes the same values, except that the start
-		// stamp moves on by a week, and takes a week off num. For example, num = 1300000 gives two
+		// stamp moves on by a week, and takes a week off miaoShu. For example, miaoShu = 1300000 gives two
 		// passes and leaves 90400.
-		while (num >= 604800)
+		while (miaoShu >= 604800)
 		{
 			// HuodongZhouqi must be 0 for any Lingqu method to pay out and for the levels tab to
 			// redraw.
@@ -736,27 +736,27 @@ public class HuoDong : MonoBehaviour
 			PlayerPrefs.SetInt("Huodong3Yaoqiu5", 30);
 			// The new week starts where the old week ended, the leftover before now, so the next
 			// check and the countdown below both measure from the same start.
-			DateTime kaishi = now.AddSeconds(604800 - num);
+			DateTime kaishi = now.AddSeconds(604800 - miaoShu);
 			ShuXingDuQu.shuxingduqu.ShijianHuodongBaocun(kaishi.Year, kaishi.Month, kaishi.Day, kaishi.Hour, kaishi.Minute, kaishi.Second);
-			num -= 604800;
+			miaoShu -= 604800;
 		}
 		// Seconds left in the current week. For example, leftover 90400 gives 514400, which is 142
 		// h 53 min 20 s.
-		num = 604800 - num;
+		miaoShu = 604800 - miaoShu;
 		shi = 0;
 		// Splits by repeated subtraction, so shi can go past 24 and hours are never folded into
 		// days. fen starts at 0 from the reset above.
-		while (num >= 3600)
+		while (miaoShu >= 3600)
 		{
 			shi++;
-			num -= 3600;
+			miaoShu -= 3600;
 		}
-		while (num >= 60)
+		while (miaoShu >= 60)
 		{
 			fen++;
-			num -= 60;
+			miaoShu -= 60;
 		}
-		miaoxxxxxx = num;
+		miaoxxxxxx = miaoShu;
 		// Always ends on the levels tab, whichever tab was open before.
 		Huodong1();
 	}
@@ -791,7 +791,7 @@ public class HuoDong : MonoBehaviour
 				miaoxxxxxx--;
 			}
 			// Numbers are shown without zero padding, for example 5:7:3.
-			daojishiText.text = string.Concat(shi, ":", fen, ":", miaoxxxxxx).ToString();
+			daojishiText.text = string.Concat(shi, ":", fen, ":", miaoxxxxxx);
 			yield return new WaitForSeconds(1f);
 			StartCoroutine(shijianJisuan(lian));
 		}
@@ -853,63 +853,63 @@ public class HuoDong : MonoBehaviour
 				huodong1yaoqiuInts[5] = PlayerPrefs.GetInt("Huodong1Yaoqiu5");
 				// Levels cleared since the weekly baseline. It can be larger than any requirement,
 				// and the bars below cap it.
-				int i = ShuXingDuQu.shuxingduqu.PutongGuanqiaDuqu() - PlayerPrefs.GetInt("Huodong1KaishiJiluShu");
-				huodongMiaoshuTexts[0].text = "通过关卡(" + i + "/" + huodong1yaoqiuInts[0] + ")";
-				huodongMiaoshuTexts[1].text = "通过关卡(" + i + "/" + huodong1yaoqiuInts[1] + ")";
-				huodongMiaoshuTexts[2].text = "通过关卡(" + i + "/" + huodong1yaoqiuInts[2] + ")";
-				huodongMiaoshuTexts[3].text = "通过关卡(" + i + "/" + huodong1yaoqiuInts[3] + ")";
-				huodongMiaoshuTexts[4].text = "通过关卡(" + i + "/" + huodong1yaoqiuInts[4] + ")";
-				huodongMiaoshuTexts[5].text = "通过关卡(" + i + "/" + huodong1yaoqiuInts[5] + ")";
-				print(i / huodong1yaoqiuInts[0]);
-				print(i / huodong1yaoqiuInts[1]);
-				print(i / huodong1yaoqiuInts[2]);
-				print(i / huodong1yaoqiuInts[3]);
-				print(i / huodong1yaoqiuInts[5]);
+				int jindu = ShuXingDuQu.shuxingduqu.PutongGuanqiaDuqu() - PlayerPrefs.GetInt("Huodong1KaishiJiluShu");
+				huodongMiaoshuTexts[0].text = "通过关卡(" + jindu + "/" + huodong1yaoqiuInts[0] + ")";
+				huodongMiaoshuTexts[1].text = "通过关卡(" + jindu + "/" + huodong1yaoqiuInts[1] + ")";
+				huodongMiaoshuTexts[2].text = "通过关卡(" + jindu + "/" + huodong1yaoqiuInts[2] + ")";
+				huodongMiaoshuTexts[3].text = "通过关卡(" + jindu + "/" + huodong1yaoqiuInts[3] + ")";
+				huodongMiaoshuTexts[4].text = "通过关卡(" + jindu + "/" + huodong1yaoqiuInts[4] + ")";
+				huodongMiaoshuTexts[5].text = "通过关卡(" + jindu + "/" + huodong1yaoqiuInts[5] + ")";
+				print(jindu / huodong1yaoqiuInts[0]);
+				print(jindu / huodong1yaoqiuInts[1]);
+				print(jindu / huodong1yaoqiuInts[2]);
+				print(jindu / huodong1yaoqiuInts[3]);
+				print(jindu / huodong1yaoqiuInts[5]);
 				// fillAmount is capped at 1, so extra progress fills the bar and no more. A
 				// negative count gives a negative ratio, which goes through unchanged.
-				if ((float)i / (float)huodong1yaoqiuInts[0] <= 1f)
+				if ((float)jindu / (float)huodong1yaoqiuInts[0] <= 1f)
 				{
-					huodongJinDuImages[0].fillAmount = (float)i / (float)huodong1yaoqiuInts[0];
+					huodongJinDuImages[0].fillAmount = (float)jindu / (float)huodong1yaoqiuInts[0];
 				}
 				else
 				{
 					huodongJinDuImages[0].fillAmount = 1f;
 				}
-				if ((float)i / (float)huodong1yaoqiuInts[1] <= 1f)
+				if ((float)jindu / (float)huodong1yaoqiuInts[1] <= 1f)
 				{
-					huodongJinDuImages[1].fillAmount = (float)i / (float)huodong1yaoqiuInts[1];
+					huodongJinDuImages[1].fillAmount = (float)jindu / (float)huodong1yaoqiuInts[1];
 				}
 				else
 				{
 					huodongJinDuImages[1].fillAmount = 1f;
 				}
-				if ((float)i / (float)huodong1yaoqiuInts[2] <= 1f)
+				if ((float)jindu / (float)huodong1yaoqiuInts[2] <= 1f)
 				{
-					huodongJinDuImages[2].fillAmount = (float)i / (float)huodong1yaoqiuInts[2];
+					huodongJinDuImages[2].fillAmount = (float)jindu / (float)huodong1yaoqiuInts[2];
 				}
 				else
 				{
 					huodongJinDuImages[2].fillAmount = 1f;
 				}
-				if ((float)i / (float)huodong1yaoqiuInts[3] <= 1f)
+				if ((float)jindu / (float)huodong1yaoqiuInts[3] <= 1f)
 				{
-					huodongJinDuImages[3].fillAmount = (float)i / (float)huodong1yaoqiuInts[3];
+					huodongJinDuImages[3].fillAmount = (float)jindu / (float)huodong1yaoqiuInts[3];
 				}
 				else
 				{
 					huodongJinDuImages[3].fillAmount = 1f;
 				}
-				if ((float)i / (float)huodong1yaoqiuInts[4] <= 1f)
+				if ((float)jindu / (float)huodong1yaoqiuInts[4] <= 1f)
 				{
-					huodongJinDuImages[4].fillAmount = (float)i / (float)huodong1yaoqiuInts[4];
+					huodongJinDuImages[4].fillAmount = (float)jindu / (float)huodong1yaoqiuInts[4];
 				}
 				else
 				{
 					huodongJinDuImages[4].fillAmount = 1f;
 				}
-				if ((float)i / (float)huodong1yaoqiuInts[5] <= 1f)
+				if ((float)jindu / (float)huodong1yaoqiuInts[5] <= 1f)
 				{
-					huodongJinDuImages[5].fillAmount = (float)i / (float)huodong1yaoqiuInts[5];
+					huodongJinDuImages[5].fillAmount = (float)jindu / (float)huodong1yaoqiuInts[5];
 				}
 				else
 				{
@@ -917,9 +917,9 @@ public class HuoDong : MonoBehaviour
 				}
 				if (PlayerPrefs.GetInt("Huodong1LingquShu1") == 0)
 				{
-					// Same integer test as the red dot: i / req < 1 means i < req for positive
+					// Same integer test as the red dot: jindu / req < 1 means jindu < req for positive
 					// values.
-					if (i / huodong1yaoqiuInts[0] < 1)
+					if (jindu / huodong1yaoqiuInts[0] < 1)
 					{
 						huodongWanChengImages[0].sprite = anniuSprites[0];
 					}
@@ -934,7 +934,7 @@ public class HuoDong : MonoBehaviour
 				}
 				if (PlayerPrefs.GetInt("Huodong1LingquShu2") == 0)
 				{
-					if (i / huodong1yaoqiuInts[1] < 1)
+					if (jindu / huodong1yaoqiuInts[1] < 1)
 					{
 						huodongWanChengImages[1].sprite = anniuSprites[0];
 					}
@@ -949,7 +949,7 @@ public class HuoDong : MonoBehaviour
 				}
 				if (PlayerPrefs.GetInt("Huodong1LingquShu3") == 0)
 				{
-					if (i / huodong1yaoqiuInts[2] < 1)
+					if (jindu / huodong1yaoqiuInts[2] < 1)
 					{
 						huodongWanChengImages[2].sprite = anniuSprites[0];
 					}
@@ -964,7 +964,7 @@ public class HuoDong : MonoBehaviour
 				}
 				if (PlayerPrefs.GetInt("Huodong1LingquShu4") == 0)
 				{
-					if (i / huodong1yaoqiuInts[3] < 1)
+					if (jindu / huodong1yaoqiuInts[3] < 1)
 					{
 						huodongWanChengImages[3].sprite = anniuSprites[0];
 					}
@@ -979,7 +979,7 @@ public class HuoDong : MonoBehaviour
 				}
 				if (PlayerPrefs.GetInt("Huodong1LingquShu5") == 0)
 				{
-					if (i / huodong1yaoqiuInts[4] < 1)
+					if (jindu / huodong1yaoqiuInts[4] < 1)
 					{
 						huodongWanChengImages[4].sprite = anniuSprites[0];
 					}
@@ -994,7 +994,7 @@ public class HuoDong : MonoBehaviour
 				}
 				if (PlayerPrefs.GetInt("Huodong1LingquShu6") == 0)
 				{
-					if (i / huodong1yaoqiuInts[5] < 1)
+					if (jindu / huodong1yaoqiuInts[5] < 1)
 					{
 						huodongWanChengImages[5].sprite = anniuSprites[0];
 					}
@@ -1020,56 +1020,56 @@ public class HuoDong : MonoBehaviour
 			huodong1yaoqiuInts[4] = PlayerPrefs.GetInt("Huodong2Yaoqiu4");
 			huodong1yaoqiuInts[5] = PlayerPrefs.GetInt("Huodong2Yaoqiu5");
 			// Tickets spent since the weekly baseline.
-			int j = PlayerPrefs.GetInt("ZhaoMuCiShuZong") - PlayerPrefs.GetInt("Huodong2KaishiJiluShu");
-			huodongMiaoshuTexts[0].text = "招募卷消耗(" + j + "/" + huodong1yaoqiuInts[0] + ")";
-			huodongMiaoshuTexts[1].text = "招募卷消耗(" + j + "/" + huodong1yaoqiuInts[1] + ")";
-			huodongMiaoshuTexts[2].text = "招募卷消耗(" + j + "/" + huodong1yaoqiuInts[2] + ")";
-			huodongMiaoshuTexts[3].text = "招募卷消耗(" + j + "/" + huodong1yaoqiuInts[3] + ")";
-			huodongMiaoshuTexts[4].text = "招募卷消耗(" + j + "/" + huodong1yaoqiuInts[4] + ")";
-			huodongMiaoshuTexts[5].text = "招募卷消耗(" + j + "/" + huodong1yaoqiuInts[5] + ")";
-			if ((float)j / (float)huodong1yaoqiuInts[0] <= 1f)
+			int jindu = PlayerPrefs.GetInt("ZhaoMuCiShuZong") - PlayerPrefs.GetInt("Huodong2KaishiJiluShu");
+			huodongMiaoshuTexts[0].text = "招募卷消耗(" + jindu + "/" + huodong1yaoqiuInts[0] + ")";
+			huodongMiaoshuTexts[1].text = "招募卷消耗(" + jindu + "/" + huodong1yaoqiuInts[1] + ")";
+			huodongMiaoshuTexts[2].text = "招募卷消耗(" + jindu + "/" + huodong1yaoqiuInts[2] + ")";
+			huodongMiaoshuTexts[3].text = "招募卷消耗(" + jindu + "/" + huodong1yaoqiuInts[3] + ")";
+			huodongMiaoshuTexts[4].text = "招募卷消耗(" + jindu + "/" + huodong1yaoqiuInts[4] + ")";
+			huodongMiaoshuTexts[5].text = "招募卷消耗(" + jindu + "/" + huodong1yaoqiuInts[5] + ")";
+			if ((float)jindu / (float)huodong1yaoqiuInts[0] <= 1f)
 			{
-				huodongJinDuImages[0].fillAmount = (float)j / (float)huodong1yaoqiuInts[0];
+				huodongJinDuImages[0].fillAmount = (float)jindu / (float)huodong1yaoqiuInts[0];
 			}
 			else
 			{
 				huodongJinDuImages[0].fillAmount = 1f;
 			}
-			if ((float)j / (float)huodong1yaoqiuInts[1] <= 1f)
+			if ((float)jindu / (float)huodong1yaoqiuInts[1] <= 1f)
 			{
-				huodongJinDuImages[1].fillAmount = (float)j / (float)huodong1yaoqiuInts[1];
+				huodongJinDuImages[1].fillAmount = (float)jindu / (float)huodong1yaoqiuInts[1];
 			}
 			else
 			{
 				huodongJinDuImages[1].fillAmount = 1f;
 			}
-			if ((float)j / (float)huodong1yaoqiuInts[2] <= 1f)
+			if ((float)jindu / (float)huodong1yaoqiuInts[2] <= 1f)
 			{
-				huodongJinDuImages[2].fillAmount = (float)j / (float)huodong1yaoqiuInts[2];
+				huodongJinDuImages[2].fillAmount = (float)jindu / (float)huodong1yaoqiuInts[2];
 			}
 			else
 			{
 				huodongJinDuImages[2].fillAmount = 1f;
 			}
-			if ((float)j / (float)huodong1yaoqiuInts[3] <= 1f)
+			if ((float)jindu / (float)huodong1yaoqiuInts[3] <= 1f)
 			{
-				huodongJinDuImages[3].fillAmount = (float)j / (float)huodong1yaoqiuInts[3];
+				huodongJinDuImages[3].fillAmount = (float)jindu / (float)huodong1yaoqiuInts[3];
 			}
 			else
 			{
 				huodongJinDuImages[3].fillAmount = 1f;
 			}
-			if ((float)j / (float)huodong1yaoqiuInts[4] <= 1f)
+			if ((float)jindu / (float)huodong1yaoqiuInts[4] <= 1f)
 			{
-				huodongJinDuImages[4].fillAmount = (float)j / (float)huodong1yaoqiuInts[4];
+				huodongJinDuImages[4].fillAmount = (float)jindu / (float)huodong1yaoqiuInts[4];
 			}
 			else
 			{
 				huodongJinDuImages[4].fillAmount = 1f;
 			}
-			if ((float)j / (float)huodong1yaoqiuInts[5] <= 1f)
+			if ((float)jindu / (float)huodong1yaoqiuInts[5] <= 1f)
 			{
-				huodongJinDuImages[5].fillAmount = (float)j / (float)huodong1yaoqiuInts[5];
+				huodongJinDuImages[5].fillAmount = (float)jindu / (float)huodong1yaoqiuInts[5];
 			}
 			else
 			{
@@ -1077,7 +1077,7 @@ public class HuoDong : MonoBehaviour
 			}
 			if (PlayerPrefs.GetInt("Huodong2LingquShu1") == 0)
 			{
-				if (j / huodong1yaoqiuInts[0] < 1)
+				if (jindu / huodong1yaoqiuInts[0] < 1)
 				{
 					huodongWanChengImages[0].sprite = anniuSprites[0];
 				}
@@ -1092,7 +1092,7 @@ public class HuoDong : MonoBehaviour
 			}
 			if (PlayerPrefs.GetInt("Huodong2LingquShu2") == 0)
 			{
-				if (j / huodong1yaoqiuInts[1] < 1)
+				if (jindu / huodong1yaoqiuInts[1] < 1)
 				{
 					huodongWanChengImages[1].sprite = anniuSprites[0];
 				}
@@ -1107,7 +1107,7 @@ public class HuoDong : MonoBehaviour
 			}
 			if (PlayerPrefs.GetInt("Huodong2LingquShu3") == 0)
 			{
-				if (j / huodong1yaoqiuInts[2] < 1)
+				if (jindu / huodong1yaoqiuInts[2] < 1)
 				{
 					huodongWanChengImages[2].sprite = anniuSprites[0];
 				}
@@ -1122,7 +1122,7 @@ public class HuoDong : MonoBehaviour
 			}
 			if (PlayerPrefs.GetInt("Huodong2LingquShu4") == 0)
 			{
-				if (j / huodong1yaoqiuInts[3] < 1)
+				if (jindu / huodong1yaoqiuInts[3] < 1)
 				{
 					huodongWanChengImages[3].sprite = anniuSprites[0];
 				}
@@ -1137,7 +1137,7 @@ public class HuoDong : MonoBehaviour
 			}
 			if (PlayerPrefs.GetInt("Huodong2LingquShu5") == 0)
 			{
-				if (j / huodong1yaoqiuInts[4] < 1)
+				if (jindu / huodong1yaoqiuInts[4] < 1)
 				{
 					huodongWanChengImages[4].sprite = anniuSprites[0];
 				}
@@ -1152,7 +1152,7 @@ public class HuoDong : MonoBehaviour
 			}
 			if (PlayerPrefs.GetInt("Huodong2LingquShu6") == 0)
 			{
-				if (j / huodong1yaoqiuInts[5] < 1)
+				if (jindu / huodong1yaoqiuInts[5] < 1)
 				{
 					huodongWanChengImages[5].sprite = anniuSprites[0];
 				}
@@ -1176,56 +1176,56 @@ public class HuoDong : MonoBehaviour
 			huodong1yaoqiuInts[4] = PlayerPrefs.GetInt("Huodong3Yaoqiu4");
 			huodong1yaoqiuInts[5] = PlayerPrefs.GetInt("Huodong3Yaoqiu5");
 			// Ads watched since the weekly baseline.
-			int k = ShuXingDuQu.shuxingduqu.GuanggaoGuankanDuqu() - PlayerPrefs.GetInt("Huodong3KaishiJiluShu");
-			huodongMiaoshuTexts[0].text = "广告观看次数(" + k + "/" + huodong1yaoqiuInts[0] + ")";
-			huodongMiaoshuTexts[1].text = "广告观看次数(" + k + "/" + huodong1yaoqiuInts[1] + ")";
-			huodongMiaoshuTexts[2].text = "广告观看次数(" + k + "/" + huodong1yaoqiuInts[2] + ")";
-			huodongMiaoshuTexts[3].text = "广告观看次数(" + k + "/" + huodong1yaoqiuInts[3] + ")";
-			huodongMiaoshuTexts[4].text = "广告观看次数(" + k + "/" + huodong1yaoqiuInts[4] + ")";
-			huodongMiaoshuTexts[5].text = "广告观看次数(" + k + "/" + huodong1yaoqiuInts[5] + ")";
-			if ((float)k / (float)huodong1yaoqiuInts[0] <= 1f)
+			int jindu = ShuXingDuQu.shuxingduqu.GuanggaoGuankanDuqu() - PlayerPrefs.GetInt("Huodong3KaishiJiluShu");
+			huodongMiaoshuTexts[0].text = "广告观看次数(" + jindu + "/" + huodong1yaoqiuInts[0] + ")";
+			huodongMiaoshuTexts[1].text = "广告观看次数(" + jindu + "/" + huodong1yaoqiuInts[1] + ")";
+			huodongMiaoshuTexts[2].text = "广告观看次数(" + jindu + "/" + huodong1yaoqiuInts[2] + ")";
+			huodongMiaoshuTexts[3].text = "广告观看次数(" + jindu + "/" + huodong1yaoqiuInts[3] + ")";
+			huodongMiaoshuTexts[4].text = "广告观看次数(" + jindu + "/" + huodong1yaoqiuInts[4] + ")";
+			huodongMiaoshuTexts[5].text = "广告观看次数(" + jindu + "/" + huodong1yaoqiuInts[5] + ")";
+			if ((float)jindu / (float)huodong1yaoqiuInts[0] <= 1f)
 			{
-				huodongJinDuImages[0].fillAmount = (float)k / (float)huodong1yaoqiuInts[0];
+				huodongJinDuImages[0].fillAmount = (float)jindu / (float)huodong1yaoqiuInts[0];
 			}
 			else
 			{
 				huodongJinDuImages[0].fillAmount = 1f;
 			}
-			if ((float)k / (float)huodong1yaoqiuInts[1] <= 1f)
+			if ((float)jindu / (float)huodong1yaoqiuInts[1] <= 1f)
 			{
-				huodongJinDuImages[1].fillAmount = (float)k / (float)huodong1yaoqiuInts[1];
+				huodongJinDuImages[1].fillAmount = (float)jindu / (float)huodong1yaoqiuInts[1];
 			}
 			else
 			{
 				huodongJinDuImages[1].fillAmount = 1f;
 			}
-			if ((float)k / (float)huodong1yaoqiuInts[2] <= 1f)
+			if ((float)jindu / (float)huodong1yaoqiuInts[2] <= 1f)
 			{
-				huodongJinDuImages[2].fillAmount = (float)k / (float)huodong1yaoqiuInts[2];
+				huodongJinDuImages[2].fillAmount = (float)jindu / (float)huodong1yaoqiuInts[2];
 			}
 			else
 			{
 				huodongJinDuImages[2].fillAmount = 1f;
 			}
-			if ((float)k / (float)huodong1yaoqiuInts[3] <= 1f)
+			if ((float)jindu / (float)huodong1yaoqiuInts[3] <= 1f)
 			{
-				huodongJinDuImages[3].fillAmount = (float)k / (float)huodong1yaoqiuInts[3];
+				huodongJinDuImages[3].fillAmount = (float)jindu / (float)huodong1yaoqiuInts[3];
 			}
 			else
 			{
 				huodongJinDuImages[3].fillAmount = 1f;
 			}
-			if ((float)k / (float)huodong1yaoqiuInts[4] <= 1f)
+			if ((float)jindu / (float)huodong1yaoqiuInts[4] <= 1f)
 			{
-				huodongJinDuImages[4].fillAmount = (float)k / (float)huodong1yaoqiuInts[4];
+				huodongJinDuImages[4].fillAmount = (float)jindu / (float)huodong1yaoqiuInts[4];
 			}
 			else
 			{
 				huodongJinDuImages[4].fillAmount = 1f;
 			}
-			if ((float)k / (float)huodong1yaoqiuInts[5] <= 1f)
+			if ((float)jindu / (float)huodong1yaoqiuInts[5] <= 1f)
 			{
-				huodongJinDuImages[5].fillAmount = (float)k / (float)huodong1yaoqiuInts[5];
+				huodongJinDuImages[5].fillAmount = (float)jindu / (float)huodong1yaoqiuInts[5];
 			}
 			else
 			{
@@ -1233,7 +1233,7 @@ public class HuoDong : MonoBehaviour
 			}
 			if (PlayerPrefs.GetInt("Huodong3LingquShu1") == 0)
 			{
-				if (k / huodong1yaoqiuInts[0] < 1)
+				if (jindu / huodong1yaoqiuInts[0] < 1)
 				{
 					huodongWanChengImages[0].sprite = anniuSprites[0];
 				}
@@ -1248,7 +1248,7 @@ public class HuoDong : MonoBehaviour
 			}
 			if (PlayerPrefs.GetInt("Huodong3LingquShu2") == 0)
 			{
-				if (k / huodong1yaoqiuInts[1] < 1)
+				if (jindu / huodong1yaoqiuInts[1] < 1)
 				{
 					huodongWanChengImages[1].sprite = anniuSprites[0];
 				}
@@ -1263,7 +1263,7 @@ public class HuoDong : MonoBehaviour
 			}
 			if (PlayerPrefs.GetInt("Huodong3LingquShu3") == 0)
 			{
-				if (k / huodong1yaoqiuInts[2] < 1)
+				if (jindu / huodong1yaoqiuInts[2] < 1)
 				{
 					huodongWanChengImages[2].sprite = anniuSprites[0];
 				}
@@ -1278,7 +1278,7 @@ public class HuoDong : MonoBehaviour
 			}
 			if (PlayerPrefs.GetInt("Huodong3LingquShu4") == 0)
 			{
-				if (k / huodong1yaoqiuInts[3] < 1)
+				if (jindu / huodong1yaoqiuInts[3] < 1)
 				{
 					huodongWanChengImages[3].sprite = anniuSprites[0];
 				}
@@ -1293,7 +1293,7 @@ public class HuoDong : MonoBehaviour
 			}
 			if (PlayerPrefs.GetInt("Huodong3LingquShu5") == 0)
 			{
-				if (k / huodong1yaoqiuInts[4] < 1)
+				if (jindu / huodong1yaoqiuInts[4] < 1)
 				{
 					huodongWanChengImages[4].sprite = anniuSprites[0];
 				}
@@ -1308,7 +1308,7 @@ public class HuoDong : MonoBehaviour
 			}
 			if (PlayerPrefs.GetInt("Huodong3LingquShu6") == 0)
 			{
-				if (k / huodong1yaoqiuInts[5] < 1)
+				if (jindu / huodong1yaoqiuInts[5] < 1)
 				{
 					huodongWanChengImages[5].sprite = anniuSprites[0];
 				}
