@@ -124,10 +124,10 @@ public class ShiJian : MonoBehaviour
         System.DateTime data2 = System.DateTime.Now;//获取现在时间
         System.TimeSpan ts = data2.Subtract(day);//用相隔时间减现在时间
 
-        int Ri = int.Parse(ts.Days.ToString());
-        int Shi = int.Parse(ts.Hours.ToString());
-        int Fen = int.Parse(ts.Minutes.ToString()) + 1;
-        int Miao = int.Parse(ts.Seconds.ToString());
+        int Ri = ts.Days;
+        int Shi = ts.Hours;
+        int Fen = ts.Minutes + 1;
+        int Miao = ts.Seconds;
 
         ShuXingDuQu.shuxingduqu.ShiJianBaoCun0(data2.Year, data2.Month, data2.Day, data2.Hour, data2.Minute, data2.Second);
 
@@ -206,10 +206,10 @@ public class ShiJian : MonoBehaviour
         // fields, not totals.
         System.TimeSpan ts = day.Subtract(day2);//用相隔时间减现在时间
 
-        int Nian = int.Parse(ts.Days.ToString());
-        int Yue = int.Parse(ts.Hours.ToString());
-        int Ri = int.Parse(ts.Minutes.ToString());
-        int Shi = int.Parse(ts.Seconds.ToString());
+        int Ri = ts.Days;
+        int Shi = ts.Hours;
+        int Fen = ts.Minutes;
+        int Miao = ts.Seconds;
 
         print(ts.Hours.ToString());
         print(ts.Hours);
@@ -217,7 +217,7 @@ public class ShiJian : MonoBehaviour
         // The chest flag is raised before progress is passed in, and the reward popup is shown on
         // every call.
         JieMian.jiemian.baoxiangkaiqi = true;
-        JieMian.jiemian.BaoXiangJinDu(Nian, Yue, Ri, Shi);
+        JieMian.jiemian.BaoXiangJinDu(Ri, Shi, Fen, Miao);
 
         // The idle display is capped at 12:0:0 once 12 hours or a whole day have passed.
         if (ts.Hours > 11 || ts.Days > 0)
@@ -259,13 +259,13 @@ public class ShiJian : MonoBehaviour
         System.DateTime data2 = new System.DateTime(ShuXingDuQu.shuxingduqu.NianShangChengjinbiShijianDuqu(), ShuXingDuQu.shuxingduqu.YueShangChengjinbiShijianDuqu(), ShuXingDuQu.shuxingduqu.RIShangChengjinbiShijianDuqu(), ShuXingDuQu.shuxingduqu.ShiShangChengjinbiShijianDuqu(), ShuXingDuQu.shuxingduqu.FenShangChengjinbiShijianDuqu(), ShuXingDuQu.shuxingduqu.MiaoShangChengjinbiShijianDuqu());    //根据传过来时间获取的事件资料
         System.TimeSpan ts = time.Subtract(data2);//用相隔时间减现在时间
 
-        int statistics_min_time = ts.Days;    //只差天数
+        int statistics_day_time = ts.Days;    //只差天数
         int statistics_hour_time = ts.Hours;    //只差小时数
-        int statistics_min_time2 = ts.Minutes;    //只差分钟数
+        int statistics_min_time = ts.Minutes;    //只差分钟数
         int statistics_sec_time = ts.Seconds;    //只差秒数
-        print(statistics_min_time);
+        print(statistics_day_time);
         print(statistics_hour_time);
-        print(statistics_min_time2);
+        print(statistics_min_time);
         print(statistics_sec_time);
 
         // Shop refill rule. More than one whole day sets both counts straight to 6. Exactly one
@@ -273,18 +273,18 @@ public class ShiJian : MonoBehaviour
         // goes on with those hours. With no whole days, each full 5 hours adds 1. Counts are
         // capped at 6 after every step. For example, 1 day 7 h gives +4, then +2 for two 5-hour
         // blocks, and leaves 1 h.
-        while (statistics_hour_time >= 5 || statistics_min_time > 0)
+        while (statistics_hour_time >= 5 || statistics_day_time > 0)
         {
-            if (statistics_min_time > 1)
+            if (statistics_day_time > 1)
             {
                 PlayerPrefs.SetInt("ShangchengjinbiCishu", 6);
                 PlayerPrefs.SetInt("ShangchengzuanshiCishu", 6);
-                statistics_min_time = 0;
+                statistics_day_time = 0;
                 statistics_hour_time = 0;
             }
-            else if (statistics_min_time == 1)
+            else if (statistics_day_time == 1)
             {
-                statistics_min_time = 0;
+                statistics_day_time = 0;
                 statistics_hour_time += 4;
                 PlayerPrefs.SetInt("ShangchengjinbiCishu", PlayerPrefs.GetInt("ShangchengjinbiCishu") + 4);
                 PlayerPrefs.SetInt("ShangchengzuanshiCishu", PlayerPrefs.GetInt("ShangchengzuanshiCishu") + 4);
@@ -297,7 +297,7 @@ public class ShiJian : MonoBehaviour
                     PlayerPrefs.SetInt("ShangchengzuanshiCishu", 6);
                 }
             }
-            else if (statistics_min_time == 0)
+            else if (statistics_day_time == 0)
             {
                 statistics_hour_time -= 5;//去5小时，之后兑换
                 PlayerPrefs.SetInt("ShangchengjinbiCishu", PlayerPrefs.GetInt("ShangchengjinbiCishu") + 1);
@@ -314,7 +314,7 @@ public class ShiJian : MonoBehaviour
             // The shop stamp is rewritten on every pass that grants refills, to the passed-in time
             // less the time not yet used, so the next check measures from the same point as the
             // countdown below.
-            System.DateTime kaishi = time - new System.TimeSpan(statistics_hour_time, statistics_min_time2, statistics_sec_time);
+            System.DateTime kaishi = time - new System.TimeSpan(statistics_hour_time, statistics_min_time, statistics_sec_time);
             ShuXingDuQu.shuxingduqu.ShijianShangChengJinbiBaocun(kaishi.Year, kaishi.Month, kaishi.Day, kaishi.Hour, kaishi.Minute, kaishi.Second);
         }
 
@@ -324,7 +324,7 @@ public class ShiJian : MonoBehaviour
         ShangDianJieMian.shangdianJiemian.shiJiangdiInt = 4;
         ShangDianJieMian.shangdianJiemian.shiJiangdiInt = ShangDianJieMian.shangdianJiemian.shiJiangdiInt - statistics_hour_time;
         ShangDianJieMian.shangdianJiemian.fenJiangdiInt = 59;
-        ShangDianJieMian.shangdianJiemian.fenJiangdiInt = ShangDianJieMian.shangdianJiemian.fenJiangdiInt - statistics_min_time2;
+        ShangDianJieMian.shangdianJiemian.fenJiangdiInt = ShangDianJieMian.shangdianJiemian.fenJiangdiInt - statistics_min_time;
         ShangDianJieMian.shangdianJiemian.miaoJiangdiInt = 60;
         ShangDianJieMian.shangdianJiemian.miaoJiangdiInt = ShangDianJieMian.shangdianJiemian.miaoJiangdiInt - statistics_sec_time;
         ShangDianJieMian.shangdianJiemian.ShijianJianshaoxx();
@@ -340,37 +340,37 @@ public class ShiJian : MonoBehaviour
 
         System.TimeSpan ts = day.Subtract(data2);//用相隔时间减现在时间
 
-        int statistics_hour_time = ts.Days;    //只差天数
-        int statistics_hour_time2 = ts.Hours;    //只差小时数
-        int statistics_min_time2 = ts.Minutes;   //只差分钟数
+        int statistics_day_time = ts.Days;    //只差天数
+        int statistics_hour_time = ts.Hours;    //只差小时数
+        int statistics_min_time = ts.Minutes;   //只差分钟数
         int statistics_sec_time = ts.Seconds;    //只差秒数
         // Challenge refill rule. More than one day sets the count to 3. One day grants two
         // increments and adds 4 h to the hour remainder, since 24 = 2×10 + 4. With no whole days,
         // each full 10 hours grants one increment. The count is capped at 3. For example, 1 day 3
         // h gives two increments and then 7 h, which ends the loop.
-        while (statistics_hour_time2 >= 10 || statistics_hour_time > 0)
+        while (statistics_hour_time >= 10 || statistics_day_time > 0)
         {
-            if (statistics_hour_time > 1)
+            if (statistics_day_time > 1)
             {
                 PlayerPrefs.SetInt("YunzhongjieTiaozhanCishu", 3);
+                statistics_day_time = 0;
                 statistics_hour_time = 0;
-                statistics_hour_time2 = 0;
             }
-            else if (statistics_hour_time == 1)
+            else if (statistics_day_time == 1)
             {
 
-                statistics_hour_time = 0;
+                statistics_day_time = 0;
                 ShuXingDuQu.shuxingduqu.YunZhongjieTiaozhanCishuBaocun();
                 ShuXingDuQu.shuxingduqu.YunZhongjieTiaozhanCishuBaocun();
-                statistics_hour_time2 += 4;
+                statistics_hour_time += 4;
                 if (ShuXingDuQu.shuxingduqu.YunZhongjieTiaozhanCishuDuqu() > 3)
                 {
                     PlayerPrefs.SetInt("YunzhongjieTiaozhanCishu", 3);
                 }
             }
-            else if (statistics_hour_time == 0)
+            else if (statistics_day_time == 0)
             {
-                statistics_hour_time2 -= 10;//去10小时，之后兑换
+                statistics_hour_time -= 10;//去10小时，之后兑换
                 ShuXingDuQu.shuxingduqu.YunZhongjieTiaozhanCishuBaocun();
                 if (ShuXingDuQu.shuxingduqu.YunZhongjieTiaozhanCishuDuqu() > 3)
                 {
@@ -379,16 +379,16 @@ public class ShiJian : MonoBehaviour
             }
             // The challenge stamp moves to now less the time not yet used on each granting pass, so
             // the following call measures from the same point as the countdown below.
-            System.DateTime kaishi = day - new System.TimeSpan(statistics_hour_time2, statistics_min_time2, statistics_sec_time);
+            System.DateTime kaishi = day - new System.TimeSpan(statistics_hour_time, statistics_min_time, statistics_sec_time);
             ShuXingDuQu.shuxingduqu.ShijianYunzhongjieBaocun(kaishi.Year, kaishi.Month, kaishi.Day, kaishi.Hour, kaishi.Minute, kaishi.Second);
         }
 
         // The challenge countdown is 9:59:59 minus the remainder. For example, 7 h 20 m 5 s
         // leftover shows 2:39:54.
         YunZhongJie.yunzhongjieScirpts.shijiangdiInt = 9;
-        YunZhongJie.yunzhongjieScirpts.shijiangdiInt = YunZhongJie.yunzhongjieScirpts.shijiangdiInt - statistics_hour_time2;
+        YunZhongJie.yunzhongjieScirpts.shijiangdiInt = YunZhongJie.yunzhongjieScirpts.shijiangdiInt - statistics_hour_time;
         YunZhongJie.yunzhongjieScirpts.fenjiangdiInt = 59;
-        YunZhongJie.yunzhongjieScirpts.fenjiangdiInt = YunZhongJie.yunzhongjieScirpts.fenjiangdiInt - statistics_min_time2;
+        YunZhongJie.yunzhongjieScirpts.fenjiangdiInt = YunZhongJie.yunzhongjieScirpts.fenjiangdiInt - statistics_min_time;
         YunZhongJie.yunzhongjieScirpts.miaojiangdiInt = 59;
         YunZhongJie.yunzhongjieScirpts.miaojiangdiInt = YunZhongJie.yunzhongjieScirpts.miaojiangdiInt - statistics_sec_time;
     }
