@@ -180,32 +180,32 @@ public class LianDanLu : MonoBehaviour
         {
             DateTime newTimes = DateTime.Now;
             // Time of the last collection. The coin and gem timer counts from here.
-            var dfs = new DateTime(ShuXingDuQu.shuxingduqu.NianLianDanShiJianDuqu(), ShuXingDuQu.shuxingduqu.YueLianDanShiJianDuqu(), ShuXingDuQu.shuxingduqu.RiLianDanShiJianDuqu(), ShuXingDuQu.shuxingduqu.ShiLianDanShiJianDuqu(), ShuXingDuQu.shuxingduqu.FenLianDanShiJianDuqu(), ShuXingDuQu.shuxingduqu.MiaoLianDanShiJianDuqu());
-            TimeSpan timelingqu = newTimes.Subtract(dfs);
+            var lingquDate = new DateTime(ShuXingDuQu.shuxingduqu.NianLianDanShiJianDuqu(), ShuXingDuQu.shuxingduqu.YueLianDanShiJianDuqu(), ShuXingDuQu.shuxingduqu.RiLianDanShiJianDuqu(), ShuXingDuQu.shuxingduqu.ShiLianDanShiJianDuqu(), ShuXingDuQu.shuxingduqu.FenLianDanShiJianDuqu(), ShuXingDuQu.shuxingduqu.MiaoLianDanShiJianDuqu());
+            TimeSpan timelingqu = newTimes.Subtract(lingquDate);
             // Time of the last star upgrade or reset. Star decay counts from here.
-            var newDfs = new DateTime(ShuXingDuQu.shuxingduqu.NianLianDanShengShiJianDuqu(), ShuXingDuQu.shuxingduqu.YueLianDanShengShiJianDuqu(), ShuXingDuQu.shuxingduqu.RiLianDanShengShiJianDuqu(), ShuXingDuQu.shuxingduqu.ShiLianDanShengShiJianDuqu(), ShuXingDuQu.shuxingduqu.FenLianDanShengShiJianDuqu(), ShuXingDuQu.shuxingduqu.MiaoLianDanShengShiJianDuqu());
-            TimeSpan newTimespan = newTimes.Subtract(newDfs);
+            var jiangdiDate = new DateTime(ShuXingDuQu.shuxingduqu.NianLianDanShengShiJianDuqu(), ShuXingDuQu.shuxingduqu.YueLianDanShengShiJianDuqu(), ShuXingDuQu.shuxingduqu.RiLianDanShengShiJianDuqu(), ShuXingDuQu.shuxingduqu.ShiLianDanShengShiJianDuqu(), ShuXingDuQu.shuxingduqu.FenLianDanShengShiJianDuqu(), ShuXingDuQu.shuxingduqu.MiaoLianDanShengShiJianDuqu());
+            TimeSpan timejiangdi = newTimes.Subtract(jiangdiDate);
             print(newTimes);
-            print(newTimespan);
+            print(timejiangdi);
             print(timelingqu);
             print("4564987987982124654654");
 
             //--------------计算领取时间已经过了多久
             lingquTime.text = timelingqu.Hours + ":" + timelingqu.Minutes + ":" + timelingqu.Seconds;
             // Whole days count as 24 hours each, and the collect hours are capped at 12.
-            shiShouhuoInt = Math.Min(12, int.Parse(timelingqu.Days.ToString()) * 24 + int.Parse(timelingqu.Hours.ToString()));
-            fenShouhuoInt = int.Parse(timelingqu.Minutes.ToString());
-            miaoShouhuoInt = int.Parse(timelingqu.Seconds.ToString());
+            shiShouhuoInt = Math.Min(12, timelingqu.Days * 24 + timelingqu.Hours);
+            fenShouhuoInt = timelingqu.Minutes;
+            miaoShouhuoInt = timelingqu.Seconds;
             //--------------计算领取时间已经过了多久
-            print(int.Parse(newTimespan.Days.ToString()) * 3);
-            print(int.Parse(newTimespan.Hours.ToString()));
+            print(timejiangdi.Days * 3);
+            print(timejiangdi.Hours);
             // Each elapsed day counts as 3 hours plus the hour component. For example, 1 day 5
             // hours gives 8, which costs one star.
-            shiJiangdiInt = int.Parse(newTimespan.Days.ToString()) * 3 + int.Parse(newTimespan.Hours.ToString());
-            fenJiangdiInt = int.Parse(newTimespan.Minutes.ToString());
-            miaoJiangdiInt = int.Parse(newTimespan.Seconds.ToString());
-            print(newTimespan.Minutes.ToString());
-            print(newTimespan.Seconds.ToString());
+            shiJiangdiInt = timejiangdi.Days * 3 + timejiangdi.Hours;
+            fenJiangdiInt = timejiangdi.Minutes;
+            miaoJiangdiInt = timejiangdi.Seconds;
+            print(timejiangdi.Minutes.ToString());
+            print(timejiangdi.Seconds.ToString());
             print(shiJiangdiInt);
             print(fenJiangdiInt);
             print(miaoJiangdiInt);
@@ -347,40 +347,40 @@ public class LianDanLu : MonoBehaviour
             yield return new WaitForSeconds(0);
             DateTime newTimes = DateTime.Now;
             print("执行了确定提升");
-            int linshi = PlayerPrefs.GetInt("LianDanXingji");
-            print(linshi);
+            int xingji = PlayerPrefs.GetInt("LianDanXingji");
+            print(xingji);
             // Jumps straight to the cap for stages cleared, not one step up.
             if (ShuXingDuQu.shuxingduqu.PutongGuanqiaDuqu() > 200)
             {
-                linshi = 6;
+                xingji = 6;
             }
             else if (ShuXingDuQu.shuxingduqu.PutongGuanqiaDuqu() > 150)
             {
-                linshi = 5;
+                xingji = 5;
             }
             else if (ShuXingDuQu.shuxingduqu.PutongGuanqiaDuqu() > 100)
             {
-                linshi = 4;
+                xingji = 4;
             }
             else if (ShuXingDuQu.shuxingduqu.PutongGuanqiaDuqu() > 50)
             {
-                linshi = 3;
+                xingji = 3;
             }
             else
             {
-                linshi = 2;
+                xingji = 2;
             }
 
-            PlayerPrefs.SetInt("LianDanXingji", linshi);
+            PlayerPrefs.SetInt("LianDanXingji", xingji);
 
-            XingjiZhengli(linshi);
+            XingjiZhengli(xingji);
             // Restarts the decay countdown at 8:00:00. Saving now as the upgrade time makes the
             // next load measure decay from this moment.
             shiJiangdiInt = 8;
             fenJiangdiInt = 0;
             miaoJiangdiInt = 0;
             ShuXingDuQu.shuxingduqu.ShiJianLianDanShengBaoCun(newTimes.Year, newTimes.Month, newTimes.Day, newTimes.Hour, newTimes.Minute, newTimes.Second);
-            print(linshi);
+            print(xingji);
             ShouYiXiugai();
             tishengTishi.SetActive(false);
             shengXingBool = false;
