@@ -313,33 +313,33 @@ public class TaWei : MonoBehaviour
         {
             if (i == 0)
             {
-                string h = "tawei" + i + "Zhandou";
+                string jianming = "tawei" + i + "Zhandou";
                 print("塔位" + i + "的阵容保存为" + tawei1Hero);
-                PlayerPrefs.SetInt(h, tawei1Hero);
+                PlayerPrefs.SetInt(jianming, tawei1Hero);
             }
             else if (i == 1)
             {
-                string h = "tawei" + i + "Zhandou";
+                string jianming = "tawei" + i + "Zhandou";
                 print("塔位" + i + "的阵容保存为" + tawei2Hero);
-                PlayerPrefs.SetInt(h, tawei2Hero);
+                PlayerPrefs.SetInt(jianming, tawei2Hero);
             }
             else if (i == 2)
             {
-                string h = "tawei" + i + "Zhandou";
+                string jianming = "tawei" + i + "Zhandou";
                 print("塔位" + i + "的阵容保存为" + tawei3Hero);
-                PlayerPrefs.SetInt(h, tawei3Hero);
+                PlayerPrefs.SetInt(jianming, tawei3Hero);
             }
             else if (i == 3)
             {
-                string h = "tawei" + i + "Zhandou";
+                string jianming = "tawei" + i + "Zhandou";
                 print("塔位" + i + "的阵容保存为" + tawei4Hero);
-                PlayerPrefs.SetInt(h, tawei4Hero);
+                PlayerPrefs.SetInt(jianming, tawei4Hero);
             }
             else if (i == 4)
             {
-                string h = "tawei" + i + "Zhandou";
+                string jianming = "tawei" + i + "Zhandou";
                 print("塔位" + i + "的阵容保存为" + tawei5Hero);
-                PlayerPrefs.SetInt(h, tawei5Hero);
+                PlayerPrefs.SetInt(jianming, tawei5Hero);
             }
 
         }

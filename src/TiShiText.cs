@@ -20,21 +20,21 @@ public class TiShiText : MonoBehaviour
     /// 调用方法
     /// </summary>
     /// <param name="miaoshu">描述</param>
-    /// <param name="i"></param>
+    /// <param name="hang"></param>
     /// <param name="daxiao"></param>
-    public void Tishi(string miaoshu, int i, int daxiao)
+    public void Tishi(string miaoshu, int hang, int daxiao)
     {
-        StartCoroutine(TishiXianshi(miaoshu, i, daxiao));
+        StartCoroutine(TishiXianshi(miaoshu, hang, daxiao));
     }
 
     /// <summary>
-    /// i chooses the row height, stepping down 30 each time: 0→50, 1→20, 2→-10, 3→-40, 4→-70,
-    /// 5→-100. Any other i sets nothing and the object is never destroyed.
+    /// hang chooses the row height, stepping down 30 each time: 0→50, 1→20, 2→-10, 3→-40, 4→-70,
+    /// 5→-100. Any other hang sets nothing and the object is never destroyed.
     /// </summary>
-    IEnumerator TishiXianshi(string miaoshu, int i, int daxiao)
+    IEnumerator TishiXianshi(string miaoshu, int hang, int daxiao)
     {
 
-        if (i == 0)
+        if (hang == 0)
         {
             // A negative daxiao shows the text in red, and zero or more shows it in white. The
             // Text must have rich text enabled for the colour tags to work.
@@ -60,7 +60,7 @@ public class TiShiText : MonoBehaviour
             Destroy(thisGOB);
 
         }
-        else if (i == 1)
+        else if (hang == 1)
         {
             if (daxiao < 0)
             {
@@ -81,7 +81,7 @@ public class TiShiText : MonoBehaviour
 
             Destroy(thisGOB);
         }
-        else if (i == 2)
+        else if (hang == 2)
         {
             if (daxiao < 0)
             {
@@ -102,7 +102,7 @@ public class TiShiText : MonoBehaviour
 
             Destroy(thisGOB);
         }
-        else if (i == 3)
+        else if (hang == 3)
         {
             if (daxiao < 0)
             {
@@ -123,7 +123,7 @@ public class TiShiText : MonoBehaviour
 
             Destroy(thisGOB);
         }
-        else if (i == 4)
+        else if (hang == 4)
         {
             if (daxiao < 0)
             {
@@ -144,7 +144,7 @@ public class TiShiText : MonoBehaviour
 
             Destroy(thisGOB);
         }
-        else if (i == 5)
+        else if (hang == 5)
         {
             if (daxiao < 0)
             {

@@ -18,13 +18,13 @@ public class Tishi : MonoBehaviour
     public void TiShiXianShi(string tishiStr)
     {
         // worldPositionStays false makes the hint take its local layout under tishiShangfang.
-        GameObject ttt = Instantiate(tishiTTT, new Vector3(0, 0, 0), Quaternion.identity) as GameObject;
-        ttt.transform.SetParent(tishiShangfang.transform, false);
+        GameObject tishiGob = Instantiate(tishiTTT, new Vector3(0, 0, 0), Quaternion.identity);
+        tishiGob.transform.SetParent(tishiShangfang.transform, false);
         // The hint starts at zero scale and pops to full size over 0.3 s.
-        ttt.transform.localScale = new Vector3(0, 0, 0);
-        ttt.transform.DOScale(new Vector3(1, 1, 1), 0.3f);
-        ttt.GetComponent<XiaoTiShi>().TishiXianshi(tishiStr);
+        tishiGob.transform.localScale = new Vector3(0, 0, 0);
+        tishiGob.transform.DOScale(new Vector3(1, 1, 1), 0.3f);
+        tishiGob.GetComponent<XiaoTiShi>().TishiXianshi(tishiStr);
         // The hint is removed 0.8 s after it is created, whatever its state.
-        Destroy(ttt, 0.8f);
+        Destroy(tishiGob, 0.8f);
     }
 }

@@ -166,14 +166,14 @@ public class XinshouYindao : MonoBehaviour
     }
 
     //引导遮罩
-    public void YindaoJianhua(int xx)
+    public void YindaoJianhua(int buzhou)
     {
         xinshouyindao.SetActive(true);
-        // Only the mask at index xx is active. An xx outside the array hides every mask but still
+        // Only the mask at index buzhou is active. A buzhou outside the array hides every mask but still
         // advances the step.
         for (int i = 0; i < zhezhao.Length; i++)
         {
-            if (i == xx)
+            if (i == buzhou)
             {
                 zhezhao[i].SetActive(true);
             }
@@ -183,7 +183,7 @@ public class XinshouYindao : MonoBehaviour
             }
         }
 
-        PlayerPrefs.SetInt("XinshouBuZhou", xx + 1);
+        PlayerPrefs.SetInt("XinshouBuZhou", buzhou + 1);
     }
 
     public void QuanBuGuanbi()

@@ -98,7 +98,7 @@ public class YunZhongJie : MonoBehaviour
 
         DiRen.direnScirpt.YunZhongJieGuanqia(ShuXingDuQu.shuxingduqu.YunZhongJieGuanqiaDuqu());
 
-        float s = ShuXingDuQu.shuxingduqu.EnemyGongshiChushiDuqu(ZhanDouChuShi1.zhandoushuchuScipts.taweidengjis[0], ZhanDouChuShi1.zhandoushuchuScipts.guaiwuids[0], 3);
+        float bossXueliang = ShuXingDuQu.shuxingduqu.EnemyGongshiChushiDuqu(ZhanDouChuShi1.zhandoushuchuScipts.taweidengjis[0], ZhanDouChuShi1.zhandoushuchuScipts.guaiwuids[0], 3);
 
         // The floor shown to the player is the stored count plus one. Multiples of 3 take
         // multiplier type 3, other even floors type 2, the rest type 1; floor 6 matches both and
@@ -106,25 +106,25 @@ public class YunZhongJie : MonoBehaviour
         if ((ShuXingDuQu.shuxingduqu.YunZhongJieGuanqiaDuqu()+1) % 3 == 0)
         {
             print("现在云中界模式为攻击模式xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx");
-            s *= ZhanDouChuShi1.zhandoushuchuScipts.YunzhongJieBossBeiShu(3, 1);
+            bossXueliang *= ZhanDouChuShi1.zhandoushuchuScipts.YunzhongJieBossBeiShu(3, 1);
         }
         else if ((ShuXingDuQu.shuxingduqu.YunZhongJieGuanqiaDuqu()+1) % 2 == 0)
         {
             print("现在云中界模式为中和模式xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx");
-            s *= ZhanDouChuShi1.zhandoushuchuScipts.YunzhongJieBossBeiShu(2, 1);
+            bossXueliang *= ZhanDouChuShi1.zhandoushuchuScipts.YunzhongJieBossBeiShu(2, 1);
         }
         else
         {
             print("现在云中界模式为肉盾模式xxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxxx");
-            s *= ZhanDouChuShi1.zhandoushuchuScipts.YunzhongJieBossBeiShu(1, 1);
+            bossXueliang *= ZhanDouChuShi1.zhandoushuchuScipts.YunzhongJieBossBeiShu(1, 1);
         }
 
-        print("这个BOSS的血量为" + s);
+        print("这个BOSS的血量为" + bossXueliang);
 
-        // Fill is the share of boss health left, e.g. s = 1000 with 250 already dealt gives 0.75.
-        // If s is 0 the division yields NaN or infinity.
-        xueliangImageFill.fillAmount = (s - ShuXingDuQu.shuxingduqu.YunzhongjieGuanqiaBossKouchuXueliangDuqu()) / s;
-        print("这个BOSS的剩余血量百分比为" + ((s - ShuXingDuQu.shuxingduqu.YunzhongjieGuanqiaBossKouchuXueliangDuqu()) / s));
+        // Fill is the share of boss health left, e.g. bossXueliang = 1000 with 250 already dealt gives 0.75.
+        // If bossXueliang is 0 the division yields NaN or infinity.
+        xueliangImageFill.fillAmount = (bossXueliang - ShuXingDuQu.shuxingduqu.YunzhongjieGuanqiaBossKouchuXueliangDuqu()) / bossXueliang;
+        print("这个BOSS的剩余血量百分比为" + ((bossXueliang - ShuXingDuQu.shuxingduqu.YunzhongjieGuanqiaBossKouchuXueliangDuqu()) / bossXueliang));
 
         zuigaoShanghaiText.text = "单次最高伤害" + ShuXingDuQu.shuxingduqu.YunzhongjieAttakHPMAXDuqu().ToString();
 
