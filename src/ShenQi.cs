@@ -176,7 +176,7 @@ public class ShenQi : MonoBehaviour {
         // Takes 100 longli only if the saved total is at least longli.
         if (longli <= PlayerPrefs.GetInt(longliString)) {
             int longliInt = PlayerPrefs.GetInt(longliString);
-            longliInt -= 100;
+            longliInt -= longli;
             PlayerPrefs.SetInt(longliString, longliInt);
             string shenqiJiesuoChushi = "shenqiJieSuo";
             int longzhuint = PlayerPrefs.GetInt("shenqi" + PlayerPrefs.GetInt(shenqiJiesuoChushi) + "Longzhu");
