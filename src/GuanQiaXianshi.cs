@@ -351,8 +351,7 @@ public class GuanQiaXianshi : MonoBehaviour
 			this.XX[i].GetComponent<RectTransform>().DOAnchorPos(this.jiluImage[i].GetComponent<RectTransform>().anchoredPosition, 0.3f, false);
 			UnityEngine.Object.Destroy(this.XX[i], 1f);
 			yield return new WaitForSeconds(0.1f);
-			int current = i;
-			i = current + 1;
+			i++;
 		}
 		yield break;
 	}
@@ -365,8 +364,7 @@ public class GuanQiaXianshi : MonoBehaviour
 		{
 			UnityEngine.Object.Destroy(this.guanqia1[i]);
 			yield return new WaitForSeconds(0.1f);
-			int current = i;
-			i = current + 1;
+			i++;
 		}
 		i = 200;
 		// 150 steps of 0.015s fade over about 2.25s.
@@ -375,8 +373,7 @@ public class GuanQiaXianshi : MonoBehaviour
 			this.dituweiyiImage.color = new Color(255f, 255f, 255f, (float)i / 255f);
 			MonoBehaviour.print(i);
 			yield return new WaitForSeconds(0.015f);
-			int current = i;
-			i = current - 1;
+			i--;
 		}
 		this.dituweiyiImage.sprite = this.dituSprites[1];
 		this.dituweiyiImage.color = new Color(255f, 255f, 255f, 255f);
