@@ -575,23 +575,23 @@ public class ZhuangBeiXuanZeJieMian : MonoBehaviour
         tishiJiaoxueGob.GetComponent<RectTransform>().anchoredPosition = new Vector2(167.8f, -77.3f);
         // Ids run from 1 up to this total. The list covers at most 500 of them, the same limit
         // shown in the bag text, so ids above 500 get no tag.
-        int zbissze = ZhuangBei.zhuangbeiScript.IDZongDuqu();
-        print("现在装备总共有" + zbissze);
-        print(zbissze);
-        if (zbissze >= 500)
+        int zbIDZong = ZhuangBei.zhuangbeiScript.IDZongDuqu();
+        print("现在装备总共有" + zbIDZong);
+        print(zbIDZong);
+        if (zbIDZong >= 500)
         {
-            zbissze = 500;
+            zbIDZong = 500;
         }
         // Counts only live pieces. Ids whose type reads 0 leave a null gap in the list and are not
         // counted.
         zbShuliangInt = 0;
-        yuzhiZBs = new GameObject[zbissze];
-        yuzhiZBXingjis = new int[zbissze];
-        yuzhiWeiZhiS = new int[zbissze];
-        yuzhiLeiS = new int[zbissze];
+        yuzhiZBs = new GameObject[zbIDZong];
+        yuzhiZBXingjis = new int[zbIDZong];
+        yuzhiWeiZhiS = new int[zbIDZong];
+        yuzhiLeiS = new int[zbIDZong];
         // The loop is 1-based because equipment ids start at 1. Index i - 1 keeps the id-minus-one
         // mapping the other methods rely on.
-        for (int i = 1; i < zbissze + 1; i++)
+        for (int i = 1; i < zbIDZong + 1; i++)
         {
             if (ZhuangBei.zhuangbeiScript.ZBLeiDuqu(i) != 0)
             {
@@ -792,12 +792,12 @@ public class ZhuangBeiXuanZeJieMian : MonoBehaviour
                 ZhuangBei.zhuangbeiScript.ZBTaoZhuangText(taozhuangXiaoguoTexts[0], dianjiId);
                 // The piece this hero already wears in the same slot as the clicked one, or 0 if
                 // none. It fills the right-hand side of the compare panel.
-                int llll = ZhuangBei.zhuangbeiScript.HeroZBIDDuqu(dianjiHeroid, ZhuangBei.zhuangbeiScript.ZBWeizhiDuqu(dianjiId));
-                print("这个英雄的zbid为" + llll);
-                print("装备位置为" + ZhuangBei.zhuangbeiScript.ZBWeizhiDuqu(llll));
+                int heroZBid = ZhuangBei.zhuangbeiScript.HeroZBIDDuqu(dianjiHeroid, ZhuangBei.zhuangbeiScript.ZBWeizhiDuqu(dianjiId));
+                print("这个英雄的zbid为" + heroZBid);
+                print("装备位置为" + ZhuangBei.zhuangbeiScript.ZBWeizhiDuqu(heroZBid));
                 print("点击的装备是否被装备为" + ZhuangBei.zhuangbeiScript.ZBShifouYingxiongDuqu(dianjiId));
                 print("查看的装备被" + ZhuangBei.zhuangbeiScript.ZBHeroIDDuqu(dianjiId) + "装备了");
-                if (llll == 0)
+                if (heroZBid == 0)
                 {
                     youwuZhuangbei[0].SetActive(true);
                     youwuZhuangbei[1].SetActive(false);
@@ -806,23 +806,23 @@ public class ZhuangBeiXuanZeJieMian : MonoBehaviour
                 {
                     youwuZhuangbei[0].SetActive(false);
                     youwuZhuangbei[1].SetActive(true);
-                    zbLeiImagess[1].sprite = ZhuangBei.zhuangbeiScript.zbLeiSprite[ZhuangBei.zhuangbeiScript.ZBLeiDuqu(llll)];
-                    zbweizhiImages[1].sprite = ZhuangBei.zhuangbeiScript.zbWeiZhiSprite[ZhuangBei.zhuangbeiScript.ZBWeizhiDuqu(llll)];
-                    ZhuangBei.zhuangbeiScript.ZBLeiZhuanText(zbzhuLeiTexts[1], ZhuangBei.zhuangbeiScript.ZBZhuLeiDuqu(llll));
-                    zbzhuleiImagess[1].sprite = ZhuangBei.zhuangbeiScript.zbShuXingsprite[ZhuangBei.zhuangbeiScript.ZBZhuLeiDuqu(llll) - 1];
-                    zbXiaoLeiImages[3].sprite = ZhuangBei.zhuangbeiScript.zbShuXingsprite[ZhuangBei.zhuangbeiScript.ZBXiaoLei1Duqu(llll) - 1];
-                    zbXiaoLeiImages[4].sprite = ZhuangBei.zhuangbeiScript.zbShuXingsprite[ZhuangBei.zhuangbeiScript.ZBXiaoLei2Duqu(llll) - 1];
-                    zbXiaoLeiImages[5].sprite = ZhuangBei.zhuangbeiScript.zbShuXingsprite[ZhuangBei.zhuangbeiScript.ZBXiaoLei3Duqu(llll) - 1];
-                    ZhuangBei.zhuangbeiScript.ZBLeiZhuanText(zbXiaoLeiText[3], ZhuangBei.zhuangbeiScript.ZBXiaoLei1Duqu(llll));
-                    ZhuangBei.zhuangbeiScript.ZBLeiZhuanText(zbXiaoLeiText[4], ZhuangBei.zhuangbeiScript.ZBXiaoLei2Duqu(llll));
-                    ZhuangBei.zhuangbeiScript.ZBLeiZhuanText(zbXiaoLeiText[5], ZhuangBei.zhuangbeiScript.ZBXiaoLei3Duqu(llll));
-                    zbxiaopinImages[3].sprite = ZhuangBei.zhuangbeiScript.zbxiaoPinSprete[ZhuangBei.zhuangbeiScript.ZBXiao1PinDuqu(llll)];
-                    zbxiaopinImages[4].sprite = ZhuangBei.zhuangbeiScript.zbxiaoPinSprete[ZhuangBei.zhuangbeiScript.ZBXiao2PinDuqu(llll)];
-                    zbxiaopinImages[5].sprite = ZhuangBei.zhuangbeiScript.zbxiaoPinSprete[ZhuangBei.zhuangbeiScript.ZBXiao3PinDuqu(llll)];
-                    ZhuangBei.zhuangbeiScript.ZBLeiMingchengText(zbCKMingchengTexts[1], ZhuangBei.zhuangbeiScript.ZBLeiDuqu(llll));
-                    ChaKanZhuLeiZhi(zbzhuZhiTexts[1], llll);
-                    ShangDianJieMian.shangdianJiemian.XingjiXiangQingImageXianshi(ZhuangBei.zhuangbeiScript.ZBxingjiDuqu(llll), zbCKXingjis[6], zbCKXingjis[7], zbCKXingjis[8], zbCKXingjis[9], zbCKXingjis[10], zbCKXingjis[11]);
-                    ZhuangBei.zhuangbeiScript.ZBTaoZhuangText(taozhuangXiaoguoTexts[1], llll);
+                    zbLeiImagess[1].sprite = ZhuangBei.zhuangbeiScript.zbLeiSprite[ZhuangBei.zhuangbeiScript.ZBLeiDuqu(heroZBid)];
+                    zbweizhiImages[1].sprite = ZhuangBei.zhuangbeiScript.zbWeiZhiSprite[ZhuangBei.zhuangbeiScript.ZBWeizhiDuqu(heroZBid)];
+                    ZhuangBei.zhuangbeiScript.ZBLeiZhuanText(zbzhuLeiTexts[1], ZhuangBei.zhuangbeiScript.ZBZhuLeiDuqu(heroZBid));
+                    zbzhuleiImagess[1].sprite = ZhuangBei.zhuangbeiScript.zbShuXingsprite[ZhuangBei.zhuangbeiScript.ZBZhuLeiDuqu(heroZBid) - 1];
+                    zbXiaoLeiImages[3].sprite = ZhuangBei.zhuangbeiScript.zbShuXingsprite[ZhuangBei.zhuangbeiScript.ZBXiaoLei1Duqu(heroZBid) - 1];
+                    zbXiaoLeiImages[4].sprite = ZhuangBei.zhuangbeiScript.zbShuXingsprite[ZhuangBei.zhuangbeiScript.ZBXiaoLei2Duqu(heroZBid) - 1];
+                    zbXiaoLeiImages[5].sprite = ZhuangBei.zhuangbeiScript.zbShuXingsprite[ZhuangBei.zhuangbeiScript.ZBXiaoLei3Duqu(heroZBid) - 1];
+                    ZhuangBei.zhuangbeiScript.ZBLeiZhuanText(zbXiaoLeiText[3], ZhuangBei.zhuangbeiScript.ZBXiaoLei1Duqu(heroZBid));
+                    ZhuangBei.zhuangbeiScript.ZBLeiZhuanText(zbXiaoLeiText[4], ZhuangBei.zhuangbeiScript.ZBXiaoLei2Duqu(heroZBid));
+                    ZhuangBei.zhuangbeiScript.ZBLeiZhuanText(zbXiaoLeiText[5], ZhuangBei.zhuangbeiScript.ZBXiaoLei3Duqu(heroZBid));
+                    zbxiaopinImages[3].sprite = ZhuangBei.zhuangbeiScript.zbxiaoPinSprete[ZhuangBei.zhuangbeiScript.ZBXiao1PinDuqu(heroZBid)];
+                    zbxiaopinImages[4].sprite = ZhuangBei.zhuangbeiScript.zbxiaoPinSprete[ZhuangBei.zhuangbeiScript.ZBXiao2PinDuqu(heroZBid)];
+                    zbxiaopinImages[5].sprite = ZhuangBei.zhuangbeiScript.zbxiaoPinSprete[ZhuangBei.zhuangbeiScript.ZBXiao3PinDuqu(heroZBid)];
+                    ZhuangBei.zhuangbeiScript.ZBLeiMingchengText(zbCKMingchengTexts[1], ZhuangBei.zhuangbeiScript.ZBLeiDuqu(heroZBid));
+                    ChaKanZhuLeiZhi(zbzhuZhiTexts[1], heroZBid);
+                    ShangDianJieMian.shangdianJiemian.XingjiXiangQingImageXianshi(ZhuangBei.zhuangbeiScript.ZBxingjiDuqu(heroZBid), zbCKXingjis[6], zbCKXingjis[7], zbCKXingjis[8], zbCKXingjis[9], zbCKXingjis[10], zbCKXingjis[11]);
+                    ZhuangBei.zhuangbeiScript.ZBTaoZhuangText(taozhuangXiaoguoTexts[1], heroZBid);
                 }
             }
             else
@@ -888,14 +888,14 @@ public class ZhuangBeiXuanZeJieMian : MonoBehaviour
     /// Main stat value = base for the attribute × star multiplier × slot multiplier. With made-up
     /// numbers, a base of 100, a star multiplier of 1.5 and a slot multiplier of 2 give 300.
     /// </summary>
-    public void ChaKanZhuLeiZhi(Text text, int idx)
+    public void ChaKanZhuLeiZhi(Text text, int zbid)
     {
-        int zbzhuLeiId = ZhuangBei.zhuangbeiScript.ZBZhuLeiDuqu(idx);
+        int zbzhuLeiId = ZhuangBei.zhuangbeiScript.ZBZhuLeiDuqu(zbid);
         text.text =
         "" +
         (ShuXingDuQu.shuxingduqu.ZBChushiShuXingDuqu(zbzhuLeiId)
-        * ShuXingDuQu.shuxingduqu.ZBXingjiJiaChengDuqu(zbzhuLeiId, ZhuangBei.zhuangbeiScript.ZBxingjiDuqu(idx))
-        * ShuXingDuQu.shuxingduqu.ZBWeiZhiJiaCheng(ZhuangBei.zhuangbeiScript.ZBWeizhiDuqu(idx)));
+        * ShuXingDuQu.shuxingduqu.ZBXingjiJiaChengDuqu(zbzhuLeiId, ZhuangBei.zhuangbeiScript.ZBxingjiDuqu(zbid))
+        * ShuXingDuQu.shuxingduqu.ZBWeiZhiJiaCheng(ZhuangBei.zhuangbeiScript.ZBWeizhiDuqu(zbid)));
     }
     public void GuanbiShuXingChaKan()
     {
@@ -913,14 +913,14 @@ public class ZhuangBeiXuanZeJieMian : MonoBehaviour
             JieMian.jiemian.shengjiYuanShuxingFlts[0] = (int)ShuXingDuQu.shuxingduqu.HPZongDuqu(dianjiHeroid, taweijilu);
             JieMian.jiemian.shengjiYuanShuxingFlts[1] = (int)ShuXingDuQu.shuxingduqu.GongjiZongduqu(dianjiHeroid, taweijilu);
             JieMian.jiemian.shengjiYuanShuxingFlts[2] = (int)ShuXingDuQu.shuxingduqu.FangyuZongduqu(dianjiHeroid, taweijilu);
-            JieMian.jiemian.shengjiYuanShuxingFlts[3] = (float)ShuXingDuQu.shuxingduqu.BaojiZongduqu(dianjiHeroid, taweijilu);
-            JieMian.jiemian.shengjiYuanShuxingFlts[4] = (float)ShuXingDuQu.shuxingduqu.BaojiShanghaiZongduqu(dianjiHeroid, taweijilu);
+            JieMian.jiemian.shengjiYuanShuxingFlts[3] = ShuXingDuQu.shuxingduqu.BaojiZongduqu(dianjiHeroid, taweijilu);
+            JieMian.jiemian.shengjiYuanShuxingFlts[4] = ShuXingDuQu.shuxingduqu.BaojiShanghaiZongduqu(dianjiHeroid, taweijilu);
             JieMian.jiemian.shengjiYuanShuxingFlts[5] = (int)ShuXingDuQu.shuxingduqu.SuduZongduqu(dianjiHeroid, taweijilu);
 
             print("点击id为" + dianjiId);
             // Must be read before HeroZBIDBaocun, because afterwards the slot already holds the
             // new id and the old piece's mark could not be cleared.
-            int zbladi = ZhuangBei.zhuangbeiScript.HeroZBIDDuqu(dianjiHeroid, ZhuangBei.zhuangbeiScript.ZBWeizhiDuqu(dianjiId));
+            int yuanZBid = ZhuangBei.zhuangbeiScript.HeroZBIDDuqu(dianjiHeroid, ZhuangBei.zhuangbeiScript.ZBWeizhiDuqu(dianjiId));
 
             print("原来的装备id为" + ZhuangBei.zhuangbeiScript.HeroZBIDDuqu(dianjiHeroid, ZhuangBei.zhuangbeiScript.ZBWeizhiDuqu(dianjiId)));
             print("装备是否被装备为:" + ZhuangBei.zhuangbeiScript.ZBShifouYingxiongDuqu(ZhuangBei.zhuangbeiScript.HeroZBIDDuqu(dianjiHeroid, ZhuangBei.zhuangbeiScript.ZBWeizhiDuqu(dianjiId))));
@@ -929,15 +929,15 @@ public class ZhuangBeiXuanZeJieMian : MonoBehaviour
             print("装备是否被装备为:" + ZhuangBei.zhuangbeiScript.ZBShifouYingxiongDuqu(ZhuangBei.zhuangbeiScript.HeroZBIDDuqu(dianjiHeroid, ZhuangBei.zhuangbeiScript.ZBWeizhiDuqu(dianjiId))));
             print("xxxx" + (ZhuangBei.zhuangbeiScript.HeroZBIDDuqu(dianjiHeroid, ZhuangBei.zhuangbeiScript.ZBWeizhiDuqu(dianjiId)) - 1));
             print("现id为" + ZhuangBei.zhuangbeiScript.HeroZBIDDuqu(dianjiHeroid, ZhuangBei.zhuangbeiScript.ZBWeizhiDuqu(dianjiId)));
-            int idx6 = ZhuangBei.zhuangbeiScript.HeroZBIDDuqu(dianjiHeroid, ZhuangBei.zhuangbeiScript.ZBWeizhiDuqu(dianjiId));
-            if (zbladi != 0)
+            int xinZBid = ZhuangBei.zhuangbeiScript.HeroZBIDDuqu(dianjiHeroid, ZhuangBei.zhuangbeiScript.ZBWeizhiDuqu(dianjiId));
+            if (yuanZBid != 0)
             {
-                yuzhiZBs[zbladi - 1].GetComponent<ZhuangBeiBiaoQian>().yizhuangbeiUI.gameObject.SetActive(false);
+                yuzhiZBs[yuanZBid - 1].GetComponent<ZhuangBeiBiaoQian>().yizhuangbeiUI.gameObject.SetActive(false);
                 print("这里读了");
             }
             // After saving, the slot's id is the clicked piece, so its tag gets the "equipped"
             // mark.
-            yuzhiZBs[idx6 - 1].GetComponent<ZhuangBeiBiaoQian>().yizhuangbeiUI.gameObject.SetActive(true);
+            yuzhiZBs[xinZBid - 1].GetComponent<ZhuangBeiBiaoQian>().yizhuangbeiUI.gameObject.SetActive(true);
             HeroJieMianXinxiGengxin();
             shuxingChaKan.SetActive(false);
             // Saves the hero's set skill again after the gear change.
@@ -1039,18 +1039,18 @@ public class ZhuangBeiXuanZeJieMian : MonoBehaviour
                     {
                         print("这个执行");
                         yuzhiZBs[dianjiId - 1].GetComponent<ZhuangBeiBiaoQian>().fenjieGouImage.gameObject.SetActive(false);
-                        List<int> firstList = new List<int>(fenjieidInts);
-                        firstList.RemoveAt(i);
-                        fenjieidInts = firstList.ToArray();
+                        List<int> fenjieslist = new List<int>(fenjieidInts);
+                        fenjieslist.RemoveAt(i);
+                        fenjieidInts = fenjieslist.ToArray();
                         shifouYiyouFenjie = true;
                         break;
                     }
                 }
                 if (shifouYiyouFenjie == false)
                 {
-                    List<int> secondeList = new List<int>(fenjieidInts);
-                    secondeList.Add(dianjiId);
-                    fenjieidInts = secondeList.ToArray();
+                    List<int> fenjieslist = new List<int>(fenjieidInts);
+                    fenjieslist.Add(dianjiId);
+                    fenjieidInts = fenjieslist.ToArray();
                     yuzhiZBs[dianjiId - 1].GetComponent<ZhuangBeiBiaoQian>().fenjieGouImage.gameObject.SetActive(true);
                 }
             }
@@ -1106,8 +1106,7 @@ public class ZhuangBeiXuanZeJieMian : MonoBehaviour
         int jianglishu = 0;
         for (int i = 0; i < fenjieidInts.Length; i++)
         {
-            int zbxxxxx = ZhuangBei.zhuangbeiScript.ZBxingjiDuqu(fenjieidInts[i]);
-            jianglishu += ZhuangBei.zhuangbeiScript.ZBFenJieSuiPianZhuanHuan(zbxxxxx);
+            jianglishu += ZhuangBei.zhuangbeiScript.ZBFenJieSuiPianZhuanHuan(ZhuangBei.zhuangbeiScript.ZBxingjiDuqu(fenjieidInts[i]));
         }
         FenjiejiangliTanCGOB.SetActive(true);
         fenjieJianglishuText.text = "" + jianglishu;
