@@ -149,10 +149,10 @@ public class ZhuangBei : MonoBehaviour
         int zbLei = 0;//随机装备的主属性类
         // Range is 1 to zbLeiSprite.Length-1 inclusive, because index 0 of the sprite array is
         // never rolled. With 6 sprites this gives set types 1 to 5.
-        int weizhi = Random.Range(1, zbLeiSprite.Length);//随机出装备的套装类.
+        int taozhuangLei = Random.Range(1, zbLeiSprite.Length);//随机出装备的套装类.
         // Slot is 1 to zbWeiZhiSprite.Length-1. Only slots 1 to 5 get a main stat type in the
         // switch below; any higher slot keeps zbLei at 0.
-        int w = Random.Range(1, zbWeiZhiSprite.Length);
+        int weizhi = Random.Range(1, zbWeiZhiSprite.Length);
 
         int ZhuLei = 0;
         int xiaoLei2 = 0;
@@ -163,7 +163,7 @@ public class ZhuangBei : MonoBehaviour
         
 
 
-        switch (w)
+        switch (weizhi)
         {
             case 1:
                 zbLei = 2;//攻击
@@ -263,8 +263,8 @@ public class ZhuangBei : MonoBehaviour
             xiaoPinZhi3 = 3;
         }
         // Arguments are passed in the order (set type, slot, ...), so the value rolled from
-        // zbLeiSprite is stored under the "Lei" key and w is stored as the slot under "Weizhi".
-        ZBBaoCun(weizhi, w, xingji, zbLei, ZhuLei, xiaoPinZhi1, xiaoLei2,
+        // zbLeiSprite is stored under the "Lei" key and weizhi is stored as the slot under "Weizhi".
+        ZBBaoCun(taozhuangLei, weizhi, xingji, zbLei, ZhuLei, xiaoPinZhi1, xiaoLei2,
          xiaoPinZhi2, xiaoLei3, xiaoPinZhi3);
     }
 
@@ -281,15 +281,15 @@ public class ZhuangBei : MonoBehaviour
         for (int z = 0; z < shuliang; z++)
         {
             int zbLei = 0;//随机装备的主属性类
-            int weizhi = Random.Range(1, zbLeiSprite.Length);//随机出装备的套装类.
-            int w = Random.Range(1, zbWeiZhiSprite.Length);
+            int taozhuangLei = Random.Range(1, zbLeiSprite.Length);//随机出装备的套装类.
+            int weizhi = Random.Range(1, zbWeiZhiSprite.Length);
             int ZhuLei = 0;
             int xiaoLei2 = 0;
             int xiaoLei3 = 0;
             int xiaoPinZhi1 = 0;
             int xiaoPinZhi2 = 0;
             int xiaoPinZhi3 = 0;
-            switch (w)
+            switch (weizhi)
             {
                 case 1:
                     zbLei = 2;//攻击
@@ -377,7 +377,7 @@ public class ZhuangBei : MonoBehaviour
             {
                 xiaoPinZhi3 = 3;
             }
-            ZBBaoCun(weizhi, w, zbXingji1, zbLei, ZhuLei, xiaoPinZhi1, xiaoLei2,
+            ZBBaoCun(taozhuangLei, weizhi, zbXingji1, zbLei, ZhuLei, xiaoPinZhi1, xiaoLei2,
              xiaoPinZhi2, xiaoLei3, xiaoPinZhi3);
             yield return new WaitForSeconds(0.02f);
         }
@@ -594,9 +594,9 @@ public class ZhuangBei : MonoBehaviour
             if (zhuangbeiN == i + 1)
             {
                 string zbLevel = "tawei" + tawei + "zb" + zhuangbeiN + "Level";
-                int extrazhievel = PlayerPrefs.GetInt(zbLevel);
-                extrazhievel = extrazhievel+tishengLevel;
-                PlayerPrefs.SetInt(zbLevel, extrazhievel);    
+                int dengji = PlayerPrefs.GetInt(zbLevel);
+                dengji = dengji+tishengLevel;
+                PlayerPrefs.SetInt(zbLevel, dengji);    
             }
         }
 
@@ -608,9 +608,9 @@ public class ZhuangBei : MonoBehaviour
             if (zhuangbeiN == i + 1)
             {
                 string zbJiekey = "tawei" + tawei + "zb" + zhuangbeiN + "jie";
-                int extrazhievel = PlayerPrefs.GetInt(zbJiekey);
-                extrazhievel += tishengLevel;
-                PlayerPrefs.SetInt(zbJiekey, extrazhievel);
+                int jie = PlayerPrefs.GetInt(zbJiekey);
+                jie += tishengLevel;
+                PlayerPrefs.SetInt(zbJiekey, jie);
                 
                
             }
@@ -649,8 +649,8 @@ public class ZhuangBei : MonoBehaviour
         {
         // Adds each delta onto the stored percentage for sub-stats 1 to 4 of this gear slot.
         // Values build up over calls and are never clamped.
-        string shuxing1 = "tawei" + tawei + "zb" + zhuangbeiN + "shuxing" + (i + 1);
-        int shuxingBaifen = PlayerPrefs.GetInt(shuxing1);
+        string shuxingKey = "tawei" + tawei + "zb" + zhuangbeiN + "shuxing" + (i + 1);
+        int shuxingBaifen = PlayerPrefs.GetInt(shuxingKey);
             if (i == 0)
             {
                 shuxingBaifen = shuxingBaifen + shuxing1Baifen;
@@ -661,7 +661,7 @@ public class ZhuangBei : MonoBehaviour
             { shuxingBaifen = shuxingBaifen + shuxing3Baifen; }
             else if (i == 3)
             { shuxingBaifen = shuxingBaifen + shuxing4Baifen; }
-            PlayerPrefs.SetInt(shuxing1, shuxingBaifen);
+            PlayerPrefs.SetInt(shuxingKey, shuxingBaifen);
         }
     }
 
@@ -694,8 +694,7 @@ public class ZhuangBei : MonoBehaviour
         while (ZBLeiDuqu(zong) != 0) { zong++; }
         if (zong > 500) { return; }
         // The same "ZB<id>..." keys that the read methods use.
-        int zb1Lei = Random.Range(1, ZBLeiXingHuiZong()+1);
-        ZBLeiBaoCun(zong, zb1Lei);
+        ZBLeiBaoCun(zong, Random.Range(1, ZBLeiXingHuiZong()+1));
         ZBxingjiBaoCun(zong, xingji);
         // Slot 0 means a random slot 1 to 5; the slot is stored after that choice.
         if (weizhi == 0)
@@ -713,16 +712,14 @@ public class ZhuangBei : MonoBehaviour
             ZBZhuLeiBaoCun(zong, 1);//生命
         }else if (weizhi == 4)
         {
-            int baoji = Random.Range(1, 5);
-            ZBZhuLeiBaoCun(zong, baoji);
+            ZBZhuLeiBaoCun(zong, Random.Range(1, 5));
         } else if (weizhi == 5)
         {
-            int baoshang = Random.Range(1, 6);
-            ZBZhuLeiBaoCun(zong, baoshang);
+            ZBZhuLeiBaoCun(zong, Random.Range(1, 6));
         }
         for (int i = 1; i < 4; i++)
         {
-            int xiaoLei1 = Random.Range(1, 7);
+            int xiaoLei = Random.Range(1, 7);
             int xiaoShuxingPinzhi = Random.Range(1, 101);
             if (xiaoShuxingPinzhi <= 30)
             {
@@ -737,7 +734,7 @@ public class ZhuangBei : MonoBehaviour
             {
                 xiaoShuxingPinzhi = 4;
             }
-            PlayerPrefs.SetInt("ZB" + zong + "Xiao" +i+ "Lei", xiaoLei1);
+            PlayerPrefs.SetInt("ZB" + zong + "Xiao" +i+ "Lei", xiaoLei);
             PlayerPrefs.SetInt("ZB" + zong + "Xiao" +i+ "Pin",
             xiaoShuxingPinzhi);
         }
@@ -999,72 +996,72 @@ public class ZhuangBei : MonoBehaviour
     {
         float shuxingzong=0;
         //先获得身上有效装备
-        int datawei1zb1Level = ShuXingDuQu.shuxingduqu.TaweiZBLevelDuqu(tawei,1);
-        int datawei1zb2Level = ShuXingDuQu.shuxingduqu.TaweiZBLevelDuqu(tawei, 2);
-        int datawei1zb3Level = ShuXingDuQu.shuxingduqu.TaweiZBLevelDuqu(tawei, 3);
-        int datawei1zb4Level = ShuXingDuQu.shuxingduqu.TaweiZBLevelDuqu(tawei, 4);
-        int datawei1zb5Level = ShuXingDuQu.shuxingduqu.TaweiZBLevelDuqu(tawei, 5);
-        print("塔位1等级为"+datawei1zb1Level);
-        print("塔位2等级为" + datawei1zb2Level);
-        print("塔位3等级为" + datawei1zb3Level);
-        print("塔位4等级为" + datawei1zb4Level);
-        print("塔位5等级为" + datawei1zb5Level);
-        int ZB1 = HeroZBIDDuqu(heroid, 1);
-        int ZB2 = HeroZBIDDuqu(heroid, 2);
-        int ZB3 = HeroZBIDDuqu(heroid, 3);
-        int ZB4 = HeroZBIDDuqu(heroid, 4);
-        int ZB5 = HeroZBIDDuqu(heroid, 5);
-        print("装备ID为" + ZB1);
-        print("装备ID为" + ZB2);
-        print("装备ID为" + ZB3);
-        print("装备ID为" + ZB4);
-        print("装备ID为" + ZB5);
-        int zb1 = ZBZhuLeiDuqu(ZB1);
-        int zb2 = ZBZhuLeiDuqu(ZB2);
-        int zb3 = ZBZhuLeiDuqu(ZB3);
-        int zb4 = ZBZhuLeiDuqu(ZB4);
-        int zb5 = ZBZhuLeiDuqu(ZB5);
-        print("装备主属性类型为" + zb1);
-        print("装备主属性类型为" + zb2);
-        print("装备主属性类型为" + zb3);
-        print("装备主属性类型为" + zb4);
-        print("装备主属性类型为" + zb5);
+        int zb1Level = ShuXingDuQu.shuxingduqu.TaweiZBLevelDuqu(tawei,1);
+        int zb2Level = ShuXingDuQu.shuxingduqu.TaweiZBLevelDuqu(tawei, 2);
+        int zb3Level = ShuXingDuQu.shuxingduqu.TaweiZBLevelDuqu(tawei, 3);
+        int zb4Level = ShuXingDuQu.shuxingduqu.TaweiZBLevelDuqu(tawei, 4);
+        int zb5Level = ShuXingDuQu.shuxingduqu.TaweiZBLevelDuqu(tawei, 5);
+        print("塔位1等级为"+zb1Level);
+        print("塔位2等级为" + zb2Level);
+        print("塔位3等级为" + zb3Level);
+        print("塔位4等级为" + zb4Level);
+        print("塔位5等级为" + zb5Level);
+        int zb1id = HeroZBIDDuqu(heroid, 1);
+        int zb2id = HeroZBIDDuqu(heroid, 2);
+        int zb3id = HeroZBIDDuqu(heroid, 3);
+        int zb4id = HeroZBIDDuqu(heroid, 4);
+        int zb5id = HeroZBIDDuqu(heroid, 5);
+        print("装备ID为" + zb1id);
+        print("装备ID为" + zb2id);
+        print("装备ID为" + zb3id);
+        print("装备ID为" + zb4id);
+        print("装备ID为" + zb5id);
+        int zb1Zhulei = ZBZhuLeiDuqu(zb1id);
+        int zb2Zhulei = ZBZhuLeiDuqu(zb2id);
+        int zb3Zhulei = ZBZhuLeiDuqu(zb3id);
+        int zb4Zhulei = ZBZhuLeiDuqu(zb4id);
+        int zb5Zhulei = ZBZhuLeiDuqu(zb5id);
+        print("装备主属性类型为" + zb1Zhulei);
+        print("装备主属性类型为" + zb2Zhulei);
+        print("装备主属性类型为" + zb3Zhulei);
+        print("装备主属性类型为" + zb4Zhulei);
+        print("装备主属性类型为" + zb5Zhulei);
         float zb1zhi =ZBZhuShuxingDuqu(tawei, heroid, 1);
         float zb2zhi = ZBZhuShuxingDuqu(tawei, heroid, 2);
         float zb3zhi = ZBZhuShuxingDuqu(tawei, heroid, 3);
         float zb4zhi = ZBZhuShuxingDuqu(tawei, heroid, 4);
         float zb5zhi = ZBZhuShuxingDuqu(tawei, heroid, 5);
-        print("主1类为" + zb1);
-        print("主2类为" + zb2);
-        print("主3类为" + zb3);
-        print("主4类为" + zb4);
-        print("主5类为" + zb5);
+        print("主1类为" + zb1Zhulei);
+        print("主2类为" + zb2Zhulei);
+        print("主3类为" + zb3Zhulei);
+        print("主4类为" + zb4Zhulei);
+        print("主5类为" + zb5Zhulei);
         print("主1值为" + zb1zhi);
         print("主1值为" + zb2zhi);
         print("主1值为" + zb3zhi);
         print("主1值为" + zb4zhi);
         print("主1值为" + zb5zhi);
-        if (zb1 == shuxing)
+        if (zb1Zhulei == shuxing)
         {
             shuxingzong += zb1zhi;
             print("这里不该读的");
         }
-        if (zb2 == shuxing)
+        if (zb2Zhulei == shuxing)
         {
             shuxingzong += zb2zhi;
             print("这里不该读的");
         }
-        if (zb3 == shuxing)
+        if (zb3Zhulei == shuxing)
         {
             shuxingzong += zb3zhi;
             print("这里不该读的");
         }
-        if (zb4 == shuxing)
+        if (zb4Zhulei == shuxing)
         {
             shuxingzong += zb4zhi;
             print("这里不该读的");
         }
-        if (zb5 == shuxing)
+        if (zb5Zhulei == shuxing)
         {
             shuxingzong += zb5zhi;
             print("这里不该读的");
