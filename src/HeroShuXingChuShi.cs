@@ -72,9 +72,9 @@ public class HeroShuXingChuShi : MonoBehaviour
     /// </summary>
     public void ChushiHua()
     {
-        for (int heroINt = 0; heroINt < TaWei.taweiScipts.heroPrefs.Length; heroINt++)
+        for (int i = 0; i < TaWei.taweiScipts.heroPrefs.Length; i++)
         {
-            int heroidInt = TaWei.taweiScipts.heroPrefs[heroINt].GetComponent<HeroShuXing>().heroid;
+            int heroidInt = TaWei.taweiScipts.heroPrefs[i].GetComponent<HeroShuXing>().heroid;
             // The last argument is quality and matches the second id group: 301xxxx saves 1,
             // 302xxxx saves 2, 303xxxx saves 3 and 304xxxx saves 4. An id with no case gets no
             // keys saved at all.
@@ -84,122 +84,122 @@ public class HeroShuXingChuShi : MonoBehaviour
                     // Argument order is attack, hp, defence, speed, star level, crit, crit damage,
                     // quality. For example, 94.2 attack, 985 hp and 23.4 defence save to
                     // "3010001Attak", "3010001HP" and "3010001Fangyu".
-                    JianHua(heroidInt,94.2f,985,23.4f,120f,0,1000,15000,1);
+                    ChushiShuXingBaocun(heroidInt,94.2f,985,23.4f,120f,0,1000,15000,1);
                     break;
                 case 3010002:
-                    JianHua(heroidInt, 86.8f, 985, 21.6f, 115, 0, 1000, 15000, 1);
+                    ChushiShuXingBaocun(heroidInt, 86.8f, 985, 21.6f, 115, 0, 1000, 15000, 1);
 
                     break;
                 case 3010003:
-                    JianHua(heroidInt, 40.2f, 2105, 32.4f, 100, 0, 1000, 15000,1);
+                    ChushiShuXingBaocun(heroidInt, 40.2f, 2105, 32.4f, 100, 0, 1000, 15000,1);
                     break;
                 case 3010004:
-                    JianHua(heroidInt, 49.3f, 1738, 29.7f, 100, 0, 1000, 15000, 1);
+                    ChushiShuXingBaocun(heroidInt, 49.3f, 1738, 29.7f, 100, 0, 1000, 15000, 1);
                     break;
                 case 3010005:
-                    JianHua(heroidInt, 86.8f, 986, 21.6f, 111, 0, 1000, 15000, 1);
+                    ChushiShuXingBaocun(heroidInt, 86.8f, 986, 21.6f, 111, 0, 1000, 15000, 1);
                     break;
                 case 3010006:
-                    JianHua(heroidInt, 100f, 864, 18, 108, 0, 1000, 15000, 1);
+                    ChushiShuXingBaocun(heroidInt, 100f, 864, 18, 108, 0, 1000, 15000, 1);
                     break;
                 case 3020001:
-                    JianHua(heroidInt, 105f, 838, 18.3f, 109, 0, 1000, 15000, 2);
+                    ChushiShuXingBaocun(heroidInt, 105f, 838, 18.3f, 109, 0, 1000, 15000, 2);
                     break;
                 case 3020002:
-                    JianHua(heroidInt, 98f, 915.8f, 18.5f, 109, 0, 1000, 15000, 2);
+                    ChushiShuXingBaocun(heroidInt, 98f, 915.8f, 18.5f, 109, 0, 1000, 15000, 2);
                     break;
                 case 3020003:
-                    JianHua(heroidInt, 95.1f, 1024.4f, 21.5f, 121f, 0, 1000, 15000, 2);
+                    ChushiShuXingBaocun(heroidInt, 95.1f, 1024.4f, 21.5f, 121f, 0, 1000, 15000, 2);
                     break;
                 case 3020004:
-                    JianHua(heroidInt, 83.3f, 1063.8f, 21f, 116, 0, 1000, 15000, 2);
+                    ChushiShuXingBaocun(heroidInt, 83.3f, 1063.8f, 21f, 116, 0, 1000, 15000, 2);
                     break;
                 case 3020005:
-                    JianHua(heroidInt, 48.3f, 1877, 28.8f, 101, 0, 1000, 15000, 2);
+                    ChushiShuXingBaocun(heroidInt, 48.3f, 1877, 28.8f, 101, 0, 1000, 15000, 2);
                     break;
                 case 3020006:
-                    JianHua(heroidInt, 81.7f, 1144.8f, 23.6f, 105, 0, 1000, 15000, 2);
+                    ChushiShuXingBaocun(heroidInt, 81.7f, 1144.8f, 23.6f, 105, 0, 1000, 15000, 2);
                     break;
                 case 3020007:
-                    JianHua(heroidInt, 95.5f, 1063.8f, 20.9f, 112, 0, 1000, 15000, 2);
+                    ChushiShuXingBaocun(heroidInt, 95.5f, 1063.8f, 20.9f, 112, 0, 1000, 15000, 2);
                     break;
                 case 3020008:
-                    JianHua(heroidInt, 106f, 933.1f, 17.4f, 109, 0, 1000, 15000, 2);
+                    ChushiShuXingBaocun(heroidInt, 106f, 933.1f, 17.4f, 109, 0, 1000, 15000, 2);
                     break;
                 case 3020009:
-                    JianHua(heroidInt, 103f, 933.1f, 17.4f, 109, 0, 1000, 15000, 2);
+                    ChushiShuXingBaocun(heroidInt, 103f, 933.1f, 17.4f, 109, 0, 1000, 15000, 2);
                     break;
                 case 3020010:
-                    JianHua(heroidInt, 43.5f, 2210, 31.4f, 101, 0, 1000, 15000, 2);
+                    ChushiShuXingBaocun(heroidInt, 43.5f, 2210, 31.4f, 101, 0, 1000, 15000, 2);
                     break;
                 case 3030001:
-                    JianHua(heroidInt, 105f, 820.8f, 17.1f, 109, 0, 1000, 15000, 3);
+                    ChushiShuXingBaocun(heroidInt, 105f, 820.8f, 17.1f, 109, 0, 1000, 15000, 3);
                     break;
                 case 3030002:
-                    JianHua(heroidInt, 102f, 812.1f, 16.7f, 109, 0, 1000, 15000, 3);
+                    ChushiShuXingBaocun(heroidInt, 102f, 812.1f, 16.7f, 109, 0, 1000, 15000, 3);
                     break;
                 case 3030003:
-                    JianHua(heroidInt, 86.7f, 1044, 23.6f, 123f, 0, 1000, 15000, 3);
+                    ChushiShuXingBaocun(heroidInt, 86.7f, 1044, 23.6f, 123f, 0, 1000, 15000, 3);
                     break;
                 case 3030004:
-                    JianHua(heroidInt, 78.1f, 1034.2f, 23.3f, 116f, 0, 1000, 15000, 3);
+                    ChushiShuXingBaocun(heroidInt, 78.1f, 1034.2f, 23.3f, 116f, 0, 1000, 15000, 3);
                     break;
                 case 3030005:
-                    JianHua(heroidInt, 78.5f, 1060, 24.1f, 106, 0, 1000, 15000, 3);
+                    ChushiShuXingBaocun(heroidInt, 78.5f, 1060, 24.1f, 106, 0, 1000, 15000, 3);
                     break;
                 case 3030006:
-                    JianHua(heroidInt, 50.2f, 1772.7f, 32f, 102, 0, 1000, 15000, 3);
+                    ChushiShuXingBaocun(heroidInt, 50.2f, 1772.7f, 32f, 102, 0, 1000, 15000, 3);
                     break;
                 case 3030007:
-                    JianHua(heroidInt, 85.9f, 1034.2f, 19.9f, 112, 0, 1000, 15000, 3);
+                    ChushiShuXingBaocun(heroidInt, 85.9f, 1034.2f, 19.9f, 112, 0, 1000, 15000, 3);
                     break;
                 case 3030008:
-                    JianHua(heroidInt, 105f, 829.4f, 18.9f, 109, 0, 1000, 15000, 3);
+                    ChushiShuXingBaocun(heroidInt, 105f, 829.4f, 18.9f, 109, 0, 1000, 15000, 3);
                     break;
                 case 3030009:
-                    JianHua(heroidInt, 107f, 950.4f, 17.5f, 109, 0, 1000, 15000, 3);
+                    ChushiShuXingBaocun(heroidInt, 107f, 950.4f, 17.5f, 109, 0, 1000, 15000, 3);
                     break;
                 case 3030010:
-                    JianHua(heroidInt, 108f, 881.3f, 17.6f, 109, 0, 1000, 15000, 3);
+                    ChushiShuXingBaocun(heroidInt, 108f, 881.3f, 17.6f, 109, 0, 1000, 15000, 3);
                     break;
                 case 3030011:
-                    JianHua(heroidInt, 37.5f, 2147, 35.6f, 102, 0, 1000, 15000, 3);
+                    ChushiShuXingBaocun(heroidInt, 37.5f, 2147, 35.6f, 102, 0, 1000, 15000, 3);
                     break;
                 case 3040001:
-                    JianHua(heroidInt, 110f, 803.5f, 18f, 110f, 0, 1000, 15000, 4);
+                    ChushiShuXingBaocun(heroidInt, 110f, 803.5f, 18f, 110f, 0, 1000, 15000, 4);
                     break;
                 case 3040002:
-                    JianHua(heroidInt, 109f, 820.8f, 19.8f, 110f, 0, 1000, 15000, 4);
+                    ChushiShuXingBaocun(heroidInt, 109f, 820.8f, 19.8f, 110f, 0, 1000, 15000, 4);
                     break;
                 case 3040003:
-                    JianHua(heroidInt, 108f, 881.2f, 17.6f, 110f, 0, 1000, 15000, 4);
+                    ChushiShuXingBaocun(heroidInt, 108f, 881.2f, 17.6f, 110f, 0, 1000, 15000, 4);
                     break;
                 case 3040004:
-                    JianHua(heroidInt, 110f, 794.9f, 20.3f, 110f, 0, 1000, 15000, 4);
+                    ChushiShuXingBaocun(heroidInt, 110f, 794.9f, 20.3f, 110f, 0, 1000, 15000, 4);
                     break;
                 case 3040005:
-                    JianHua(heroidInt, 104f, 777.6f, 19.4f, 108f, 0, 1000, 15000, 4);
+                    ChushiShuXingBaocun(heroidInt, 104f, 777.6f, 19.4f, 108f, 0, 1000, 15000, 4);
                     break;
                 case 3040006:
-                    JianHua(heroidInt, 90.5f, 1034.2f, 27f, 125, 0, 1000, 15000, 4);
+                    ChushiShuXingBaocun(heroidInt, 90.5f, 1034.2f, 27f, 125, 0, 1000, 15000, 4);
                     break;
                 case 3040007:
-                    JianHua(heroidInt, 86.8f, 945.6f, 24.2f, 118, 0, 1000, 15000, 4);
+                    ChushiShuXingBaocun(heroidInt, 86.8f, 945.6f, 24.2f, 118, 0, 1000, 15000, 4);
                     break;
                 case 3040008:
-                    JianHua(heroidInt, 88.1f, 1092, 25.8f, 107, 0, 1000, 15000, 4);
+                    ChushiShuXingBaocun(heroidInt, 88.1f, 1092, 25.8f, 107, 0, 1000, 15000, 4);
                     break;
                 case 3040009:
-                    JianHua(heroidInt, 46.8f, 1772.7f, 33.9f, 104, 0, 1000, 15000, 4);
+                    ChushiShuXingBaocun(heroidInt, 46.8f, 1772.7f, 33.9f, 104, 0, 1000, 15000, 4);
                     break;
                 case 3040010:
-                    JianHua(heroidInt, 85.1f, 935.7f, 21.1f, 118, 0, 1000, 15000, 4);
+                    ChushiShuXingBaocun(heroidInt, 85.1f, 935.7f, 21.1f, 118, 0, 1000, 15000, 4);
                     break;
                 case 3040011:
-                    JianHua(heroidInt, 86.8f, 965.3f, 20.5f, 118, 0, 1000, 15000, 4);
+                    ChushiShuXingBaocun(heroidInt, 86.8f, 965.3f, 20.5f, 118, 0, 1000, 15000, 4);
                     break;
                 case 3040012:
-                    JianHua(heroidInt, 43.5f, 2231f, 34f, 100, 0, 1000, 15000, 4);
+                    ChushiShuXingBaocun(heroidInt, 43.5f, 2231f, 34f, 100, 0, 1000, 15000, 4);
                     break;
             }
         }
@@ -208,7 +208,7 @@ public class HeroShuXingChuShi : MonoBehaviour
     /// The parameter order (attack, hp, defence) differs from the key order written below. Any new
     /// case must follow the parameter order, not the key order.
     /// </summary>
-    void JianHua(int heroidInt,float gongji,float hp,float fangyu,float sudu,int xingji,int baoji,int baoshang,int pinzhi)
+    void ChushiShuXingBaocun(int heroidInt,float gongji,float hp,float fangyu,float sudu,int xingji,int baoji,int baoshang,int pinzhi)
     {             
         print("英雄为" + heroidInt);
         PlayerPrefs.SetFloat(heroidInt + "Attak",gongji);
