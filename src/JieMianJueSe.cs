@@ -402,7 +402,7 @@ public class JieMianJueSe : MonoBehaviour
         {
             for (int k = 0; k < heroIDAll.Length; k++)
             {
-                int id = 0;
+                int pinzhi = 0;
                 if (heroIDWeiyongyou[i - heroIDYongyou.Length] == heroIDAll[k])
                 {
                     yuzhiS[i].gameObject.GetComponent<BiaoQian>().biaoqian = heroIDAll[k];
@@ -412,11 +412,11 @@ public class JieMianJueSe : MonoBehaviour
                     {
                         if (TaWei.taweiScipts.heroPrefs[e].GetComponent<HeroShuXing>().heroid == yuzhiS[i].gameObject.GetComponent<BiaoQian>().biaoqian)
                         {
-                            id = TaWei.taweiScipts.heroPrefs[e].GetComponent<HeroShuXing>().pinzhi;
+                            pinzhi = TaWei.taweiScipts.heroPrefs[e].GetComponent<HeroShuXing>().pinzhi;
                             break;
                         }
                     }
-                    yuzhiS[i].gameObject.GetComponent<BiaoQian>().XingJiZhengli(ShuXingDuQu.shuxingduqu.xingjiDuqu(yuzhiS[i].gameObject.GetComponent<BiaoQian>().biaoqian), id);
+                    yuzhiS[i].gameObject.GetComponent<BiaoQian>().XingJiZhengli(ShuXingDuQu.shuxingduqu.xingjiDuqu(yuzhiS[i].gameObject.GetComponent<BiaoQian>().biaoqian), pinzhi);
                     // Unowned heroes keep the not-owned overlay on.
                     yuzhiS[i].GetComponent<BiaoQian>().weiyongyouGOB.SetActive(true);
                 }
