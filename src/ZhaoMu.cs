@@ -39,13 +39,12 @@ public class ZhaoMu : MonoBehaviour
             print("3090001Yongyou");
             for (int i = 0; i < TaWei.taweiScipts.heroPrefs.Length; i++)
             {
-                int j = TaWei.taweiScipts.heroPrefs[i].GetComponent<HeroShuXing>().heroid;
-                string k = "ID";
-                PlayerPrefs.SetInt(j+k, j);
-                print(j+"Yongyou");
-                PlayerPrefs.SetInt(j + "Yongyou",0);
-                print(ShuXingDuQu.shuxingduqu.YongyouHero(j));
-                print("已经保存好"+j+"的初始拥有记录");
+                int heroid = TaWei.taweiScipts.heroPrefs[i].GetComponent<HeroShuXing>().heroid;
+                PlayerPrefs.SetInt(heroid+"ID", heroid);
+                print(heroid+"Yongyou");
+                PlayerPrefs.SetInt(heroid + "Yongyou",0);
+                print(ShuXingDuQu.shuxingduqu.YongyouHero(heroid));
+                print("已经保存好"+heroid+"的初始拥有记录");
             }
             // It is set after the loop, so the reset never runs again once it has completed.
             PlayerPrefs.SetInt(3090001+ "Yongyou", 1);
@@ -82,14 +81,12 @@ public class ZhaoMu : MonoBehaviour
     }
 
     void baocunID(int heroID) {
-        string ID = "ID";
         // Keys are the hero ID followed by a suffix, e.g. 3090001Level. A new hero starts at star
         // 1, level 1.
-        PlayerPrefs.SetInt(heroID+ ID, heroID);
+        PlayerPrefs.SetInt(heroID+ "ID", heroID);
         PlayerPrefs.SetInt(heroID + "Yongyou", 1);
         PlayerPrefs.SetInt(heroID + "Xingji", 1);
-        string Level = "Level";
-        PlayerPrefs.SetInt(heroID + Level, 1);
+        PlayerPrefs.SetInt(heroID + "Level", 1);
         print("已经保存好" + heroID + "的ID");
     }
 }

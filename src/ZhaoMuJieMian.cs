@@ -187,9 +187,9 @@ public class ZhaoMuJieMian : MonoBehaviour
         for (int i = 0; i < tupianShu; i++) {
             float suijix = 0;
             float suijiSudu = Random.Range(1f, 1.5f);
-            int ffs = Random.Range(1, 3);
+            int suijiZuoyou = Random.Range(1, 3);
             int ffy = Random.Range(1, 3);
-            if (ffs == 1) {
+            if (suijiZuoyou == 1) {
                 // Int overload, so x is a whole number in -170..-111 or 110..169. This keeps cards
                 // off the centre column.
                 suijix = Random.Range(-170, -110);
@@ -220,9 +220,9 @@ public class ZhaoMuJieMian : MonoBehaviour
   
             float suijix = 0;
             float suijiSudu = Random.Range(1f, 1.5f);
-            int ffs = Random.Range(1, 3);
+            int suijiZuoyou = Random.Range(1, 3);
             int ffy = Random.Range(1, 3);
-            if (ffs == 1) {
+            if (suijiZuoyou == 1) {
                 suijix = Random.Range(-170, -110);
             } else {
                 suijix = Random.Range(110, 170);
