@@ -1093,10 +1093,10 @@ public class ShuXingDuQu : MonoBehaviour
     public void ZBIZhuLevelBaoCun(int heroid, int i,int Level)
     {
         // Adds one to the stored level on each call.
-        int zb1zhuLevel = PlayerPrefs.GetInt(heroid + "zb" + i + "Level");
-        zb1zhuLevel++;
+        int zbzhuLevel = PlayerPrefs.GetInt(heroid + "zb" + i + "Level");
+        zbzhuLevel++;
 
-        PlayerPrefs.SetInt(heroid + "zb" + i + "Level", zb1zhuLevel);
+        PlayerPrefs.SetInt(heroid + "zb" + i + "Level", zbzhuLevel);
     }
 
     //装备主属性注入
@@ -1163,22 +1163,22 @@ public class ShuXingDuQu : MonoBehaviour
         // Growth per level depends on the code: 1 uses 5.75%, 2 uses 3.8%, 3 uses 3.5%. Any other
         // code returns 0, which zeroes the whole product it is multiplied into. Level 1 always
         // gives 1.00. Level 11 with code 1 gives 1.0575^10, about 1.75.
-        float num = 0;
+        float levelJiacheng = 0;
         if (shuxing == 1)
         {
-            num = Convert.ToSingle(System.Math.Pow(1.0575, level - 1).ToString("f2")); 
+            levelJiacheng = Convert.ToSingle(System.Math.Pow(1.0575, level - 1).ToString("f2")); 
         }
         else if (shuxing == 2)
         {
             
-            num = Convert.ToSingle(System.Math.Pow(1.038, level - 1).ToString("f2"));
+            levelJiacheng = Convert.ToSingle(System.Math.Pow(1.038, level - 1).ToString("f2"));
         }
         else if (shuxing == 3)
         {
             
-            num = Convert.ToSingle(System.Math.Pow(1.035, level - 1).ToString("f2"));
+            levelJiacheng = Convert.ToSingle(System.Math.Pow(1.035, level - 1).ToString("f2"));
         }
-        return num;
+        return levelJiacheng;
     }
     //شb英雄属性综合计算شb
     public float HeroShuxingZhiduqu(int heroid, int xingji, int shuxing)
@@ -1277,36 +1277,36 @@ public class ShuXingDuQu : MonoBehaviour
     //装备主属性修正
     public float ZBXingjiJiaChengDuqu(int ZBzhulei, int xingji)
     {
-        float num = 0;
+        float xingjiJiacheng = 0;
         // Classes 1 to 3 grow 32% per star and class 4 grows 24%. Classes 5 and 6 double their
         // curve, so star 1 gives 2. Star 3 of class 5: 1.24^2 = 1.5376, which becomes 1.54,
         // doubled to 3.08. An unknown class returns 0.
         switch (ZBzhulei)
         {
             case 1:
-                num = Convert.ToSingle(System.Math.Pow(1.32, xingji - 1).ToString("f2"));
+                xingjiJiacheng = Convert.ToSingle(System.Math.Pow(1.32, xingji - 1).ToString("f2"));
                 break;
             case 2:
-                num = Convert.ToSingle(System.Math.Pow(1.32, xingji - 1).ToString("f2"));
+                xingjiJiacheng = Convert.ToSingle(System.Math.Pow(1.32, xingji - 1).ToString("f2"));
                 break;
             case 3:
-                num = Convert.ToSingle(System.Math.Pow(1.32, xingji - 1).ToString("f2"));
+                xingjiJiacheng = Convert.ToSingle(System.Math.Pow(1.32, xingji - 1).ToString("f2"));
                 break;
 
             case 4:
-                num = Convert.ToSingle(System.Math.Pow(1.24, xingji - 1).ToString("f2"));
+                xingjiJiacheng = Convert.ToSingle(System.Math.Pow(1.24, xingji - 1).ToString("f2"));
                 break;
 
             case 5:
-                num = Convert.ToSingle(System.Math.Pow(1.24, xingji - 1).ToString("f2")) * 2;
+                xingjiJiacheng = Convert.ToSingle(System.Math.Pow(1.24, xingji - 1).ToString("f2")) * 2;
                 break;
 
             case 6:
-                num = Convert.ToSingle(System.Math.Pow(1.32, xingji - 1).ToString("f2")) * 2;
+                xingjiJiacheng = Convert.ToSingle(System.Math.Pow(1.32, xingji - 1).ToString("f2")) * 2;
                 break;
 
         }
-        return num;
+        return xingjiJiacheng;
     }
     //装备位置加成
     public float ZBWeiZhiJiaCheng(int weizhi)
@@ -1344,20 +1344,19 @@ public class ShuXingDuQu : MonoBehaviour
         int jinbi = 0;
         if (lei == 0)
         {
-            int jiacheng = TaweiLevelDuqu(tawei);
-            string num=(16533 * System.Math.Pow(1.029, jiacheng)*0.05f).ToString("f1");
+            string jichuJinbi=(16533 * System.Math.Pow(1.029, TaweiLevelDuqu(tawei))*0.05f).ToString("f1");
             
-            print(num);
-             jinbi = (int)((int)Convert.ToSingle(num) * 1.05f) + 1;
+            print(jichuJinbi);
+             jinbi = (int)((int)Convert.ToSingle(jichuJinbi) * 1.05f) + 1;
             print(jinbi);
         }
         else
         {
-            int idd = TaweiZBLevelDuqu(tawei, zb);
-            print(idd);
-            string num = (16533 * System.Math.Pow(1.029, idd) / 25).ToString("f1");
-            print(num);
-            jinbi = (int)((int)Convert.ToSingle(num) * 1.05f) + 1;
+            int zbLevel = TaweiZBLevelDuqu(tawei, zb);
+            print(zbLevel);
+            string jichuJinbi = (16533 * System.Math.Pow(1.029, zbLevel) / 25).ToString("f1");
+            print(jichuJinbi);
+            jinbi = (int)((int)Convert.ToSingle(jichuJinbi) * 1.05f) + 1;
             print(jinbi);
         }
 
@@ -1367,12 +1366,11 @@ public class ShuXingDuQu : MonoBehaviour
 
     //敌人属性读取公式
     
-    public float EnemyGongshiChushiDuqu(float  Level, int heroid, int shuxing)
+    public float EnemyGongshiChushiDuqu(float  level, int heroid, int shuxing)
     {
         float shuxingduqu = 0;
         int xingji = 1;
         int pinzhi = 1;
-        float level = Level;
         //xingjixiuzheng jiacheng
         float xingjijiacheng = Convert.ToSingle(System.Math.Pow(1.22, xingji - 1).ToString("f2"));
 
