@@ -864,7 +864,7 @@ public class ShuXingDuQu : MonoBehaviour
         return PlayerPrefs.GetInt("PlayerLevel");
     }
     //保存经验，等级
-    public void PlayerEXPBaoCun(int i)
+    public void PlayerEXPBaoCun(int huodeJingyan)
     {
         // Experience overflow carries across as many level-ups as it covers. Only the remainder is
         // stored as PlayerExp. The level indexes PlayerChushi LevelEXP directly, so that table
@@ -873,7 +873,7 @@ public class ShuXingDuQu : MonoBehaviour
         print(dengji);//测试
         int jingyan1 = PlayerPrefs.GetInt("PlayerExp");//读取当前的经验
         int jingyanshangxian = PlayerChushi.playerchushiScirpts.LevelEXP[dengji];//读取需要的经验
-        int jingyanzongshu = jingyan1 + i;//获得经验和
+        int jingyanzongshu = jingyan1 + huodeJingyan;//获得经验和
         // If the total stays below the threshold, only the experience is written and the level key
         // is untouched.
         if (jingyanzongshu >= jingyanshangxian)
@@ -896,11 +896,11 @@ public class ShuXingDuQu : MonoBehaviour
 
     }
     //保存抽奖卷
-    public void ChouJiangJuanBaoCun(int i)
+    public void ChouJiangJuanBaoCun(int juanshu)
     {
-        int choujInagjuan = ChouJiangJuanYongYou();
-        choujInagjuan = choujInagjuan + i;
-        PlayerPrefs.SetInt("HeroJuan", choujInagjuan);
+        int choujiangjuan = ChouJiangJuanYongYou();
+        choujiangjuan = choujiangjuan + juanshu;
+        PlayerPrefs.SetInt("HeroJuan", choujiangjuan);
 
     }
 
@@ -908,17 +908,17 @@ public class ShuXingDuQu : MonoBehaviour
 
 
     //保存装备碎片
-    public void ZBSuiPianBaoCun(int i)
+    public void ZBSuiPianBaoCun(int suipianshu)
     {
         int zbsuipian = ZBSuipianYongyou();
-        zbsuipian = zbsuipian + i;
+        zbsuipian = zbsuipian + suipianshu;
         PlayerPrefs.SetInt("ZBSuiPian", zbsuipian);
     }
     //保存勇者之魂
-    public void LongZhuBaoCun(int i)
+    public void LongZhuBaoCun(int longzhushu)
     {
         int longzhu = LongZhuYongYOU();
-        longzhu = longzhu + i;
+        longzhu = longzhu + longzhushu;
         PlayerPrefs.SetInt("LongZhu", longzhu);
     }
 
@@ -1425,10 +1425,10 @@ public class ShuXingDuQu : MonoBehaviour
     {
         return PlayerPrefs.GetInt("HuodeJinbiChengjiu");
     }
-    public void JinbiHuodeChengjiuBaocun(int i)
+    public void JinbiHuodeChengjiuBaocun(int jinbi)
     {
         // Adds the given amount to the running total. JinBiBaoCun passes only positive gains.
-        PlayerPrefs.SetInt("HuodeJinbiChengjiu", PlayerPrefs.GetInt("HuodeJinbiChengjiu")+i);
+        PlayerPrefs.SetInt("HuodeJinbiChengjiu", PlayerPrefs.GetInt("HuodeJinbiChengjiu")+jinbi);
     }
     //召唤成就存储
     public int ZhaomuChengjiuDuqu()
@@ -1444,11 +1444,11 @@ public class ShuXingDuQu : MonoBehaviour
     {
         return PlayerPrefs.GetInt("ZBSuipianChengjiu");//读取数据
     }
-    public void ZBSuiPianChengjiuBaocun(int i)
+    public void ZBSuiPianChengjiuBaocun(int suipianshu)
     {
         // Adds the given amount rather than one, unlike the other achievement counters in this
         // file.
-        PlayerPrefs.SetInt("ZBSuipianChengjiu", PlayerPrefs.GetInt("ZBSuipianChengjiu")+i);
+        PlayerPrefs.SetInt("ZBSuipianChengjiu", PlayerPrefs.GetInt("ZBSuipianChengjiu")+suipianshu);
     }
     //普通关卡读取
     public int PutongGuanqiaDuqu()
