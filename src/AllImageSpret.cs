@@ -28,24 +28,24 @@ public class AllImageSpret : MonoBehaviour
     {
     }
     /// <summary>
-    /// Writes the role name for zhiye 0 to 3 into textx; any other value leaves the existing text
+    /// Writes the role name for zhiye 0 to 3 into zhiyeText; any other value leaves the existing text
     /// unchanged.
     /// </summary>
-    public void HeroZhiyeText(Text textx, int zhiye)
+    public void HeroZhiyeText(Text zhiyeText, int zhiye)
     {
         switch (zhiye)
         {
             case 0:
-                textx.text = "输出";
+                zhiyeText.text = "输出";
                 break;
             case 1:
-                textx.text = "肉盾";
+                zhiyeText.text = "肉盾";
                 break;
             case 2:
-                textx.text = "辅助";
+                zhiyeText.text = "辅助";
                 break;
             case 3:
-                textx.text = "能量辅助";
+                zhiyeText.text = "能量辅助";
                 break;
         }
     }
