@@ -4,7 +4,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using Xunit;
 
-// Job 16: weekly activities (tabs, tiers, weekly reset); job 17: achievements (tiers, red dot).
+// Weekly activities (tabs, tiers, weekly reset) and achievements (tiers, red dot).
 public class ActivityTests : GameTest
 {
     // The newest toast.

@@ -1,4 +1,4 @@
-// Jobs 6, 7 and 8: preparing a stage, the fight and its end, the battle speed; and the floating battle texts.
+// Preparing a stage, the fight and its end, the battle speed; and the floating battle texts.
 using System;
 using System.Linq;
 using UnityEngine;

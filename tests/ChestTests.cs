@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Xunit;
 
-// Jobs 3 and 4: the idle chest grows with the time since the last claim; claiming pays exp, gold, shards and
+// The idle chest grows with the time since the last claim; claiming pays exp, gold, shards and
 // gear, twice as much after a rewarded ad.
 public class ChestTests : GameTest
 {

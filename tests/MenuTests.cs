@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Jobs 2, 19, 20, 22 and 23: screens and tooltips, the new-player guide, GM buttons, pills, reload and quit.
+// Screens and tooltips, the new-player guide, GM buttons, pills, reload and quit.
 public class MenuTests : GameTest
 {
     internal static int GearCount() => Enumerable.Range(1, 500).Count(id => ZhuangBei.zhuangbeiScript.ZBLeiDuqu(id) != 0);

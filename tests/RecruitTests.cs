@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Job 12: recruit, single and ten draws, with tickets or diamonds.
+// Recruit: single and ten draws, with tickets or diamonds.
 public class RecruitTests : GameTest
 {
     static int SHeroesAndShards() => SceneTable.HeroIds.Where(id => id / 10000 == 304)

@@ -1,4 +1,4 @@
-// Scene 1, the hero roster (jobs 24-27), reached from the main menu the way the player does (Jiemian2).
+// Scene 1, the hero roster, reached from the main menu the way the player does (Jiemian2).
 using System.Linq;
 using UnityEngine;
 using Xunit;

@@ -2,7 +2,7 @@ using System.Linq;
 using UnityEngine;
 using Xunit;
 
-// Job 18: the artifacts screen fills its orb bars and charges the first orb.
+// The artifacts screen fills its orb bars and charges the first orb.
 public class ShenQiTests : GameTest
 {
     [Fact]

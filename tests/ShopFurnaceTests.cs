@@ -2,7 +2,7 @@ using System;
 using UnityEngine;
 using Xunit;
 
-// Jobs 13 and 15: the alchemy furnace (open, hourly income, upgrade through an ad) and the shop's refill countdown.
+// The alchemy furnace (open, hourly income, upgrade through an ad) and the shop's refill countdown.
 public class ShopFurnaceTests : GameTest
 {
     [Fact]

@@ -1,4 +1,4 @@
-// Job 9: the skill description panel, for the slot screen's hero and, in challenge mode, for either side's slots.
+// The skill description panel, for the slot screen's hero and, in challenge mode, for either side's slots.
 using UnityEngine;
 using Xunit;
 

@@ -1,4 +1,4 @@
-// The slot upgrade screen of scene 0 (job 10): Jiemian9, Tawei1..5, LevelHero0, LevelZB1, TaweiZBXQ1..5.
+// The slot upgrade screen of scene 0: Jiemian9, Tawei1..5, LevelHero0, LevelZB1, TaweiZBXQ1..5.
 using System.Linq;
 using UnityEngine;
 using Xunit;

@@ -1,4 +1,4 @@
-// Job 14: the cloud-realm tower, its boss fights (mode 2) and its attempts.
+// The cloud-realm tower, its boss fights (mode 2) and its attempts.
 using System;
 using UnityEngine;
 using Xunit;
