@@ -1229,9 +1229,9 @@ public class ShuXingDuQu : MonoBehaviour
                 print(tawei + "算星后读取出来的攻击为" + shuxingduqu);
                 break;
             case 3:
-                float addchushi = HeroChushiShuXingDuqu(heroid, 2);
+                float defchushi = HeroChushiShuXingDuqu(heroid, 2);
                 float lvM3 = ShuxingLevelJiachengduqu(3, level);
-                shuxingduqu = addchushi * xingjijiacheng * lvM3 * pinzhijiacheng;
+                shuxingduqu = defchushi * xingjijiacheng * lvM3 * pinzhijiacheng;
                 print(tawei+"算星后读取出来的防御为" + shuxingduqu);
                 break;
             default:
@@ -1386,10 +1386,10 @@ public class ShuXingDuQu : MonoBehaviour
 
                 break;
             case 2:
-                float addchushi = HeroChushiShuXingDuqu(heroid, 2);
-                print("初始防御为：" + addchushi);
+                float defchushi = HeroChushiShuXingDuqu(heroid, 2);
+                print("初始防御为：" + defchushi);
                 float lvM3 = ShuxingLevelJiachengduqu(3, level);
-                shuxingduqu = addchushi * xingjijiacheng * lvM3 * pinzhijiacheng;
+                shuxingduqu = defchushi * xingjijiacheng * lvM3 * pinzhijiacheng;
                 break;
             case 3:
                 float hpchushi = HeroChushiShuXingDuqu(heroid, 3);
