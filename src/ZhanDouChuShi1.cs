@@ -7,7 +7,7 @@ public class ZhanDouChuShi1 : MonoBehaviour
 
     //1 普通关卡，2 云中界
     public int moshi = 1;
-    //敌人id（0为空）与等级，由DiRen.GuaiwuShezhi写入
+    //敌人id（0为空）与等级，由DiRen.Diaoyong2写入
     public int[] guaiwuids;
     public float[] taweidengjis;
     public int guaiwushu;
